@@ -1,0 +1,553 @@
+#pragma warning disable 1591
+
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace QBBattle
+{
+    public partial class FormBatalla : Form
+    {
+        /// <summary>
+        /// Resolves one exchanged attack for both sides, then decides whether the battle ends,
+        /// forces tag or field switches, records the turn and either schedules the next CPU or
+        /// replay step or ends the combat. Side indices: loop variable i is 1-based, so i - 1 is
+        /// the attacker and 2 - i the defender.
+        /// </summary>
+        private void PostAtaque(int fieldSeleccionado)
+        {
+            for (int i = 1; i < 3; i++)
+            {
+                // A negative snap-back on the defender is offset by the damage the attacker dealt;
+                // the result is clamped so it never becomes positive. Example: snap-back -8 and
+                // damage 5 gives -3, while damage 10 gives 0.
+                if (momentaryBpSnapBack[2 - i, jugadorSeleccionado[2 - i]] < 0)
+                {
+                    int num = momentaryBpSnapBack[2 - i, jugadorSeleccionado[2 - i]] + totalDamage[i - 1, jugadorSeleccionado[i - 1]];
+                    if (num > 0)
+                    {
+                        momentaryBpSnapBack[2 - i, jugadorSeleccionado[2 - i]] = 0;
+                    }
+                    else
+                    {
+                        momentaryBpSnapBack[2 - i, jugadorSeleccionado[2 - i]] = num;
+                    }
+                }
+
+                // Momentary BP and the clamped snap-back are both added straight to the defender's
+                // HP before the hit is evaluated, so the knockout checks below see HP after these
+                // adjustments.
+                ref int reference = ref hpPlayer[2 - i, jugadorSeleccionado[2 - i]];
+                reference += momentaryBp[2 - i, jugadorSeleccionado[2 - i]];
+                ref int reference2 = ref hpPlayer[2 - i, jugadorSeleccionado[2 - i]];
+                reference2 += momentaryBpSnapBack[2 - i, jugadorSeleccionado[2 - i]];
+                ultimoDanyo[2 - i, jugadorSeleccionado[2 - i]] = totalDamage[2 - i, jugadorSeleccionado[2 - i]];
+                if (scorePlayer[i - 1, jugadorSeleccionado[i - 1]])
+                {
+                    if (totalDamage[i - 1, jugadorSeleccionado[i - 1]] > 0)
+                    {
+                        string text = (etiquetasResultado[i - 1, fieldSeleccionado].Text = DevuelveCadenaLenguaje("Ataque_Danyo_1") + " " + totalDamage[i - 1, jugadorSeleccionado[i - 1]] + " " + DevuelveCadenaLenguaje("Ataque_Danyo_2"));
+                        // RestaDanyo runs only while the defender is still above zero; the
+                        // knockout check after it is separate so a defender already at zero still
+                        // ends the match.
+                        if (hpPlayer[2 - i, jugadorSeleccionado[2 - i]] > 0)
+                        {
+                            RestaDanyo(i);
+                        }
+
+                        if (hpPlayer[2 - i, jugadorSeleccionado[2 - i]] <= 0)
+                        {
+                            finPartida = true;
+                        }
+
+                        if (aumentaAdrenalina[2 - i, jugadorSeleccionado[2 - i]])
+                        {
+                            cantidadAdrenalina[2 - i, jugadorSeleccionado[2 - i]] = cantidadAdrenalina[2 - i, jugadorSeleccionado[2 - i]] + 1;
+                        }
+                    }
+                    else
+                    {
+                        etiquetasResultado[i - 1, fieldSeleccionado].Text = DevuelveCadenaLenguaje("Ataque_Bloqueado");
+                        ManejaBPJugador(3 - i, Color.Black);
+                    }
+                }
+                else if (statusPlayer[2 - i, jugadorSeleccionado[2 - i]] == 0)
+                {
+                    ManejaBPJugador(3 - i, Color.Black);
+                }
+                else
+                {
+                    ManejaBPJugador(3 - i, Color.Transparent);
+                }
+
+                // Curse damage applies to every active fighter of the attacking side, not only the
+                // selected one. The selection is swapped to j temporarily so ManejaBPJugador
+                // paints that fighter, then restored.
+                for (int j = 0; j < oponentesSimultaneos[i - 1]; j++)
+                {
+                    if (curseTurnPlayer[i - 1, j] != 0)
+                    {
+                        ref int reference3 = ref hpPlayer[i - 1, j];
+                        reference3 -= curseDamagePlayer[i - 1, j];
+                        int num2 = jugadorSeleccionado[i - 1];
+                        jugadorSeleccionado[i - 1] = j;
+                        ManejaBPJugador(i, Color.Green);
+                        jugadorSeleccionado[i - 1] = num2;
+                        if (hpPlayer[i - 1, j] <= 0)
+                        {
+                            finPartida = true;
+                        }
+
+                        // Status 3 marks a cursed fighter; the tag-pair loop below skips
+                        // repainting partners with this status so the curse colour is kept.
+                        statusPlayer[i - 1, j] = 3;
+                    }
+                }
+            }
+
+            // In two-versus-two, the non-selected partner of each side is repainted black unless
+            // it is cursed, again by temporarily swapping the selection.
+            if (oponentesSimultaneos[0] == 2 && oponentesSimultaneos[1] == 2)
+            {
+                for (int k = 1; k < 3; k++)
+                {
+                    if (statusPlayer[k - 1, 1 - jugadorSeleccionado[k - 1]] != 3)
+                    {
+                        int num3 = jugadorSeleccionado[k - 1];
+                        jugadorSeleccionado[k - 1] = 1 - jugadorSeleccionado[k - 1];
+                        ManejaBPJugador(k, Color.Black);
+                        jugadorSeleccionado[k - 1] = num3;
+                    }
+                }
+            }
+
+            for (int l = 1; l < 3; l++)
+            {
+                string text2 = DevuelveSonido(l);
+                string text3 = DevuelveArmaUsada(l);
+                string text4 = "";
+                string text5 = "";
+                DevuelveMovimientoUsado(l, out text4, out text5);
+                ((FormPrincipal)MdiParent).PlaySound(text2, text3, nameFullPlayer[l - 1, jugadorSeleccionado[l - 1]], text4, text5);
+            }
+
+            PonStatus(fieldSeleccionado);
+            etiquetaPrevioAtaque[0, fieldSeleccionado].Text = "(Last: " + paginaElegidaJugador[0, fieldSeleccionado].Text + ")";
+            etiquetaPrevioAtaque[1, fieldSeleccionado].Text = "(Last: " + paginaElegidaJugador[1, fieldSeleccionado].Text + ")";
+            // A fatigue counter of exactly zero on either selected fighter ends the match;
+            // fainting is resolved in the tag handling below.
+            if (turnosCansancio[0, jugadorSeleccionado[0]] == 0 || turnosCansancio[1, jugadorSeleccionado[1]] == 0)
+            {
+                finPartida = true;
+            }
+
+            for (int m = 0; m < 2; m++)
+            {
+                // An escape succeeds only when the escaping side tried it, the opponent did not
+                // score, and that side has extended range.
+                if (intentoEscape[m, jugadorSeleccionado[m]] && !scorePlayer[1 - m, jugadorSeleccionado[1 - m]] && extendedRange[m])
+                {
+                    escape[m] = true;
+                    finPartida = true;
+                }
+            }
+
+            CompruebaIncapacitacion();
+            // Two-versus-two: if a side's selected fighter is out but its partner still has HP,
+            // the end is cancelled and that side switches. The end stands only if some side has
+            // both fighters at zero or below.
+            if (oponentesSimultaneos[0] == 2 && oponentesSimultaneos[1] == 2 && finPartida)
+            {
+                string text6 = "";
+                string text7 = "";
+                bool flag = true;
+                bool[] array = new bool[2];
+                bool[] array2 = new bool[2];
+                for (int n = 0; n < 2; n++)
+                {
+                    array[n] = false;
+                    array2[n] = true;
+                    if (hpPlayer[n, 1 - jugadorSeleccionado[n]] > 0)
+                    {
+                        string text8 = "";
+                        if (hpPlayer[n, jugadorSeleccionado[n]] <= 0)
+                        {
+                            array[n] = true;
+                            text8 = nameFullPlayer[n, jugadorSeleccionado[n]] + " was K.O'ed.";
+                            // Upgrades are cleared only for a human player one facing the CPU, and
+                            // only when HP is between -4 and 0, so a heavier knockout keeps them.
+                            if (hpPlayer[n, jugadorSeleccionado[n]] > -5 && n == 0 && controlaCPU[1] && !controlaCPU[0])
+                            {
+                                BorraMejoras(n + 1);
+                            }
+                        }
+
+                        // Later checks overwrite the message, so escape wins over fainting and
+                        // fainting wins over a knockout; fainting and escape also force HP to 0 so
+                        // the partner switch happens.
+                        if (turnosCansancio[n, jugadorSeleccionado[n]] == 0)
+                        {
+                            hpPlayer[n, jugadorSeleccionado[n]] = 0;
+                            array[n] = true;
+                            text8 = nameFullPlayer[n, jugadorSeleccionado[n]] + " fainted.";
+                        }
+
+                        if (escape[n])
+                        {
+                            hpPlayer[n, jugadorSeleccionado[n]] = 0;
+                            array[n] = true;
+                            text8 = nameFullPlayer[n, jugadorSeleccionado[n]] + " escaped.";
+                            escape[n] = false;
+                        }
+
+                        if (text6 == "")
+                        {
+                            text6 = text8;
+                        }
+                        else
+                        {
+                            text7 = text8;
+                        }
+                    }
+                    else
+                    {
+                        if (hpPlayer[n, jugadorSeleccionado[n]] <= 0)
+                        {
+                            array2[n] = false;
+                        }
+
+                        array[n] = false;
+                    }
+
+                    flag = flag && array2[n];
+                }
+
+                if (flag)
+                {
+                    new FormMessage(text6, text7, "Switching characters...", 2000).ShowDialog();
+                    finPartida = false;
+                }
+
+                // The switch uses the same condition as above: a downed selected fighter with a
+                // living partner.
+                for (int num4 = 0; num4 < 2; num4++)
+                {
+                    if (array[num4] && hpPlayer[num4, 1 - jugadorSeleccionado[num4]] > 0)
+                    {
+                        CambiaPersonajeTag(num4 + 1);
+                    }
+                }
+            }
+
+            // Uneven teams: only the side with two fighters (jugadorMultiple, 1-based) can
+            // continue by moving to the other field. The single fighter must still be above zero.
+            if (oponentesSimultaneos[0] != oponentesSimultaneos[1] && finPartida)
+            {
+                string text9 = "";
+                string text10 = "";
+                bool flag2 = true;
+                bool[] array3 = new bool[2];
+                for (int num5 = 0; num5 < 2; num5++)
+                {
+                    array3[num5] = true;
+                    if (num5 == jugadorMultiple - 1)
+                    {
+                        if (hpPlayer[num5, 1 - jugadorSeleccionado[num5]] > 0)
+                        {
+                            string text11 = "";
+                            if (hpPlayer[num5, jugadorSeleccionado[num5]] <= 0)
+                            {
+                                text11 = nameFullPlayer[num5, jugadorSeleccionado[num5]] + " was K.O'ed.";
+                            }
+
+                            if (turnosCansancio[num5, jugadorSeleccionado[num5]] == 0)
+                            {
+                                hpPlayer[num5, jugadorSeleccionado[num5]] = 0;
+                                text11 = nameFullPlayer[num5, jugadorSeleccionado[num5]] + " fainted.";
+                            }
+
+                            if (escape[num5])
+                            {
+                                hpPlayer[num5, jugadorSeleccionado[num5]] = 0;
+                                text11 = nameFullPlayer[num5, jugadorSeleccionado[num5]] + " escaped.";
+                                escape[num5] = false;
+                            }
+
+                            if (text9 == "")
+                            {
+                                text9 = text11;
+                            }
+                            else
+                            {
+                                text10 = text11;
+                            }
+                        }
+                        else if (hpPlayer[num5, jugadorSeleccionado[num5]] <= 0)
+                        {
+                            array3[num5] = false;
+                        }
+                    }
+                    else if (hpPlayer[num5, jugadorSeleccionado[num5]] <= 0)
+                    {
+                        array3[num5] = false;
+                    }
+
+                    flag2 = flag2 && array3[num5];
+                }
+
+                if (flag2)
+                {
+                    int selectedIndex = flatTabControlJugadores.SelectedIndex;
+                    flatTabControlJugadores.SelectedIndex = fieldSeleccionado;
+                    new FormMessage(text9, text10, "Switching field...", 2000).ShowDialog();
+                    finPartida = false;
+                    buttonField.Visible = false;
+                    buttonField2.Visible = false;
+                    // The new field is the opposite of the tab that was active when the message
+                    // closed.
+                    fieldSeleccionado = 1 - flatTabControlJugadores.SelectedIndex;
+                    flatTabControlJugadores.SelectedIndex = fieldSeleccionado;
+                }
+            }
+
+            // Replays do not store turns again.
+            if (!replay)
+            {
+                GuardaTurno();
+            }
+
+            turno++;
+            RestriccionAtaque(1);
+            RestriccionAtaque(2);
+            // comprobarTutorial always clears finPartida. In tutorial mode (19) a battle therefore
+            // never ends here; the mission is reported instead.
+            comprobarTutorial();
+            if (!finPartida)
+            {
+                string text12 = "";
+                string text13 = "";
+                bool[] array4 = new bool[2];
+                for (int num6 = 0; num6 < 2; num6++)
+                {
+                    string text14 = "";
+                    // A tag attack lasts one turn. Its flags are cleared and the fighter switches
+                    // back even if it was downed, but the message is shown only when it is still
+                    // standing.
+                    if (tagBack[num6])
+                    {
+                        posibleTagAttack[num6] = false;
+                        posibleTagOut[num6] = false;
+                        array4[num6] = true;
+                        tagBack[num6] = false;
+                        if (hpPlayer[num6, jugadorSeleccionado[num6]] > 0)
+                        {
+                            text14 = "Tag attack over";
+                        }
+                    }
+
+                    if (text12 == "")
+                    {
+                        text12 = text14;
+                    }
+                    else
+                    {
+                        text13 = text14;
+                    }
+                }
+
+                if (text12 != "")
+                {
+                    new FormMessage(text12, text13, "Switching characters...", 4000).ShowDialog();
+                    for (int num7 = 0; num7 < 2; num7++)
+                    {
+                        if (array4[num7])
+                        {
+                            CambiaPersonajeTag(num7 + 1);
+                        }
+                    }
+                }
+
+                AjustaParametros();
+                // The timer drives the next automatic turn, but it is stopped once a tutorial
+                // mission has finished.
+                if ((controlaCPU[0] || controlaCPU[1] || replay) && !terminaMision)
+                {
+                    temporizador.Start();
+                }
+
+                return;
+            }
+
+            TerminaCombate();
+        }
+
+        /// <summary>
+        /// Tutorial checker. The mission string holds comma-separated fields; "Action:" and "
+        /// Opponent:" list steps separated by '-', each step a '/' list of accepted options.
+        /// Example: "Action: 3/Hit-Escape" has two steps.
+        /// </summary>
+        private void comprobarTutorial()
+        {
+            if (modoJuego != 19)
+            {
+                return;
+            }
+
+            terminaMision = false;
+            string[] array = mision.Replace("\t", "").Split(',');
+            string[] array2 = null;
+            string[] array3 = null;
+            int num = 0;
+            // The current step is the first entry of checkMision not yet satisfied.
+            while (checkMision[num])
+            {
+                num++;
+            }
+
+            int num2 = 0;
+            for (int i = 0; i < array.Length; i++)
+            {
+                if (array[i].StartsWith("Action:"))
+                {
+                    string[] array4 = array[i].Replace("Action: ", "").Split('-');
+                    num2 = array4.Length;
+                    string text = array4[num];
+                    char[] separator = new char[1] { '/' };
+                    array2 = text.Split(separator);
+                }
+                else
+                {
+                    if (!array[i].StartsWith(" Opponent:"))
+                    {
+                        continue;
+                    }
+
+                    string[] array5 = array[i].Replace(" Opponent: ", "").Split('-');
+                    string text2 = array5[num];
+                    char[] separator2 = new char[1] { '/' };
+                    array3 = text2.Split(separator2);
+                }
+            }
+
+            string text3 = paginaElegidaJugador[0, 0].Text;
+            // Page text must be an integer, so "07" also matches "7"; non-numeric text throws
+            // here.
+            string value = int.Parse(text3).ToString();
+            // "?" accepts any action. Critical is read from side two's critical flag against side
+            // one's first fighter.
+            bool flag = array2.Contains("?") || array2.Contains(text3) || array2.Contains(value) || (array2.Contains("Hit") && scorePlayer[0, 0]) || (array2.Contains("Critical") && criticalDamage[1, 0]) || (array2.Contains("Escape") && escape[0]);
+            bool flag2 = array3.Contains("?") || array3.Contains("Counter") || array3.Contains(paginaElegidaJugador[1, 0].Text);
+            if (flag && flag2)
+            {
+                checkMision[num] = true;
+                num++;
+            }
+            else
+            {
+                // Any mismatch resets progress to the first step, clearing up to three step flags.
+                for (int j = 0; j < 3; j++)
+                {
+                    checkMision[j] = false;
+                }
+            }
+
+            // The mission is won when every step of the Action list has been satisfied in order.
+            if (num == num2 && flag && flag2)
+            {
+                terminaMision = true;
+                ((FormPrincipal)MdiParent).muestraTutorial("S");
+            }
+
+            // A battle that would have ended before the mission is complete counts as a failed
+            // tutorial.
+            if (!terminaMision && finPartida)
+            {
+                terminaMision = true;
+                ((FormPrincipal)MdiParent).muestraTutorial("N");
+            }
+
+            finPartida = false;
+        }
+
+        /// <summary>
+        /// Builds the battle summary. Each fighter's entries end in '.', and each side ends in '|'.
+        /// Example: "BP:12.0.|30.|".
+        /// </summary>
+        private void GuardaCombate()
+        {
+            informacionCombate[0] = "Mode:" + modoJuego;
+            informacionCombate[1] = "Characters:";
+            for (int i = 0; i < nameFullPlayer.GetLength(0); i++)
+            {
+                for (int j = 0; j < nameFullPlayer.GetLength(1); j++)
+                {
+                    if (nameFullPlayer[i, j] != null)
+                    {
+                        string[] obj = informacionCombate;
+                        obj[1] = obj[1] + nameFullPlayer[i, j] + ".";
+                    }
+                }
+
+                informacionCombate[1] += "|";
+            }
+
+            informacionCombate[2] = "BP:";
+            for (int k = 0; k < nameFullPlayer.GetLength(0); k++)
+            {
+                for (int l = 0; l < nameFullPlayer.GetLength(1); l++)
+                {
+                    if (nameFullPlayer[k, l] != null)
+                    {
+                        string[] obj2 = informacionCombate;
+                        obj2[2] = string.Concat(obj2[2], hpPlayer[k, l], ".");
+                    }
+                }
+
+                informacionCombate[2] += "|";
+            }
+
+            if (controlaCPU[0])
+            {
+                informacionCombate[3] = "1P:CPU.";
+            }
+            else
+            {
+                informacionCombate[3] = "1P:Human.";
+            }
+
+            if (controlaCPU[1])
+            {
+                string[] obj3 = informacionCombate;
+                obj3[3] += "2P:CPU.";
+            }
+            else
+            {
+                string[] obj4 = informacionCombate;
+                obj4[3] += "2P:Human.";
+            }
+
+            informacionCombate[4] = "Upgrades:";
+            // Upgrade entries get a '-' after every slot, including empty ones, so positions stay
+            // aligned across sides.
+            for (int m = 0; m < nameFullPlayer.GetLength(0); m++)
+            {
+                for (int n = 0; n < nameFullPlayer.GetLength(1); n++)
+                {
+                    if (nameFullPlayer[m, n] != null)
+                    {
+                        for (int num = 0; num < mejoras.GetLength(0); num++)
+                        {
+                            string[] obj5 = informacionCombate;
+                            obj5[4] = string.Concat(obj5[4], mejoras[num, m, n], ".");
+                        }
+                    }
+
+                    string[] obj6 = informacionCombate;
+                    obj6[4] += "-";
+                }
+
+                informacionCombate[4] += "|";
+            }
+        }
+    }
+}
