@@ -516,7 +516,7 @@ namespace QBBattle
                 forceCritical[i] = false;
                 cambiaPaginas = true;
                 volando[i, jugadorSeleccionado[i]] = false;
-                if (heightPlayer[i, jugadorSeleccionado[i]] == charHeight.Flying) volando[i, jugadorSeleccionado[i]] = true;
+                if (heightPlayer[i, jugadorSeleccionado[i]] > 4) volando[i, jugadorSeleccionado[i]] = true;
                 statusPlayer[i, jugadorSeleccionado[i]] = 0;
                 decisionTurno[i] = 0;
                 // The limit is passed to the move form before counting down, so the form sees the

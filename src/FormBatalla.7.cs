@@ -6,28 +6,6 @@ namespace QBBattle
 {
     public partial class FormBatalla : Form
     {
-        private FormLista[,] flPlayer;
-        private int dificultad;
-        private int[,] maxHpPlayer;
-        private int[,] hpPlayer;
-        private int[,] heightPlayer;
-        private string[, , ,] movimientos;
-        private int[,,] disponibleWeapons;
-        private int[,,] disponiblePlayer;
-        private int[,] scorePlusPlayer;
-        private int[,,] scoringPlusMove;
-        private int[,,] variacionModificador;
-        private int[, , ,] inteligenciaArtificial;
-        private int[] jugadorSeleccionado;
-        private int[,,] mejoras;
-        private int[,] seleccionaModificador;
-        private int[,,] disparosJugador;
-        private int[,,] nuevoDanyos;
-        private int[,] turnosCansancio;
-        private int[,] powerMax;
-        private int[,] cantidadAdrenalina;
-        private string[, , ,] repeatedManeuvers;
-        private int maxRepeticionesPermitidas;
         /// <summary>
         /// Resets the 40 maneuver slots for the active fighter: non-negative values and -4 become
         /// 0, undeclared maneuvers become -5, and "Extended Range" maneuvers become -6. Other

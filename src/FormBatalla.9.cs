@@ -2,9 +2,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using Mentalis;
-using Mentalis.Files;
-using Book;
 
 namespace QBBattle
 {
@@ -599,7 +596,7 @@ namespace QBBattle
             CambiaPersonajeTag(1, buttonTag1.Text == "Tag Atk");
         }
 
-        private void CambiaPersonajeTag(int jugador, bool attack)
+        private void CambiaPersonajeTag(int jugador, bool attack = false)
         {
             bool extRange = DevuelveExtendedRange(jugador);
             jugadorSeleccionado[jugador - 1] = 1 - jugadorSeleccionado[jugador - 1];

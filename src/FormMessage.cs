@@ -10,7 +10,7 @@ namespace QBBattle
         private System.Timers.Timer temporizador;
         private bool pausa;
 
-        public FormMessage(string mensaje1, string mensaje2, string mensaje3, int duration, int modo)
+        public FormMessage(string mensaje1, string mensaje2, string mensaje3, int duration, int modo = 0)
         {
             InitializeComponent();
             labelChar1.Text = mensaje1;

@@ -12,9 +12,7 @@ using System.Threading;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Media;
-using BMP;
 using Libreria;
-using Mentalis.Network.Secure;
 using QBBattle.resources;
 
 namespace QBBattle

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Media;
 using System.Resources;
-using Mentalis.Security.Cryptography;
 
 namespace QBBattle
 {

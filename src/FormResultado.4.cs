@@ -2,11 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Book;
-using Mentalis.Net.FTP;
-using Mentalis.Net.FTP.Data;
-using Mentalis.Net.FTP.Events;
-using Mentalis.Net.FTP.Exceptions;
 
 namespace QBBattle
 {
