@@ -635,7 +635,7 @@ namespace QBBattle
 				if(controlaCPU[j])
 				{
 					int[] orden = new int[3];
-					if(personajeEquipos[0,j]==null && personajeEquipos[0,j]==null && personajeEquipos[0,j]==null)
+					if(personajeEquipos[0,j]==null && personajeEquipos[1,j]==null && personajeEquipos[2,j]==null)
 					{
 						//Si CPU esta vacio.
 						orden[1] = 0;
