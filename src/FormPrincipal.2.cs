@@ -388,6 +388,13 @@ namespace QBBattle
             Close();
         }
 
+        // The options and the language are kept in system.cfg on leaving, not only after a battle.
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            ComparaConfiguracion("", 0);
+            base.OnFormClosing(e);
+        }
+
         /// <summary>
         /// Returns the working directory.
         /// </summary>
@@ -536,6 +543,7 @@ namespace QBBattle
                     {
                         if (reproductor2 != null)
                             reproductor2.Stop();
+                        antiguaCancion = "";
                     }
                 }
                 catch (Exception ex)
@@ -1088,8 +1096,6 @@ namespace QBBattle
             string valor2 = DevuelveCadenaLenguaje("Ofensivo");
             string valor3 = DevuelveCadenaLenguaje("Equilibrado");
 
-            textSpeed = 0;
-
             if (((ToolStripMenuItem)sender).Text == valor)
             {
                 dificultad = 1;
@@ -1107,7 +1113,7 @@ namespace QBBattle
 
             randomToolStripMenuItem.Checked = false;
             defensiveToolStripMenuItem.Checked = false;
-            defensiveToolStripMenuItem.Checked = false;
+            offensiveToolStripMenuItem.Checked = false;
             balancedToolStripMenuItem.Checked = false;
             ((ToolStripMenuItem)sender).Checked = true;
         }

@@ -829,7 +829,7 @@ namespace QBBattle
                 showDescriptionsToolStripMenuItem.Checked = true;
                 showMoves = 1;
                 // The glossary is loaded lazily, only the first time descriptions are turned on.
-                if (maneuverList == null)
+                if (numeroManeuver == 0)
                     CargaGlosario();
                 if (MdiChildren.Length > 0)
                 {

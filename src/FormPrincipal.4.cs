@@ -953,6 +953,8 @@ namespace QBBattle
 			StreamReader Leer = new StreamReader(rutaDirectorio + "replays/" + nombreReplay);
 			
 			int lineas = 0;
+			Array.Clear(informacionTurnos, 0, informacionTurnos.Length);
+			Array.Clear(informacionTextoTurnos, 0, informacionTextoTurnos.Length);
 			for(int g = 0; g < informacionCombate.Length; g++){
 				informacionCombate[g] = Leer.ReadLine();
 			}
@@ -1113,9 +1115,9 @@ namespace QBBattle
 			// member of each team.
 			if(modo == 13 || modo == 15 || modo == 16){
 				esquipoSiz = 2;
-				if(misPersonajes[1,0] != null)
+				if(misPersonajes[1,0] != "")
 					esquipo[0,1] = misPersonajes[1,0].ToLower();
-				if(misPersonajes[1,1] != null)
+				if(misPersonajes[1,1] != "")
 					esquipo[1,1] = misPersonajes[1,1].ToLower();
 			}
 			

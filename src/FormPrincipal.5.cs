@@ -387,7 +387,7 @@ namespace QBBattle
 
         private void CambiaLenguaje(string lenguaje)
         {
-            // language is 1 for every non-English choice. The idioma suffix changes only when that
+            // language is 1 for French and 2 for Spanish. The idioma suffix changes only when that
             // language's glossary file exists, so if the file is missing the previous suffix stays
             // in use.
             language = 1;
@@ -397,6 +397,7 @@ namespace QBBattle
                     if (File.Exists(rutaDirectorio + "data/glossary-fr.txt")) idioma = "-fr";
                     break;
                 case "Español":
+                    language = 2;
                     if (File.Exists(rutaDirectorio + "data/glossary-es.txt")) idioma = "-es";
                     break;
                 default:
