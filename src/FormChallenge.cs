@@ -119,10 +119,7 @@ namespace QBBattle
             // and starts at state 1 so the first display already shows the rival.
             if (continuando)
             {
-                // This loop always reads three entries, so when continuing, experienciaRival,
-                // rivalExtraBP and the second dimension of mejorasRival must each hold at least
-                // three items.
-                for (int i = 0; i < 3; i++)
+                for (int i = 0; i < numRivales; i++)
                 {
                     this.experienciaTotal[1, i] = experienciaRival[i];
 
@@ -267,7 +264,7 @@ namespace QBBattle
                 bool esPersonaje = false;
 
                 //Ponemos valores por defecto
-                this.experienciaTotal[0, 0] = 0;
+                this.experienciaTotal[0, i] = 0;
                 int auxiliar = 0;
                 this.numeroRound[i] = 0;
 
@@ -557,6 +554,15 @@ namespace QBBattle
                     // of this colour still waiting for an upgrade.
                     while (listaEstado[iterador] != -1)
                         iterador++;
+                    // Un color sin movimientos mejorables cuenta como completo
+                    if (iterador == 0)
+                    {
+                        this.experienciaTotal[1, i] = this.experienciaTotal[1, i] - dificultad;
+                        movimientosAyudas = movimientosAyudas + auxColor;
+                        if (this.ListaCompleta(movimientosAyudas))
+                            movimientosAyudas = "";
+                        continue;
+                    }
 
                     //Como sabemos cuantos se mejoran, elegimos uno de forma aleatoria
                     indice = aleatorio.Next(iterador);

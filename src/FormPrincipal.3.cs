@@ -675,7 +675,7 @@ namespace QBBattle
             combateTeam = 0;
             personajesRounds = personajes;
             string[] teamPersonajes = null;
-            if (modoJuego == 9)
+            if (modoJuego == 9 || modoJuego == 12)
                 teamPersonajes = equiposCombate;
             EmpiezaReproductor("Team select", "");
             FormTeam combate = new FormTeam(controlCPU1, controlCPU2, AnchuraAumentada(), AlturaAumentada(), personajes, ordenTeamRounds, bpJugadores, combateTeam, rutaDirectorio, modoJuego, teamPersonajes);

@@ -620,9 +620,6 @@ namespace QBBattle
             parejaFinal = this.IdentificaPareja(0);
             if (parejaFinal != -1)
             {
-                // Index 0 is moved to 1, so the test further down for parejaFinal == 0 is never
-                // met after this point.
-                if (parejaFinal == 0) parejaFinal++;
                 parejaFinalNombre = nombreParejas[parejaFinal];
             }
             else
@@ -652,7 +649,7 @@ namespace QBBattle
                 else i++;
             }
 
-            if (parejaFinal == 0)
+            if (parejaFinal == -1)
             {
                 for (int j = 0; j < 16; j++)
                 {
@@ -758,9 +755,7 @@ namespace QBBattle
 
         /// <summary>
         /// Returns the running index, counting only non-null pairs, of the last pair whose two
-        /// members match slot 0's team in either order. It returns -1 if none match. The count
-        /// follows the same order BuscaParejas uses only when every pair passes its character
-        /// check.
+        /// members match slot 0's team in either order. It returns -1 if none match.
         /// </summary>
         private int IdentificaPareja(int participante)
         {
@@ -814,14 +809,15 @@ namespace QBBattle
         }
 
         /// <summary>
-        /// Indexes the pairs whose two members are both present in personajesJuego.
-        /// nombreParejas[n] holds the nth such name and gruposPosibles starts as 0..n-1. It also
+        /// nombreParejas[n] holds the nth pair's name and gruposPosibles lists the pairs whose two
+        /// members are both present in personajesJuego. It also
         /// resets the sixteen edit names to all available. This method must run again before each
         /// draw because NombraParejas consumes both lists.
         /// </summary>
         private void BuscaParejas()
         {
             int numeroPareja = 0;
+            int totalParejas = 0;
 
             for (int grupo = 0; grupo < playerParejas.GetUpperBound(0) + 1; grupo++)
             {
@@ -829,13 +825,14 @@ namespace QBBattle
                 {
                     if (playerParejas[grupo, pareja, 0] != null)
                     {
+                        nombreParejas[totalParejas] = playerParejas[grupo, pareja, 2];
                         if (personajesJuego.Contains(playerParejas[grupo, pareja, 0]) &&
                             personajesJuego.Contains(playerParejas[grupo, pareja, 1]))
                         {
-                            nombreParejas[numeroPareja] = playerParejas[grupo, pareja, 2];
-                            gruposPosibles[numeroPareja] = numeroPareja;
+                            gruposPosibles[numeroPareja] = totalParejas;
                             numeroPareja++;
                         }
+                        totalParejas++;
                     }
                 }
             }

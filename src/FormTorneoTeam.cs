@@ -421,7 +421,7 @@ namespace QBBattle
             bool primerJugador = false;
             // primerJugador is true only when the player's team fights.
             if (luchador1 == participantes[0]) primerJugador = true;
-            if (combate == 15) primerJugador = true;    // Esto es para el Boss (lo dejo en el mismo orden que el torneo para no tener en cuenta ese orden)
+            if (combate == 7) primerJugador = true;    // Esto es para el Boss (lo dejo en el mismo orden que el torneo para no tener en cuenta ese orden)
             for (int i = 0; i < 9; i++) // Esto los termina alienando para que quede todo correcto (los ordena correctamente)
             {
                 if (participantes[i] == luchador1) participante[0] = i;
@@ -576,7 +576,7 @@ namespace QBBattle
                     }
                     boss = randomBoss[aleatorio.Next(totalBoss)];
                     participantes[8] = nombreEquipos[boss];
-                    AsignaGrupo(boss + 1, 8);
+                    AsignaGrupo(boss, 8);
                     BarajaEquipos(8);
                 }
                 else
@@ -595,15 +595,16 @@ namespace QBBattle
             // Eliminar los grupos usados del array
             for (int i = 0; i < totalGrupos; i++)
             {
-                // gruposPosibles is 0-based, boss is 0-based and yo is 1-based, hence boss+1
-                // against yo. When boss is still 0, group 1 matches too.
-                if (gruposPosibles[i] == boss + 1 || gruposPosibles[i] == yo)    // Hay que comparar con boss+1 porque partimos de 0 y la base de datos 1, y con yo, que partimos de el mismo. 
+                // gruposPosibles and boss are 0-based and yo is 1-based. When boss is still 0,
+                // group 0 matches too.
+                if (gruposPosibles[i] == boss || gruposPosibles[i] == yo - 1)
                 {
                     for (int j = i; j < totalGrupos - 1; j++)
                     {
                         gruposPosibles[j] = gruposPosibles[j + 1];
                     }
                     totalGrupos--;
+                    i--;
                 }
             }
             if (yo == 0)
@@ -758,13 +759,14 @@ namespace QBBattle
         }
 
         /// <summary>
-        /// Stores the name of every group whose three members are all in the game's character list.
-        /// It also resets the edit pool to indices 0 to 7, so calling it again undoes earlier
+        /// Stores the name of every group in scan order and lists in gruposPosibles those whose
+        /// three members are all in the game's character list. It also resets the edit pool to indices 0 to 7, so calling it again undoes earlier
         /// removals.
         /// </summary>
         private void BuscaGrupos()
         {
             int totalPosibles = 0;
+            int numeroEquipo = 0;
             for (int i = 0; i < playerEquipos.GetUpperBound(0) + 1; i++)
             {
                 for (int j = 0; j < playerEquipos.GetUpperBound(1) + 1; j++)
@@ -773,12 +775,13 @@ namespace QBBattle
                     {
                         if (playerEquipos[i, j, k, 0] != null)
                         {
+                            nombreEquipos[numeroEquipo] = playerEquipos[i, j, k, 3];
                             if (personajesJuego.Contains(playerEquipos[i, j, k, 0]) && personajesJuego.Contains(playerEquipos[i, j, k, 1]) && personajesJuego.Contains(playerEquipos[i, j, k, 2]))
                             {
-                                nombreEquipos[totalPosibles] = playerEquipos[i, j, k, 3];
-                                gruposPosibles[totalPosibles] = totalPosibles;
+                                gruposPosibles[totalPosibles] = numeroEquipo;
                                 totalPosibles++;
                             }
+                            numeroEquipo++;
                         }
                     }
                 }
