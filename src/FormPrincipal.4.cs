@@ -433,7 +433,7 @@ namespace QBBattle
 				IComparer myComparer = new TeamComparer();
 				// Groups entries with equal first and second names next to each other. The
 				// counting below depends on that order.
-				Array.Sort(itemsArray, myComparer);
+				Array.Sort(itemsArray, 0, numItems, myComparer);
 				
 				// Get the biggest array dimensions
 				int dimX = 0, dimY = 0, dimZ = 0, maxX = 0;

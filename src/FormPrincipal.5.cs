@@ -128,6 +128,7 @@ namespace QBBattle
         private void CargaPersonajes()
         {
             string[] direCarpetas = Directory.GetFiles(rutaDirectorio + "data/");
+            Array.Sort(direCarpetas, StringComparer.Ordinal);
             // Each character needs four consecutive entries in the sorted file list: its base file
             // and then its "-m", "-r" and "-s" text files. The loop stops three short of the end
             // so that the lookahead at i + 3 stays inside the array.
