@@ -176,7 +176,7 @@ namespace QBBattle
         {
             for (Int32 i = 0; i < 2; i++)
             {
-                for (Int32 j = 0; j < Math.Max(oponentesSimultaneos[0], oponentesSimultaneos[1]); j++)
+                for (Int32 j = 0; j < oponentesSimultaneos[i]; j++)
                 {
 
                     // The helpers called below read jugadorSeleccionado, so each fighter is made
@@ -565,7 +565,7 @@ namespace QBBattle
                     if (armaUsada[jugador - 1, jugadorSeleccionado[jugador - 1]] == 3)
                     {
                         // Code 3 uses slot 0 while it is available (0), otherwise it uses slot 1.
-                        if (disponibleWeapons[jugador - 1, jugadorSeleccionado[jugador - 1], 0] == 0)
+                        if (disponibleWeapons[0, jugador - 1, jugadorSeleccionado[jugador - 1]] == 0)
                         {
                             miArma = weapons[0, jugador - 1, jugadorSeleccionado[jugador - 1]];
                         }
@@ -582,7 +582,7 @@ namespace QBBattle
 
                     if (armaUsada[jugador - 1, jugadorSeleccionado[jugador - 1]] == 5)
                     {
-                        if (disponibleWeapons[jugador - 1, jugadorSeleccionado[jugador - 1], 0] == 0)
+                        if (disponibleWeapons[0, jugador - 1, jugadorSeleccionado[jugador - 1]] == 0)
                         {
                             miArma = weapons[0, jugador - 1, jugadorSeleccionado[jugador - 1]];
                         }
@@ -606,7 +606,7 @@ namespace QBBattle
 
                     if (armaUsada[jugador - 1, jugadorSeleccionado[jugador - 1]] == 3)
                     {
-                        if (disponibleWeapons[jugador - 1, jugadorSeleccionado[jugador - 1], 0] == 0)
+                        if (disponibleWeapons[0, jugador - 1, jugadorSeleccionado[jugador - 1]] == 0)
                         {
                             miArma = weapons[0, jugador - 1, jugadorSeleccionado[jugador - 1]];
                         }
@@ -623,7 +623,7 @@ namespace QBBattle
 
                     if (armaUsada[jugador - 1, jugadorSeleccionado[jugador - 1]] == 5)
                     {
-                        if (disponibleWeapons[jugador - 1, jugadorSeleccionado[jugador - 1], 0] == 0)
+                        if (disponibleWeapons[0, jugador - 1, jugadorSeleccionado[jugador - 1]] == 0)
                         {
                             miArma = weapons[0, jugador - 1, jugadorSeleccionado[jugador - 1]];
                         }
@@ -646,7 +646,7 @@ namespace QBBattle
                 case 2:
                     if (armaUsada[jugador - 1, jugadorSeleccionado[jugador - 1]] == 5)
                     {
-                        if (disponibleWeapons[jugador - 1, jugadorSeleccionado[jugador - 1], 0] == 0)
+                        if (disponibleWeapons[0, jugador - 1, jugadorSeleccionado[jugador - 1]] == 0)
                         {
                             miArma = weapons[0, jugador - 1, jugadorSeleccionado[jugador - 1]];
                         }
@@ -658,7 +658,7 @@ namespace QBBattle
 
                     if (armaUsada[jugador - 1, jugadorSeleccionado[jugador - 1]] == 2)
                     {
-                        if (disponibleWeapons[jugador - 1, jugadorSeleccionado[jugador - 1], 0] == 0)
+                        if (disponibleWeapons[0, jugador - 1, jugadorSeleccionado[jugador - 1]] == 0)
                         {
                             miArma = weapons[0, jugador - 1, jugadorSeleccionado[jugador - 1]];
                         }

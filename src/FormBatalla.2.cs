@@ -403,7 +403,7 @@ namespace QBBattle
 			{
 				for (int s = 0; s < pagi; s++)
 				{
-					paginaPlayer[player, s] = libroPlayer[player, s].DevuelvePaginaActual();
+					paginaPlayer[player, s] = libroPlayer[player, Math.Min(s, oponentesSimultaneos[player] - 1)].DevuelvePaginaActual();
 					int se = s;
 					// When one side has fewer fighters than the number of pictures drawn, the last
 					// fighter's picture is repeated.
@@ -461,7 +461,7 @@ namespace QBBattle
 
 			for (int j = 0; j < 2; j++)
 			{
-				for (int k = 0; k < oponentesSimultaneos[j]; k++) parametros[2, 0, k] = hpPlayer[0, k];
+				for (int k = 0; k < oponentesSimultaneos[j]; k++) parametros[2, j, k] = hpPlayer[j, k];
 			}
 
 			int vel = ((FormPrincipal)MdiParent).cpuSpeed;
@@ -810,7 +810,7 @@ namespace QBBattle
 							modificadorPlayer[jugador - 1, jugadorSeleccionado[jugador - 1]] += mejoras[ii, jugador - 1, jugadorSeleccionado[jugador - 1]];
 							modificadorPlayer[jugador - 1, jugadorSeleccionado[jugador - 1]] -= nuevoDanyos[ii, jugador - 1, jugadorSeleccionado[jugador - 1]];
 							ataqueOk = true;
-							movimientoSeleccionado[jugador - 1, jugadorSeleccionado[jugador - 1]] = int.Parse(paginaElegidaJugador[jugador - 1, 0].Text.ToString());
+							movimientoSeleccionado[jugador - 1, jugadorSeleccionado[jugador - 1]] = int.Parse(paginaElegidaJugador[jugador - 1, n].Text.ToString());
 
 							if (modoOnline && jugador == 1)
 							{
@@ -821,7 +821,7 @@ namespace QBBattle
 							if (oponenteAtacado[2 - jugador, 0])
 							{
 								int buscaJugador = 0;
-								if (flatTabControlJugadores.SelectedIndex == 1 && 2 - jugador == jugadorMultiple) buscaJugador = 1;
+								if (flatTabControlJugadores.SelectedIndex == 1 && 3 - jugador == jugadorMultiple) buscaJugador = 1;
 								var pagina = int.Parse(paginaElegidaJugador[2 - jugador, buscaJugador].Text.ToString());
 
 								// Once both sides have chosen, if one page is above 48 and the

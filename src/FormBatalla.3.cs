@@ -47,8 +47,8 @@ namespace QBBattle
                             // attack. Only those are cleared after it, so effects added during the
                             // attack survive.
                             borraDoubleScoreTemporal[cc,c] =
-                                doubleDamageNext[cc,jugadorSeleccionado[c]] != "" &&
-                                doubleDamageNext[cc,jugadorSeleccionado[c]] != null;
+                                doubleDamageNext[cc,c] != "" &&
+                                doubleDamageNext[cc,c] != null;
                         }
                     }
 
@@ -343,7 +343,7 @@ namespace QBBattle
 								// not applied twice.
 								etiquetasResultado[0, i].Text = DevuelveCadenaLenguaje("Nada");
 								//To avoid BP bleeding or BP increasing twice
-								if (statusPlayer[1, i] == 0)
+								if (statusPlayer[1, jugadorSeleccionado[1]] == 0)
 									ManejaBPJugador(2, Color.Black);
 							}
 						}
@@ -478,7 +478,7 @@ namespace QBBattle
 							} else {
 								etiquetasResultado[1, i].Text = DevuelveCadenaLenguaje("Nada");
 								//To avoid BP bleeding or BP increasing twice
-								if (statusPlayer[0, i] == 0)
+								if (statusPlayer[0, jugadorSeleccionado[0]] == 0)
 									ManejaBPJugador(1, Color.Black);
 							}
 						}
@@ -518,13 +518,13 @@ namespace QBBattle
 						for (int c = 0; c < oponentesSimultaneos[cc]; c++) {
 							if (borraDoubleScoreTemporal[cc,c]) {
 								string daño =
-								    doubleDamageNext[cc,jugadorSeleccionado[c]];
+								    doubleDamageNext[cc,c];
 								for (int n = 0; n < 40; n++) {
-									doubleScoreMove[n,cc,jugadorSeleccionado[c]] =
+									doubleScoreMove[n,cc,c] =
 									    false;
 								}
 								doubleDamageNext[cc,
-								    jugadorSeleccionado[c]] = "";
+								    c] = "";
 							}
 						}
 					}

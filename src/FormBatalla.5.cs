@@ -334,12 +334,12 @@ namespace QBBattle
                         decimal power = decimal.Parse(movimientos[decision, 3, (cont - 1), jugadorSeleccionado[cont - 1]]);
                         string[] powers = movimientos[decision, 4, (cont - 1), jugadorSeleccionado[cont - 1]].Split('/');
                         int mod = 0;
-                        if (seleccionaModificador[0, jugadorSeleccionado[0]] < powers.Length)
-                            mod = int.Parse(powers[seleccionaModificador[0, jugadorSeleccionado[0]]]);
+                        if (seleccionaModificador[cont - 1, jugadorSeleccionado[cont - 1]] < powers.Length)
+                            mod = int.Parse(powers[seleccionaModificador[cont - 1, jugadorSeleccionado[cont - 1]]]);
                         else
                             mod = int.Parse(powers[0]);
                         mod += mejoras[decision, (cont - 1), jugadorSeleccionado[(cont - 1)]];
-                        mod += mejoras[decision, (cont - 1), jugadorSeleccionado[(cont - 1)]];
+                        mod -= nuevoDanyos[decision, (cont - 1), jugadorSeleccionado[(cont - 1)]];
                         int auxArma = 0;
                         if (!int.TryParse(movimientos[decision, 6, (cont - 1), jugadorSeleccionado[cont - 1]], out auxArma))
                         {

@@ -390,9 +390,9 @@ namespace QBBattle
                         // move. The loop has no upper bound, so the move must exist in the table.
                         while (movimientos[aux, 2, 2 - jugador, jugadorSeleccionado[2 - jugador]] != movimientoSeleccionado[2 - jugador, jugadorSeleccionado[2 - jugador]].ToString())
                             aux++;
-                        // A move counts as a weapon attack unless column 6 is "0" or column 2 is
-                        // "R" or "-R". So camp being true means it is not a weapon attack.
-                        bool camp = (movimientos[aux, 6, 2 - jugador, jugadorSeleccionado[2 - jugador]] == "0") || (movimientos[aux, 2, 2 - jugador, jugadorSeleccionado[2 - jugador]] == "R") || (movimientos[aux, 2, 2 - jugador, jugadorSeleccionado[2 - jugador]] == "-R");
+                        // A move counts as a weapon attack unless column 6 is "0", "R" or "-R".
+                        // So camp being true means it is not a weapon attack.
+                        bool camp = (movimientos[aux, 6, 2 - jugador, jugadorSeleccionado[2 - jugador]] == "0") || (movimientos[aux, 6, 2 - jugador, jugadorSeleccionado[2 - jugador]] == "R") || (movimientos[aux, 6, 2 - jugador, jugadorSeleccionado[2 - jugador]] == "-R");
                         if (camp == not)
                             res = false;
                         resCopiada = resCopiada.Substring("Weapon attack ".Length);

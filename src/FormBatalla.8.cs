@@ -552,16 +552,14 @@ namespace QBBattle
         }
 
         /// <summary>
-        /// The timer is stopped first so no tick runs against windows that are being closed. Each
-        /// player's window for the active fighter is told to continue before it is closed.
+        /// The timer is stopped first so no tick runs against windows that are being closed. Every
+        /// fighter's window is told to continue before it is closed.
         /// </summary>
         private void FormBatalla_FormClosing(object sender, FormClosingEventArgs e)
         {
             temporizador.Stop();
-            flPlayer[0, jugadorSeleccionado[0]].SetContinuaFormulario();
-            flPlayer[0, jugadorSeleccionado[0]].Close();
-            flPlayer[1, jugadorSeleccionado[1]].SetContinuaFormulario();
-            flPlayer[1, jugadorSeleccionado[1]].Close();
+            for (int i = 0; i < 2; i++)
+                for (int k = 0; k < oponentesSimultaneos[i]; k++) { flPlayer[i, k].SetContinuaFormulario(); flPlayer[i, k].Close(); }
         }
 
         /// <summary>

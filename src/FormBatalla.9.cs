@@ -167,7 +167,7 @@ namespace QBBattle
                                               + maxHpPlayer[jugador - 1, jugadorSeleccionado[jugador - 1]];
                 if (maximumSecondaryBp[jugador - 1, yo] > 0)
                 {
-                    barraBP[jugador - 1, jugadorSeleccionado[jugador - 1]].Text += " || "
+                    barraBP[jugador - 1, yo].Text += " || "
                               + secondaryBp[jugador - 1, jugadorSeleccionado[jugador - 1]] + "/"
                               + maximumSecondaryBp[jugador - 1, jugadorSeleccionado[jugador - 1]];
                 }
@@ -515,7 +515,7 @@ namespace QBBattle
             buttonPlayReplay1.Location = new Point((pictureBoxPlayer2.Location.X - pictureBoxPlayer1.Location.X - pictureBoxPlayer1.Width - buttonPlayReplay1.Width) / 2 + pictureBoxPlayer1.Location.X + pictureBoxPlayer1.Width, buttonPlayReplay1.Location.Y);
 
             buttonInfoReplay1.Location = new Point((pictureBoxPlayer2.Location.X - pictureBoxPlayer1.Location.X - pictureBoxPlayer1.Width - buttonInfoReplay1.Width) / 2 + pictureBoxPlayer1.Location.X + pictureBoxPlayer1.Width, buttonInfoReplay1.Location.Y);
-            labelReplay2.Location = new Point((pictureBoxPlayer2.Location.X - pictureBoxPlayer1.Location.X - pictureBoxPlayer1.Width - labelReplay1.Width) / 2 + pictureBoxPlayer1.Location.X + pictureBoxPlayer1.Width, labelReplay2.Location.Y);
+            labelReplay2.Location = new Point((pictureBoxPlayer2.Location.X - pictureBoxPlayer1.Location.X - pictureBoxPlayer1.Width - labelReplay2.Width) / 2 + pictureBoxPlayer1.Location.X + pictureBoxPlayer1.Width, labelReplay2.Location.Y);
         }
         private Bitmap ResizeBitmap(Bitmap b, int nWidth, int nHeight)
         {
