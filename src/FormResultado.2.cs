@@ -599,6 +599,118 @@ namespace QBBattle
         }
 
         /// <summary>
+        /// Buys one upgrade for the move whose plus button was pressed, at a cost of as many XP as
+        /// the player's body points. The first upgrade of a colour adds that colour to
+        /// colorMejoras and queues the other moves of the colour in numeroAtaques; while moves are
+        /// queued only they can be upgraded, each one leaving the queue when bought.
+        /// </summary>
+        private void buttonMas_Click(object sender, EventArgs e)
+        {
+            int numeroProvisional = 0;
+            for (int i = 0; i < 32; i++)
+            {
+                if (masButtons[i].Name == ((Button)sender).Name)
+                    numeroProvisional = i;
+            }
+            if (actualExperiencia[jugadorSeleccionado] < health[jugadorSeleccionado])
+                return;
+            mejoras[numeroProvisional, jugador - 1, jugadorSeleccionado] += 1;
+            upgradeLabels[numeroProvisional].Text = (Int32.Parse(upgradeLabels[numeroProvisional].Text) + 1).ToString();
+            actualExperiencia[jugadorSeleccionado] -= health[jugadorSeleccionado];
+            this.labelCurrentXP.Text = "Current XP: " + actualExperiencia[jugadorSeleccionado];
+            modificadorLabels[numeroProvisional].Text = "";
+            modificadorLabels[numeroProvisional].ForeColor = Color.Blue;
+            string[] modificadores = movimientos[numeroProvisional, 4, jugador - 1, jugadorSeleccionado].Split('/');
+            int modE;
+            for (int k = 0; k < modificadores.Length; k++)
+            {
+                modE = System.Int32.Parse(modificadores[k]);
+                if (modE >= 0)
+                    modificadorLabels[numeroProvisional].Text += "+";
+                modificadorLabels[numeroProvisional].Text += modE + mejoras[numeroProvisional, jugador - 1, jugadorSeleccionado];
+                if (modificadores.Length == 2 && k == 0)
+                    modificadorLabels[numeroProvisional].Text += "/";
+            }
+            numeroCambios[jugadorSeleccionado]++;
+
+            bool pendiente = false;
+            for (int i = 0; i < 10; i++)
+            {
+                if (numeroAtaques[i, jugador - 1, jugadorSeleccionado] != -1)
+                    pendiente = true;
+            }
+            string color = movimientos[numeroProvisional, 5, jugador - 1, jugadorSeleccionado];
+            if (!pendiente)
+            {
+                // A new colour: the other upgradable moves of that colour must follow.
+                colorMejoras[jugador - 1, jugadorSeleccionado] += color;
+                int l = 0;
+                for (int i = 0; i < 32 && l < 10; i++)
+                {
+                    if (i != numeroProvisional && movimientos[i, 0, jugador - 1, jugadorSeleccionado] != null &&
+                        movimientos[i, 5, jugador - 1, jugadorSeleccionado] == color &&
+                        Int32.Parse(movimientos[i, 4, jugador - 1, jugadorSeleccionado].Split('/')[seleccionaModificador]) != -9)
+                    {
+                        numeroAtaques[l, jugador - 1, jugadorSeleccionado] = i;
+                        l++;
+                    }
+                }
+            }
+            else
+            {
+                // The move leaves the queue and the rest moves up, so the free slots stay at the end.
+                int l = 0;
+                for (int i = 0; i < 10; i++)
+                {
+                    int ataque = numeroAtaques[i, jugador - 1, jugadorSeleccionado];
+                    if (ataque != -1 && ataque != numeroProvisional)
+                    {
+                        numeroAtaques[l, jugador - 1, jugadorSeleccionado] = ataque;
+                        l++;
+                    }
+                }
+                for (int i = l; i < 10; i++)
+                    numeroAtaques[i, jugador - 1, jugadorSeleccionado] = -1;
+            }
+
+            bool vacia = numeroAtaques[0, jugador - 1, jugadorSeleccionado] == -1;
+            // Once every colour has been completed a new round of colours starts.
+            if (vacia && ListaCompleta())
+                colorMejoras[jugador - 1, jugadorSeleccionado] = "";
+
+            for (int i = 0; i < 32; i++)
+            {
+                if (movimientos[i, 0, jugador - 1, jugadorSeleccionado] == null)
+                    continue;
+                if (vacia)
+                {
+                    int mod = Int32.Parse(movimientos[i, 4, jugador - 1, jugadorSeleccionado].Split('/')[seleccionaModificador]);
+                    if (mod != -9)
+                    {
+                        this.masButtons[i].Visible = true;
+                        this.masButtons[i].Enabled = !ColorCompleto(movimientos[i, 5, jugador - 1, jugadorSeleccionado]);
+                    }
+                    else
+                        this.masButtons[i].Visible = false;
+                }
+                else
+                {
+                    this.masButtons[i].Visible = false;
+                    this.masButtons[i].Enabled = true;
+                    for (int j = 0; j < 10; j++)
+                    {
+                        if (numeroAtaques[j, jugador - 1, jugadorSeleccionado] == i)
+                            this.masButtons[i].Visible = true;
+                    }
+                }
+                if (actualExperiencia[jugadorSeleccionado] < health[jugadorSeleccionado])
+                    this.masButtons[i].Enabled = false;
+            }
+            menosButtons[numeroProvisional].Visible = true;
+            menosButtons[numeroProvisional].Enabled = true;
+        }
+
+        /// <summary>
         /// Saves before returning to the menu.
         /// </summary>
         private void buttonSaveBack_Click(object sender, EventArgs e)
