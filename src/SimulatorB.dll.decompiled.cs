@@ -16,6 +16,7 @@ namespace QBBattle
         /// </summary>
         private void PostAtaque(int fieldSeleccionado)
         {
+            luchadorTurno = new int[] { jugadorSeleccionado[0], jugadorSeleccionado[1] };
             for (int i = 1; i < 3; i++)
             {
                 // A negative snap-back on the defender is offset by the damage the attacker dealt;

@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Xunit;
+
+namespace QBBattle.Tests
+{
+    public class BattleTests
+    {
+        const BindingFlags Privado = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        static object Campo(Form f, string nombre) => typeof(FormBatalla).GetField(nombre, Privado).GetValue(f);
+
+        // Opens a free battle airi against aldra as FormSeleccion does, from the start screen.
+        static Form AbreBatalla(FormPrincipal principal, bool cpu1)
+        {
+            principal.Show();
+            principal.cpuSpeed = 2;
+            var nombres = new string[2, 2];
+            nombres[0, 0] = "airi";
+            nombres[1, 0] = "aldra";
+            principal.AbreFormBatalla(nombres, 1, 1, 0, 0, 1, false, cpu1, true, 0);
+            return principal.MdiChildren.First(f => f.Name == "FormBatalla");
+        }
+
+        [Fact]
+        public void CpuAgainstCpuFightsToAKnockout()
+        {
+            GameFolder.Prepare();
+            var principal = new FormPrincipal();
+            // Closes every modal box (the final result) and counts them.
+            int cajas = 0;
+            var cierra = new Timer { Interval = 100 };
+            cierra.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    cajas++;
+                    f.Close();
+                }
+            };
+            cierra.Start();
+            Form batalla = AbreBatalla(principal, true);
+            DateTime limite = DateTime.Now.AddMinutes(3);
+            while (!batalla.IsDisposed && DateTime.Now < limite)
+                Application.DoEvents();
+            cierra.Stop();
+
+            Assert.True(batalla.IsDisposed, "the battle did not end");
+            var hp = (int[,])Campo(batalla, "hpPlayer");
+            Assert.True(hp[0, 0] <= 0 || hp[1, 0] <= 0);
+            Assert.Equal(1, cajas);
+            int turno = (int)Campo(batalla, "turno");
+            var turnos = (string[])Campo(batalla, "informacionTurnos");
+            Assert.True(turno > 1);
+            for (int t = 0; t < turno; t++)
+                Assert.Matches(new Regex(@"^Move:\d+\|\d+\.Fighter:0\|0\.Decision:-?\d+\|-?\d+(\.Player [12] escaping)*$"), turnos[t]);
+            principal.Dispose();
+        }
+
+        [Fact]
+        public void PageRestrictionTakesMovesAway()
+        {
+            string dir = GameFolder.Prepare();
+            File.AppendAllText(Path.Combine(dir, "data", "airi-r.txt"), "\r\n1=Restrict 8-14\r\n1=Pageplayer 3 Restrict 18\r\n");
+            var principal = new FormPrincipal();
+            Form batalla = AbreBatalla(principal, false);
+
+            var disponible = (int[,,])Campo(batalla, "disponiblePlayer");
+            Assert.Equal(2, disponible[3, 0, 0]);
+            Assert.Equal(2, disponible[6, 0, 0]);
+            Assert.Equal(1, disponible[8, 0, 0]);
+            principal.Dispose();
+        }
+    }
+}
