@@ -1,0 +1,126 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace QBBattle.Tests
+{
+    public class ModesTests
+    {
+        const BindingFlags Privado = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        static object Campo(object o, string nombre) => o.GetType().GetField(nombre, Privado).GetValue(o);
+
+        static void Pon(object o, string nombre, object valor) => o.GetType().GetField(nombre, Privado).SetValue(o, valor);
+
+        // One timer tick of the mode's screen, as its System.Timers.Timer would run it.
+        static void Tick(Form f) => f.GetType().GetMethod("OnTimedEvent", Privado).Invoke(f, new object[] { null, null });
+
+        static FormPrincipal Principal(int modo)
+        {
+            var f = new FormPrincipal();
+            f.Show();
+            Pon(f, "modoJuego", modo);
+            return f;
+        }
+
+        [Fact]
+        public void TeamTournamentNamesTheDrawnTeamsAndSendsTheFinalistToTheBoss()
+        {
+            GameFolder.Prepare();
+            // A team with a fighter that is not installed sorts first and is dropped by the draw.
+            File.WriteAllText("config/teams list.txt", "[Edit Teams]\nA\nB\nC\nD\nE\nF\nG\nH\n[Player Teams]\naaron, airi, leina: Ghosts\n" +
+                "elina, melona, sigui: Court Blades\nkatja, iroha, alice: Gate Keepers*\n");
+            var f = Principal(9);
+            f.EmpiezaTeamTorneo(new[] { "sigui", "elina", "melona" });
+            var torneo = (FormTorneoTeam)f.MdiChildren[0];
+            var nombres = (string[])Campo(torneo, "participantes");
+            var equipos = (string[,])Campo(torneo, "componenteEquipos");
+            Assert.Equal("Court Blades", nombres[0]);
+            Assert.Equal("Gate Keepers", nombres[8]);
+            Assert.Equal(new[] { "alice", "iroha", "katja" }, new[] { equipos[8, 0], equipos[8, 1], equipos[8, 2] }.OrderBy(n => n));
+
+            // The first match saves the draw; each result then moves its winner on.
+            f.GuardaTeamTournament(nombres, equipos);
+            torneo.Close();
+            foreach (int i in new[] { 0, 2, 4, 6, 0, 4, 0 })
+                f.GanaCombateTorneo(nombres[i], 1);
+            f.NuevoCombateTeamTorneo();
+            torneo = (FormTorneoTeam)f.MdiChildren[0];
+            Tick(torneo);
+            Assert.Equal("Last Match: Court Blades vs Gate Keepers", ((Label)Campo(torneo, "labelNombreCombate")).Text);
+            torneo.Close();
+        }
+
+        [Fact]
+        public void ArcadeRouteEndsWithTheFightersRivalAndBossAfterSixOthers()
+        {
+            GameFolder.Prepare();
+            var f = Principal(5);
+            f.EmpiezaArcade("elina");
+            var arcade = (FormArcade)f.MdiChildren[0];
+            var ruta = (string[])Campo(arcade, "ruta");
+            Assert.Equal(new[] { "leina", "aldra" }, ruta.Skip(6));
+            Assert.Equal(8, ruta.Distinct().Count());
+            Assert.DoesNotContain("elina", ruta);
+            Assert.Contains(ruta[3], new[] { "iroha", "katja" });
+            arcade.Close();
+        }
+
+        [Fact]
+        public void StoryChapterGoesOnAfterAWinAndFightsAgainAfterALoss()
+        {
+            GameFolder.Prepare();
+            var f = Principal(18);
+            f.EmpiezaHistoria("leina", 1);
+            f.ContinuaHistoria("leina", 2);
+            var historia = f.MdiChildren.OfType<FormHistoria>().Last();
+            Assert.Equal("Save and go to next chapter", ((Button)Campo(historia, "buttonNext")).Text);
+            Assert.Equal(2, Campo(historia, "siguienteCapitulo"));
+
+            f.ContinuaHistoria("leina", 1);
+            historia = f.MdiChildren.OfType<FormHistoria>().Last();
+            Assert.Equal("Fight!", ((Button)Campo(historia, "buttonNext")).Text);
+            Assert.Equal("risty", Campo(historia, "fighter2a"));
+            foreach (Form hijo in f.MdiChildren) hijo.Close();
+        }
+
+        [Fact]
+        public void ChallengeRivalGetsThreeUpgradesARoundOnUpgradableMovesOnly()
+        {
+            GameFolder.Prepare();
+            // A saved record at challenge round 2 (the third): the rival gets 9 upgrades.
+            using (var w = new BinaryWriter(File.Create("save.dat")))
+            {
+                for (int i = 0; i < 5; i++) { w.Write(""); w.Write(""); w.Write(0); }
+                w.Write(new Libreria.Book().CambiaNombre("elina"));
+                w.Write(3); w.Write(0); w.Write(0); w.Write(0);
+                for (int i = 0; i < 32; i++) w.Write(0);
+                w.Write("");
+                for (int i = 0; i < 10; i++) w.Write(-1);
+                w.Write(2);
+            }
+            var f = Principal(6);
+            Pon(f, "variacion", 1);
+            f.EmpiezaChallenge(new[] { "elina" });
+            var reto = (FormChallenge)f.MdiChildren[0];
+            Pon(reto, "rival", new[] { "airi" });
+            Tick(reto);
+
+            var mejoras = (int[,,])Campo(reto, "mejoras");
+            var libro = new Libreria.Book();
+            libro.CargaInfo("./data/airi-s.txt");
+            var movimientos = libro.DevuelveMovimientos();
+            int total = 0;
+            for (int j = 0; j < 32; j++)
+            {
+                total += mejoras[j, 1, 0];
+                if (mejoras[j, 1, 0] > 0) Assert.NotEqual("-9", movimientos[j, 4]);
+            }
+            Assert.Equal(9, total);
+            reto.Close();
+        }
+    }
+}
