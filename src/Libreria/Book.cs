@@ -1,26 +1,395 @@
+/*
+ * A fighter's book: its parameters, maneuvers, page table, damage, restrictions and AI weights,
+ * read from the text files in data/. ";" starts a comment line and blank lines are skipped
+ * (except in item -r.txt files); a missing or malformed file throws (the caller names the file).
+ *
+ * data/<name>-s.txt (parameters), lines "Key=value":
+ *   Height=<int> (above 4 = flying), Attacks=<int>, Body=<int> (body points), Tactics=<int>,
+ *   Weapon1= .. Weapon5= (name, may be empty; a trailing "*" marks a special weapon),
+ *   Attributes=<comma-separated list, no space after the commas>,
+ *   Move=<type>|<name>|<page>|<long page>|<modifiers>|<colour>|<weapon code>|<energy>
+ *     up to 32 lines, in order; <page> is the even maneuver page 2..64.
+ * data/<name>-m.txt (book):
+ *   Start=<odd page>
+ *   Turn <r>=<p0>,<p1>,...  r = the rival's maneuver index ((maneuver page - 2) / 2); entry c is
+ *     the odd page this book turns to when its owner uses maneuver index c (0 or missing: the
+ *     page does not change).
+ *   Damage <page>=<hit>|<critical>|<type>  damage the owner takes on that page (others: none).
+ * data/<name>-r.txt (restrictions): lines "<page>=<restriction text>", any number per page.
+ * data/<name>-ai.txt: up to 32 lines (one per maneuver row) of 20 comma-separated ints.
+ *
+ * Item lists (data/<tipo>-s.txt and data/<tipo>-r.txt, tipo "gimmicks" or "ougon partners"):
+ *   -s.txt one item a line, in order: <name>|<cost>; at most 20 items.
+ *   -r.txt one line per item in the same order: the item's restriction text (a blank line: none),
+ *   in the grammar of the page restrictions.
+ */
 using System;
+using System.Collections.Generic;
+using System.IO;
+
 namespace Libreria
 {
     public class Book
     {
-        public string CambiaNombre(string n) { throw new NotImplementedException(); }
-        public string ActualizaNombres(string n) { throw new NotImplementedException(); }
-        public void CargaDatos(string path) { throw new NotImplementedException(); }
-        public void CargaInfo(string path) { throw new NotImplementedException(); }
-        public void CargaRestricciones(string path) { throw new NotImplementedException(); }
-        public void CargaAI(string path) { throw new NotImplementedException(); }
-        public void CambiaPaginaActual(int p) { throw new NotImplementedException(); }
-        public int DevuelvePaginaActual() { throw new NotImplementedException(); }
-        public int CambiaPagina(int a, int b) { throw new NotImplementedException(); }
-        public string DamageReceived(int p) { throw new NotImplementedException(); }
-        public bool DevuelveExisteDanyo(int p) { throw new NotImplementedException(); }
-        public string[] InformacionMovimiento(int p) { throw new NotImplementedException(); }
-        public int[] DevuelveParametros() { throw new NotImplementedException(); }
-        public string[,] DevuelveMovimientos() { throw new NotImplementedException(); }
-        public string[] DevuelveArmas() { throw new NotImplementedException(); }
-        public int[,] DevuelveAI() { throw new NotImplementedException(); }
-        public void ObtieneDatosItems(string tipo, ref string[] nombres, ref int[] costes, string ruta) { throw new NotImplementedException(); }
-        public void ObtieneRestriccionesItems(string tipo, ref string[] restr, string ruta) { throw new NotImplementedException(); }
-        public void DevuelveDatosGuardados(string file, ref string[] nombres, ref int[] expActual, ref int[] expTotal, ref int[] extraBp, ref int[] mejorados, ref int[] challenge) { throw new NotImplementedException(); }
+        const int maxMovimientos = 32;
+        const int maxItems = 20;
+
+        string[,] movimientos = new string[40, 8];
+        int[] parametros = new int[4];
+        string[] armas = { "", "", "", "", "", "" };
+        int[,] ai = new int[32, 20];
+        // tabla[rival index, own index]: result page, 0 = undefined pair.
+        int[,] tabla = new int[maxMovimientos, maxMovimientos];
+        Dictionary<int, string> danyos = new Dictionary<int, string>();
+        Dictionary<int, List<string>> restricciones = new Dictionary<int, List<string>>();
+        int paginaActual;
+
+        /// <summary>
+        /// Folder name to display name: every letter at the start or after a character that is
+        /// not a letter or digit is capitalised ("aldra (r)" gives "Aldra (R)").
+        /// </summary>
+        public string CambiaNombre(string n)
+        {
+            char[] letras = n.ToCharArray();
+            for (int i = 0; i < letras.Length; i++)
+            {
+                if (i == 0 || !char.IsLetterOrDigit(letras[i - 1]))
+                    letras[i] = char.ToUpper(letras[i]);
+            }
+            return new string(letras);
+        }
+
+        /// <summary>
+        /// The older display name records in save.dat may be stored under; it is the current one.
+        /// </summary>
+        public string ActualizaNombres(string n)
+        {
+            return CambiaNombre(n);
+        }
+
+        public void CargaDatos(string path)
+        {
+            bool hayInicio = false;
+            foreach (string[] linea in LeeClaves(path))
+            {
+                if (linea[0] == "Start")
+                {
+                    paginaActual = PaginaImpar(linea[1], path);
+                    hayInicio = true;
+                }
+                else if (linea[0].StartsWith("Turn "))
+                {
+                    int rival = int.Parse(linea[0].Substring("Turn ".Length));
+                    string[] paginas = linea[1].Split(',');
+                    if (paginas.Length > maxMovimientos)
+                        throw new FormatException(path + ": more than 32 entries in " + linea[0]);
+                    for (int c = 0; c < paginas.Length; c++)
+                    {
+                        if (int.Parse(paginas[c]) != 0)
+                            tabla[rival, c] = PaginaImpar(paginas[c], path);
+                    }
+                }
+                else if (linea[0].StartsWith("Damage "))
+                {
+                    int pagina = int.Parse(linea[0].Substring("Damage ".Length));
+                    string[] valores = linea[1].Split('|');
+                    if (valores.Length != 3)
+                        throw new FormatException(path + ": " + linea[0] + " needs hit|critical|type");
+                    int.Parse(valores[0]);
+                    int.Parse(valores[1]);
+                    danyos[pagina] = linea[1];
+                }
+                else
+                    throw new FormatException(path + ": unknown key " + linea[0]);
+            }
+            if (!hayInicio)
+                throw new FormatException(path + ": no Start page");
+        }
+
+        public void CargaInfo(string path)
+        {
+            int fila = 0;
+            bool[] leidos = new bool[4];
+            string[] claves = { "Height", "Attacks", "Body", "Tactics" };
+            string[] clavesArmas = { "Weapon1", "Weapon2", "Weapon3", "Weapon4", "Weapon5", "Attributes" };
+            foreach (string[] linea in LeeClaves(path))
+            {
+                int parametro = Array.IndexOf(claves, linea[0]);
+                int arma = Array.IndexOf(clavesArmas, linea[0]);
+                if (parametro >= 0)
+                {
+                    parametros[parametro] = int.Parse(linea[1]);
+                    leidos[parametro] = true;
+                }
+                else if (arma >= 0)
+                    armas[arma] = linea[1];
+                else if (linea[0] == "Move")
+                {
+                    string[] campos = linea[1].Split('|');
+                    if (campos.Length != 8 || fila == maxMovimientos)
+                        throw new FormatException(path + ": bad Move line " + linea[1]);
+                    int pagina = int.Parse(campos[2]);
+                    if (pagina < 2 || pagina > 64 || pagina % 2 != 0)
+                        throw new FormatException(path + ": maneuver page " + campos[2]);
+                    for (int f = 0; f < 8; f++)
+                        movimientos[fila, f] = campos[f];
+                    fila++;
+                }
+                else
+                    throw new FormatException(path + ": unknown key " + linea[0]);
+            }
+            if (Array.IndexOf(leidos, false) >= 0 || fila == 0)
+                throw new FormatException(path + ": Height, Attacks, Body, Tactics and a Move are needed");
+        }
+
+        public void CargaRestricciones(string path)
+        {
+            foreach (string[] linea in LeeClaves(path))
+            {
+                int pagina = int.Parse(linea[0]);
+                if (!restricciones.ContainsKey(pagina))
+                    restricciones[pagina] = new List<string>();
+                restricciones[pagina].Add(linea[1]);
+            }
+        }
+
+        public void CargaAI(string path)
+        {
+            int fila = 0;
+            foreach (string linea in LeeLineas(path))
+            {
+                string[] valores = linea.Split(',');
+                if (valores.Length != 20 || fila == 32)
+                    throw new FormatException(path + ": an AI line needs 20 values, at most 32 lines");
+                for (int c = 0; c < 20; c++)
+                    ai[fila, c] = int.Parse(valores[c]);
+                fila++;
+            }
+        }
+
+        public void CambiaPaginaActual(int p)
+        {
+            paginaActual = p;
+        }
+
+        public int DevuelvePaginaActual()
+        {
+            return paginaActual;
+        }
+
+        /// <summary>
+        /// Turns to the page the table gives for the rival's and the owner's maneuver indices and
+        /// returns it; -1 or an undefined pair leaves the current page.
+        /// </summary>
+        public int CambiaPagina(int a, int b)
+        {
+            if (a >= 0 && b >= 0 && tabla[a, b] != 0)
+                paginaActual = tabla[a, b];
+            return paginaActual;
+        }
+
+        /// <summary>
+        /// "None" or "hit|critical|type": the damage the owner takes on that page.
+        /// </summary>
+        public string DamageReceived(int p)
+        {
+            string danyo;
+            return danyos.TryGetValue(p, out danyo) ? danyo : "None";
+        }
+
+        public bool DevuelveExisteDanyo(int p)
+        {
+            return DamageReceived(p) != "None";
+        }
+
+        /// <summary>
+        /// The restriction texts of a page in file order (empty when none).
+        /// </summary>
+        public string[] DevuelveRestricciones(int pagina)
+        {
+            List<string> lista;
+            return restricciones.TryGetValue(pagina, out lista) ? lista.ToArray() : new string[0];
+        }
+
+        /// <summary>
+        /// A copy of the maneuver row whose page (field 2) is p, or eight "0" when there is none.
+        /// </summary>
+        public string[] InformacionMovimiento(int p)
+        {
+            string[] fila = { "0", "0", "0", "0", "0", "0", "0", "0" };
+            for (int i = 0; i < movimientos.GetLength(0) && movimientos[i, 2] != null; i++)
+            {
+                if (movimientos[i, 2] == p.ToString())
+                {
+                    for (int f = 0; f < 8; f++)
+                        fila[f] = movimientos[i, f];
+                    break;
+                }
+            }
+            return fila;
+        }
+
+        public int[] DevuelveParametros()
+        {
+            return parametros;
+        }
+
+        public string[,] DevuelveMovimientos()
+        {
+            return movimientos;
+        }
+
+        public string[] DevuelveArmas()
+        {
+            return armas;
+        }
+
+        public int[,] DevuelveAI()
+        {
+            return ai;
+        }
+
+        /// <summary>
+        /// Names and costs of the items of one kind, padded to 20 (names null, costs 99); both stay
+        /// null when the list cannot be read.
+        /// </summary>
+        public void ObtieneDatosItems(string tipo, ref string[] nombres, ref int[] costes, string ruta)
+        {
+            try
+            {
+                string[] n = new string[maxItems];
+                int[] c = new int[maxItems];
+                int i = 0;
+                foreach (string linea in LeeLineas(ruta + "data/" + tipo + "-s.txt"))
+                {
+                    string[] campos = linea.Split('|');
+                    if (campos.Length != 2 || i == maxItems)
+                        throw new FormatException(tipo + "-s.txt: " + linea);
+                    n[i] = campos[0];
+                    c[i] = int.Parse(campos[1]);
+                    i++;
+                }
+                for (; i < maxItems; i++)
+                    c[i] = 99;
+                nombres = n;
+                costes = c;
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// The restriction text of each item (20 entries, "" after the last); null when the list
+        /// cannot be read.
+        /// </summary>
+        public void ObtieneRestriccionesItems(string tipo, ref string[] restr, string ruta)
+        {
+            try
+            {
+                string[] r = { "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "" };
+                int i = 0;
+                foreach (string linea in File.ReadAllLines(ruta + "data/" + tipo + "-r.txt"))
+                {
+                    if (linea.StartsWith(";"))
+                        continue;
+                    if (i == maxItems)
+                        throw new FormatException(tipo + "-r.txt: more than 20 items");
+                    r[i++] = linea;
+                }
+                restr = r;
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Reads save.dat (layout written by FormResultado): per record the lowercased name,
+        /// current XP, total XP, extra BP, number of improved maneuvers and challenge stage; the
+        /// names after the last record are "". Nothing happens when the file is missing.
+        /// </summary>
+        public void DevuelveDatosGuardados(string file, ref string[] nombres, ref int[] expActual, ref int[] expTotal, ref int[] extraBp, ref int[] mejorados, ref int[] challenge)
+        {
+            for (int k = 0; k < nombres.Length; k++)
+                nombres[k] = "";
+            if (!File.Exists(file))
+                return;
+            using (BinaryReader lector = new BinaryReader(File.OpenRead(file)))
+            {
+                for (int w = 0; w < 5; w++)
+                {
+                    lector.ReadString();
+                    lector.ReadString();
+                    lector.ReadInt32();
+                }
+                int k = 0;
+                while (lector.PeekChar() != -1)
+                {
+                    string nombre = lector.ReadString();
+                    if (nombre == "")
+                        continue;
+                    int version = lector.ReadInt32();
+                    nombres[k] = nombre.ToLower();
+                    expTotal[k] = lector.ReadInt32();
+                    expActual[k] = lector.ReadInt32();
+                    extraBp[k] = lector.ReadInt32();
+                    mejorados[k] = 0;
+                    for (int j = 0; j < 32; j++)
+                    {
+                        if (lector.ReadInt32() > 0)
+                            mejorados[k]++;
+                    }
+                    challenge[k] = 0;
+                    if (version > 1)
+                    {
+                        lector.ReadString();
+                        for (int j = 0; j < 10; j++)
+                            lector.ReadInt32();
+                        if (version > 2)
+                            challenge[k] = lector.ReadInt32();
+                    }
+                    k++;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The lines of a file without comments and blank lines.
+        /// </summary>
+        static List<string> LeeLineas(string path)
+        {
+            List<string> lineas = new List<string>();
+            foreach (string linea in File.ReadAllLines(path))
+            {
+                if (linea.Trim() != "" && !linea.StartsWith(";"))
+                    lineas.Add(linea);
+            }
+            return lineas;
+        }
+
+        /// <summary>
+        /// The "Key=value" lines of a file as {key, value}, split at the first "=".
+        /// </summary>
+        static List<string[]> LeeClaves(string path)
+        {
+            List<string[]> claves = new List<string[]>();
+            foreach (string linea in LeeLineas(path))
+            {
+                int igual = linea.IndexOf('=');
+                if (igual < 0)
+                    throw new FormatException(path + ": no \"=\" in " + linea);
+                claves.Add(new[] { linea.Substring(0, igual), linea.Substring(igual + 1) });
+            }
+            return claves;
+        }
+
+        static int PaginaImpar(string texto, string path)
+        {
+            int pagina = int.Parse(texto);
+            if (pagina % 2 == 0 || pagina < 1)
+                throw new FormatException(path + ": " + texto + " is not an odd page");
+            return pagina;
+        }
     }
 }
