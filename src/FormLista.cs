@@ -385,11 +385,11 @@ namespace QBBattle
                 nombreLabels[i].Text = movimientos[i, 1, jugador - 1, jugadorSeleccionado];
                 nombreLabels[i].Text = nombreMovimiento;
 
-                // Pads the name with spaces until the label is at least 130 px wide. The coloured
-                // background then forms an even bar whatever the name's length.
+                // Widens the label to at least 130 px. The coloured background then forms an even
+                // bar whatever the name's length.
                 while(nombreLabels[i].Size.Width < 130)
                 {
-                    nombreLabels[i].Text += " ";
+                    nombreLabels[i].MinimumSize = new Size(130, 0);
                 }
 
                 //Pone las páginas
