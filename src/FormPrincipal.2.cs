@@ -513,9 +513,9 @@ namespace QBBattle
                 string aux = "";
                 if (musicaPersonajes.TryGetValue(oponenteActual, out aux))
                 {
-                    if ((!aux.StartsWith(".\\"))||(!aux.StartsWith("..\\")))
+                    if ((!aux.StartsWith(".\\"))&&(!aux.StartsWith("..\\")))
                     {
-                        aux = sCurrRoot + aux;
+                        aux = sCurrRoot + "\\" + aux;
                     }
                     myPath = aux;
                 }
