@@ -265,7 +265,7 @@ namespace QBBattle
                     CancelaAtaque(2);
                     break;
                 case "Decision":
-                    decisionTurno[1] = int.Parse(parametro[1]);
+                    decisionTurno[0] = int.Parse(parametro[1]);
                     break;
                 case "Tagged":
                     if (buttonTag2.Text == "Tag Atk") tagBack[1] = true;
@@ -297,7 +297,7 @@ namespace QBBattle
                     break;
                 case "ItemSelect":
                     int itemSeleccionado = int.Parse(parametro[1]);
-                    CambiaObjetoSeleccionado(2 - 1, itemSeleccionado);
+                    CambiaObjetoSeleccionado(2, itemSeleccionado);
                     break;
                 default:
                     if (debug) MessageBox.Show("WTF, dude?" + dato);

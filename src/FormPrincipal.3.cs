@@ -1066,13 +1066,13 @@ namespace QBBattle
             // Busy-waits until the sending worker clears mandaDatos, so only one outgoing message
             // is pending at a time. Called from the UI thread it blocks the form until the
             // previous message has gone out.
-            while (mandaDatos)
+            while (Volatile.Read(ref mandaDatos))
             {
             }
             // The message must be stored before the flag is raised, or the sender could pick up
             // the previous text.
             datosParaMandar = datos;
-            mandaDatos = true;
+            Volatile.Write(ref mandaDatos, true);
         }
         public void RecibeDatosOnline(string datos)
         {

@@ -20,7 +20,7 @@ namespace QBBattle
 				// Busy-waits with no sleep until a menu handler or SetAddressPort changes the
 				// port. -1 means not connected yet, and -2 means the connection was abandoned,
 				// which skips the send loop.
-				while(puertoOnline == -1){}
+				while(Volatile.Read(ref puertoOnline) == -1){}
 				
 				if(puertoOnline != -2)
 				{
@@ -52,7 +52,7 @@ namespace QBBattle
 				mandador.Close();
 				conectadoOnline = false;
 				
-			}catch(Exception excep){
+			}catch(Exception excep) when (!(excep is ThreadAbortException)){
 				MessageBox.Show("Error while sending. If your opponent didn't disconnect, let the author know about the following exception, for it to be fixed sooner.\r\nThanks for you cooperation.\r\n\r\nUnexpected exception: " + excep.Message);
 				conectadoOnline = false;
 			}
@@ -60,7 +60,7 @@ namespace QBBattle
 		
 		protected void OnReceptor(object sender, DoWorkEventArgs e)
 		{
-			while(puertoOnline == -1){}
+			while(Volatile.Read(ref puertoOnline) == -1){}
 			
 			if(puertoOnline != -2)
 			{
@@ -124,7 +124,7 @@ namespace QBBattle
 						conectadoOnline = false;
 					}
 					
-				}catch(Exception excep){
+				}catch(Exception excep) when (!(excep is ThreadAbortException)){
 					MessageBox.Show("Error while receiving. If your opponent didn't disconnect, let the author know about the following exception, for it to be fixed sooner.\r\nThanks for you cooperation.\r\n\r\nUnexpected exception: " + excep.Message);
 					conectadoOnline = false;
 				}
@@ -227,7 +227,7 @@ namespace QBBattle
 				
 				// Spins on the UI thread until either condition changes. Both flags must therefore
 				// be set from another thread.
-				while(!conectadoOnline && puertoOnline != -2){}
+				while(!Volatile.Read(ref conectadoOnline) && Volatile.Read(ref puertoOnline) != -2){}
 				
 				// -2 means the connection was abandoned, so online mode is turned off and no
 				// battle starts.
@@ -256,7 +256,7 @@ namespace QBBattle
 						ComienzaOnline();
 					}
 					
-					while(!conectadoOnline && puertoOnline != -2){}
+					while(!Volatile.Read(ref conectadoOnline) && Volatile.Read(ref puertoOnline) != -2){}
 					
 					if(puertoOnline == -2)
 						modoOnline = false;

@@ -1,0 +1,66 @@
+using System;
+using System.ComponentModel;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Threading;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace QBBattle.Tests
+{
+    public class OnlineTests
+    {
+        const BindingFlags Privado = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        // One end as ComienzaOnline and FormConexion set it up: sender and receiver workers,
+        // then the listening port. No window is built.
+        static FormPrincipal Extremo(int puertoRecibe)
+        {
+            var f = (FormPrincipal)FormatterServices.GetUninitializedObject(typeof(FormPrincipal));
+            GC.SuppressFinalize(f);
+            typeof(FormPrincipal).GetField("mandador", Privado).SetValue(f, new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp));
+            f.SetAddressPort("127.0.0.1", -1);
+            // Workers never end; outside xunit's context the test does not wait for them.
+            SynchronizationContext.SetSynchronizationContext(null);
+            foreach (string metodo in new[] { "OnEmisor", "OnReceptor" })
+            {
+                var trabajador = new BackgroundWorker();
+                trabajador.DoWork += (DoWorkEventHandler)Delegate.CreateDelegate(typeof(DoWorkEventHandler), f, typeof(FormPrincipal).GetMethod(metodo, Privado));
+                trabajador.RunWorkerAsync();
+            }
+            f.SetAddressPort("127.0.0.1", puertoRecibe);
+            return f;
+        }
+
+        static void Conecta(FormPrincipal f, int puerto)
+        {
+            for (int i = 0; ; i++)
+                try { f.ConectarSocket(new IPEndPoint(IPAddress.Loopback, puerto)); return; }
+                catch (SocketException) when (i < 50) { Thread.Sleep(100); }
+        }
+
+        static int PuertoLibre()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return puerto;
+        }
+
+        [Fact]
+        public void TestConnectionMessageAndOkPassBetweenTwoEnds()
+        {
+            int pa = PuertoLibre(), pb = PuertoLibre();
+            FormPrincipal a = Extremo(pa), b = Extremo(pb);
+            Conecta(a, pb);
+            Conecta(b, pa);
+            MethodInfo comprueba = typeof(FormPrincipal).GetMethod("CompruebaConexion", Privado);
+            // The second test is only sent once the first message got its "OK".
+            var prueba = Task.Run(() => (bool)comprueba.Invoke(a, null) && (bool)comprueba.Invoke(a, null));
+            Assert.True(prueba.Wait(10000) && prueba.Result);
+        }
+    }
+}
