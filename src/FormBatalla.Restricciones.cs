@@ -54,7 +54,6 @@
  */
 using System;
 using System.Windows.Forms;
-using Libreria;
 
 namespace QBBattle
 {
@@ -108,7 +107,8 @@ namespace QBBattle
         private void AplicaRestriccion(string restriccion, int jugador, int paso)
         {
             int j = jugador - 1, rival = 2 - jugador;
-            if (restriccion.Trim() == "" || CompruebaRestriccionCancelada(j, restriccion))
+            restriccion = restriccion.Trim();
+            if (restriccion == "" || CompruebaRestriccionCancelada(j, restriccion))
                 return;
             string efecto = CompruebaPrecondicion(restriccion, jugador);
             if (efecto == "")
@@ -192,15 +192,5 @@ namespace QBBattle
             }
             informacionTurnos[turno] = texto;
         }
-    }
-}
-
-namespace Libreria
-{
-    // TEMPORARY until Book.DevuelveRestricciones lands (Book's own method then takes precedence):
-    // delete this class then.
-    static class BookRestriccionesPendiente
-    {
-        public static string[] DevuelveRestricciones(this Book libro, int pagina) { return new string[0]; }
     }
 }
