@@ -24,16 +24,16 @@ namespace QBBattle.Tests
             GameFolder.Prepare();
             var f = new FormPrincipal();
             string[] combate = { "Mode:16", "Characters:ann.|bea.cid.|", "BP:30.|30.30.|", "1P:Human.2P:CPU.", "Upgrades:0|0-0|" };
-            f.AlmacenaReplay(combate, new[] { "Attack:2|4.Change:0|0.Decision:0|0", "Attack:6|8.Change:0|0.Decision:0|0", "Attack:10|12.Change:0|0.Decision:0|0" });
+            f.AlmacenaReplay(combate, new[] { "Move:2|4.Fighter:0|0.Decision:0|0", "Move:6|8.Fighter:0|0.Decision:0|0", "Move:10|12.Fighter:0|0.Decision:0|0" });
             Pulsa(f, "saveToolStripMenuItem_Click", "save01ToolStripMenuItem");
-            f.AlmacenaReplay(combate, new[] { "Attack:14|16.Change:0|0.Decision:0|0", null, null });
+            f.AlmacenaReplay(combate, new[] { "Move:14|16.Fighter:0|0.Decision:0|0", null, null });
             Pulsa(f, "saveToolStripMenuItem_Click", "save02ToolStripMenuItem");
 
             f.CargaReplay("replay01.txt");
             f.CargaReplay("replay02.txt");
 
             var turnos = (string[])Campo(f, "informacionTurnos");
-            Assert.Equal("Attack:14|16.Change:0|0.Decision:0|0", turnos[0]);
+            Assert.Equal("Move:14|16.Fighter:0|0.Decision:0|0", turnos[0]);
             Assert.Null(turnos[1]);
             Assert.Equal(combate, (string[])Campo(f, "informacionCombate"));
             Assert.Equal("02: ann vs bea-cid", Item(f, "load02ToolStripMenuItem").Text);
