@@ -1168,7 +1168,7 @@ namespace QBBattle
                             nombreLabels[i].Text = miGlosario[indice, 0].Split(new char[] { ',' })[1];
                             while (nombreLabels[i].Size.Width < 130)
                             {
-                                nombreLabels[i].Text += " ";
+                                nombreLabels[i].MinimumSize = new Size(130, 0);
                             }
                         }
                     }

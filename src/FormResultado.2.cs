@@ -349,12 +349,11 @@ namespace QBBattle
                 string nuevoLabel = movimientos[i, 1, jugador - 1, jugadorSeleccionado];
                 nombreLabels[i].Text = movimientos[i, 1, jugador - 1, jugadorSeleccionado];
                 nombreLabels[i].Text = nuevoLabel;
-                // Pads with spaces until the label is at least 130 pixels wide. This relies on the
-                // label growing with its text; a fixed-size label would never grow, so the loop
-                // would not end.
+                // Widens the label to at least 130 pixels (trailing spaces are not measured on
+                // Mono, so padding them would never end).
                 while (nombreLabels[i].Size.Width < 130)
                 {
-                    nombreLabels[i].Text += " ";
+                    nombreLabels[i].MinimumSize = new Size(130, 0);
                 }
                 paginaLabels[i].Text = movimientos[i, 2, jugador - 1, jugadorSeleccionado];
                 paginaLargaLabels[i].Text = movimientos[i, 3, jugador - 1, jugadorSeleccionado];
