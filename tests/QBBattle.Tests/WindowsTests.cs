@@ -18,6 +18,7 @@ namespace QBBattle.Tests
         public void LossEntersScoreInRankOrderAndKeepsTheRecords()
         {
             GameFolder.Prepare();
+            new FormPrincipal().Dispose(); // writes the ranking head of save.dat
             File.AppendAllText("save.dat", "record");
             // Two fighters of player 1: 50 + 20 = 70, between the shipped 80 and 60.
             var ranking = new FormRanking("./", "Leina", new int[,] { { 50, 20 }, { 999, 0 } }, 0, 0, 5, 0, 1);
