@@ -575,10 +575,10 @@ namespace QBBattle
                         else itemSeleccionado[i, jugadorSeleccionado[i]] = -1;
                     }
 
-                }
                 if (!EstaAtributo("Ougon Partners", i + 1))
                 {
                     flPlayer[i, jugadorSeleccionado[i]].QuitaItem();
+                }
                 }
              }
         }

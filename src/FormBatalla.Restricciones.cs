@@ -83,6 +83,16 @@ namespace QBBattle
             }
             foreach (string restriccion in restricciones)
                 AplicaRestriccion(restriccion, jugador, paso);
+            // The selected item's restriction applies as the page's do; once it takes effect the
+            // item is used up (FormBatalla.4.cs removes it after the exchange).
+            int objeto = itemSeleccionado[j, jugadorSeleccionado[j]];
+            if (objeto >= 0 && itemsDisponibles[j, jugadorSeleccionado[j], objeto] >= 0)
+            {
+                string restriccionObjeto = restriccionItems[j, jugadorSeleccionado[j], itemsDisponibles[j, jugadorSeleccionado[j], objeto]] ?? "";
+                AplicaRestriccion(restriccionObjeto, jugador, paso);
+                if (paso == 3 && restriccionObjeto != "" && CompruebaPrecondicion(restriccionObjeto, jugador) != "")
+                    flagUsaItem[j, jugadorSeleccionado[j]] = true;
+            }
             // Standing restrictions: slot 0 traits "Always ...", slot 1 "Timer N ...", slot 2
             // "Repeat ..."; a copy is walked because applying may store new ones.
             for (int slot = 0; slot < 3; slot++)
