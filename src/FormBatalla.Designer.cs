@@ -236,6 +236,7 @@ namespace QBBattle
             this.pictureBoxPlayer1.Location = new System.Drawing.Point(20, 8);
             this.pictureBoxPlayer1.Name = "pictureBoxPlayer1";
             this.pictureBoxPlayer1.Size = new System.Drawing.Size(270, 360);
+            this.pictureBoxPlayer1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pictureBoxPlayer1.TabIndex = 0;
             this.pictureBoxPlayer1.TabStop = false;
             // 
@@ -455,6 +456,7 @@ namespace QBBattle
             this.pictureBoxPlayer2.Location = new System.Drawing.Point(682, 8);
             this.pictureBoxPlayer2.Name = "pictureBoxPlayer2";
             this.pictureBoxPlayer2.Size = new System.Drawing.Size(270, 360);
+            this.pictureBoxPlayer2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pictureBoxPlayer2.TabIndex = 23;
             this.pictureBoxPlayer2.TabStop = false;
             // 
@@ -730,6 +732,7 @@ namespace QBBattle
             this.pictureBoxPlayer1B.Location = new System.Drawing.Point(20, 8);
             this.pictureBoxPlayer1B.Name = "pictureBoxPlayer1B";
             this.pictureBoxPlayer1B.Size = new System.Drawing.Size(270, 360);
+            this.pictureBoxPlayer1B.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pictureBoxPlayer1B.TabIndex = 0;
             this.pictureBoxPlayer1B.TabStop = false;
             // 
@@ -900,6 +903,7 @@ namespace QBBattle
             this.pictureBoxPlayer2B.Location = new System.Drawing.Point(682, 8);
             this.pictureBoxPlayer2B.Name = "pictureBoxPlayer2B";
             this.pictureBoxPlayer2B.Size = new System.Drawing.Size(270, 360);
+            this.pictureBoxPlayer2B.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pictureBoxPlayer2B.TabIndex = 18;
             this.pictureBoxPlayer2B.TabStop = false;
             // 
