@@ -510,9 +510,10 @@ namespace QBBattle
                 }
                 else
                 {
-                    // Plain text takes the background chosen above. It is black unless cleared is
+                    // Plain text takes the colour chosen above. It is black unless cleared is
                     // "S", when it is MediumVioletRed.
-                    richTextBoxMission.SelectionBackColor = background;
+                    auxPegar = textoParcial;
+                    richTextBoxMission.SelectionColor = background;
                 }
 
                 // fuente

@@ -456,6 +456,8 @@ namespace QBBattle
             if (num == num2 && flag && flag2)
             {
                 terminaMision = true;
+                // Cleared: the steps start again if the briefing is closed and the fight goes on.
+                checkMision = new bool[3];
                 ((FormPrincipal)MdiParent).muestraTutorial("S");
             }
 

@@ -122,5 +122,41 @@ namespace QBBattle.Tests
             Assert.Equal(9, total);
             reto.Close();
         }
+
+        [Fact]
+        public void TutorialLessonIsClearedByItsMissionAndFailedWhenTheFightEndsFirst()
+        {
+            GameFolder.Prepare();
+            var f = Principal(19);
+            // The modal briefing is answered by a timer: it notes Cleared/Failed and closes.
+            var vistos = new System.Collections.Generic.List<string>();
+            var reloj = new Timer { Interval = 50 };
+            reloj.Tick += (s, e) =>
+            {
+                foreach (var t in Application.OpenForms.OfType<FormTutorial>().ToList())
+                {
+                    vistos.Add(((Label)Campo(t, "labelCleared")).Visible ? "S" : ((Label)Campo(t, "labelFailed")).Visible ? "N" : "");
+                    t.Close();
+                }
+            };
+            reloj.Start();
+            typeof(FormPrincipal).GetMethod("cargarTutorial", Privado).Invoke(f, null);
+            Pon(f, "tutorialActual", 1); // "Action: Hit ... Opponent: 2"
+            f.comienzaTutorial();
+            var batalla = (FormBatalla)f.MdiChildren[0];
+            var paginas = (MaskedTextBox[,])Campo(batalla, "paginaElegidaJugador");
+            var tanteo = (bool[,])Campo(batalla, "scorePlayer");
+            var comprueba = typeof(FormBatalla).GetMethod("comprobarTutorial", Privado);
+            paginas[0, 0].Text = "10"; paginas[1, 0].Text = "2";
+            comprueba.Invoke(batalla, null);
+            tanteo[0, 0] = true;
+            comprueba.Invoke(batalla, null);
+            tanteo[0, 0] = false;
+            Pon(batalla, "finPartida", true);
+            comprueba.Invoke(batalla, null);
+            reloj.Stop();
+            Assert.Equal(new[] { "", "S", "N" }, vistos);
+            batalla.Close();
+        }
     }
 }
