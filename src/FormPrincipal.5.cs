@@ -852,6 +852,10 @@ namespace QBBattle
             {
                 extendedRangeSpecialToolStripMenuItem.Enabled = true;
             }
+            if (completedTutorial > 29)
+            {
+                characterMechanicsToolStripMenuItem.Enabled = true;
+            }
         }
         
         private void CargaTutoriales()
