@@ -51,7 +51,7 @@ namespace QBBattle.Tests
         }
 
         [Fact]
-        public void TestConnectionMessageAndOkPassBetweenTwoEnds()
+        public async Task TestConnectionMessageAndOkPassBetweenTwoEnds()
         {
             int pa = PuertoLibre(), pb = PuertoLibre();
             FormPrincipal a = Extremo(pa), b = Extremo(pb);
@@ -60,7 +60,8 @@ namespace QBBattle.Tests
             MethodInfo comprueba = typeof(FormPrincipal).GetMethod("CompruebaConexion", Privado);
             // The second test is only sent once the first message got its "OK".
             var prueba = Task.Run(() => (bool)comprueba.Invoke(a, null) && (bool)comprueba.Invoke(a, null));
-            Assert.True(prueba.Wait(10000) && prueba.Result);
+            Assert.Same(prueba, await Task.WhenAny(prueba, Task.Delay(10000)));
+            Assert.True(await prueba);
         }
     }
 }
