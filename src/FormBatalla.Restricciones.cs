@@ -39,6 +39,9 @@
  *   Choose color         this fighter picks a colour; the opponent cannot use it next turn
  *   Declare color        the opponent declares a colour and may use only that colour next turn
  *   Hypnosis <text>      the opponent is hypnotised; once it gives in, <text> applies to it
+ *   Out, Attack          this fighter may tag its partner in next turn, or let the partner
+ *                        come in with an attack; written "Tag Out" / "Tag Attack" (the Tag
+ *                        clause: only in a tag battle)
  *
  * Examples (in data/<name>-r.txt):
  *   7=Restrict 2-4                     on page 7 maneuvers 2 and 4 are not available
@@ -169,6 +172,10 @@ namespace QBBattle
                     ActivaHipnosis(rival + 1);
                 }
             }
+            if (paso == 3 && efecto == "Out")
+                posibleTagOut[j] = true;
+            if (paso == 3 && efecto == "Attack" && !preTagged)
+                posibleTagAttack[j] = true;
             if (paso == 3 && (efecto.StartsWith("Restrict ") || efecto.StartsWith("Only ")))
             {
                 bool only = efecto.StartsWith("Only ");

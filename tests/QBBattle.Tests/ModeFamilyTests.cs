@@ -80,6 +80,21 @@ namespace QBBattle.Tests
         }
 
         [Fact]
+        public void TagOutPageLetsThePlayerTagThePartnerIn()
+        {
+            var principal = Principal(13, 0);
+            System.IO.File.AppendAllText("data/airi-r.txt", "\r\n1=Tag Out\r\n");
+            principal.AbreFormBatalla(Nombres("airi", "alice", "aldra", "alicia"), 2, 1, 0, 0, 13, false, false, true, 0);
+            var batalla = principal.MdiChildren.First(f => f.Name == "FormBatalla");
+            var boton = (Button)typeof(FormBatalla).GetField("buttonTag1", Privado).GetValue(batalla);
+            Assert.True(boton.Visible && boton.Enabled);
+            Assert.Equal("Tag Out", boton.Text);
+            boton.PerformClick();
+            Assert.Equal(1, ((int[])typeof(FormBatalla).GetField("jugadorSeleccionado", Privado).GetValue(batalla))[0]);
+            principal.Dispose();
+        }
+
+        [Fact]
         public void OneAgainstTwoPlaysToTheSelection()
         {
             var principal = Principal(16, 10);
