@@ -392,14 +392,18 @@ namespace QBBattle
             ManejaObjetos();
         }
 
+        // Set by RecibeOnline when the rival's Decision arrives (0 is a decision too).
+        private volatile bool decisionRecibida;
+
         private void EsperaOnline(Int32 objetivo)
         {
             // This blocks the calling thread, polling every 100 ms, until the target side has made
             // a turn decision or a style. It never times out.
-            while (decisionTurno[objetivo] == 0 && estiloPlayer[objetivo, jugadorSeleccionado[objetivo]] == 0)
+            while (!decisionRecibida && estiloPlayer[objetivo, jugadorSeleccionado[objetivo]] == 0)
             {
                 Thread.Sleep(100);
             }
+            decisionRecibida = false;
         }
 
         /// <summary>

@@ -266,6 +266,7 @@ namespace QBBattle
                     break;
                 case "Decision":
                     decisionTurno[0] = int.Parse(parametro[1]);
+                    decisionRecibida = true;
                     break;
                 case "Tagged":
                     if (buttonTag2.Text == "Tag Atk") tagBack[1] = true;
