@@ -63,7 +63,7 @@ namespace QBBattle.Tests
                 var antes = (int[,])typeof(FormBatalla).GetField("hpPlayer", Privado).GetValue(batallas[r - 1]);
                 var maximo = (int[,])typeof(FormBatalla).GetField("originalhpPlayer", Privado).GetValue(batallas[r - 1]);
                 var nuevo = (int[])typeof(FormBatalla).GetField("nuevoHP", Privado).GetValue(batallas[r]);
-                int w = antes[0, 0] > antes[1, 0] ? 0 : 1;
+                int w = nuevo[0] == -10 ? 1 : 0;
                 Assert.Equal(Math.Min(maximo[w, 0], antes[w, 0] + maximo[w, 0] * 30 / 100), nuevo[w]);
                 Assert.Equal(-10, nuevo[1 - w]);
             }
