@@ -385,7 +385,7 @@ namespace QBBattle
                         if (resultados[combateActual] == vencedor) direccionImg = ruta + "/graphics/tour-vrline2.jpg";
                         ((PictureBox)miControl).ImageLocation = direccionImg;
                     }
-                    if (miControl.Name.StartsWith("pictureBoxSVRLine"))
+                    if (miControl.Name.StartsWith("pictureBoxSVRLine") && miControl.Name != "pictureBoxSVRLineC16")
                     {
                         direccionImg = ruta + "/graphics/tour-svrline.jpg";
                         if (resultados[combateActual] == vencedor) direccionImg = ruta + "/graphics/tour-svrline2.jpg";
@@ -429,9 +429,9 @@ namespace QBBattle
                         if (resultados[combateActual] == 2) direccionImg = ruta + "/graphics/tour-cross2b.jpg";
                         ((PictureBox)miControl).ImageLocation = direccionImg;
                     }
-                    // This piece also matched the SVRLine branch above ("C16" is side 2 of match
-                    // 16). Because it is checked last, this rule overrides the other, and it
-                    // lights as soon as the boss match is over (combate above 15).
+                    // This piece is left out of the SVRLine branch above: a second ImageLocation
+                    // while the first load runs throws on Mono. It lights as soon as the boss
+                    // match is over (combate above 15).
                     if (miControl.Name == "pictureBoxSVRLineC16")
                     {
                         direccionImg = ruta + "/graphics/tour-svrline.jpg";
