@@ -1010,6 +1010,7 @@ namespace QBBattle
                 componenteEquipos[i, 0] = participantesTorneo[i];
                 resultadosTorneo[i] = -1;
             }
+            resultadosTorneo[0] = -1;
             resultadosTorneo[16] = -1;
 
             combateTorneo = 0;
