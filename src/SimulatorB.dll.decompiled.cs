@@ -296,6 +296,14 @@ namespace QBBattle
                     flag2 = flag2 && array3[num5];
                 }
 
+                // The single fighter is down: a downed fighter of the two-fighter side hands the
+                // win to its standing partner, so the end compares that partner.
+                int multiple = jugadorMultiple - 1;
+                if (!flag2 && hpPlayer[multiple, jugadorSeleccionado[multiple]] <= 0 && hpPlayer[multiple, 1 - jugadorSeleccionado[multiple]] > 0)
+                {
+                    jugadorSeleccionado[multiple] = 1 - jugadorSeleccionado[multiple];
+                }
+
                 if (flag2)
                 {
                     int selectedIndex = flatTabControlJugadores.SelectedIndex;
