@@ -424,7 +424,9 @@ namespace QBBattle
                     this.labelChallenge.Text = "Generating new challenger...";
                     // "." marks a slot with no rival picture yet, and CambiaTamanyo checks for it.
                     this.paginaDibujada[1, 0] = "."; //Para que no se muestre 
-                    this.pictureBoxPlayer2.ImageLocation = ".";
+                    // Set once: with two rivals a second set while the first load runs throws on Mono.
+                    if (i == 0)
+                        this.pictureBoxPlayer2.ImageLocation = ".";
                     this.labelXP2.Text = "Experience Points: ?";
                     this.labelUpgrade2.Text = "Upgraded Moves: ?";
                     this.labelBP2.Text = "Extra BP: ?";
