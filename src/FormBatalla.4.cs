@@ -154,7 +154,8 @@ namespace QBBattle
             }
 
             // Incapacitation only counts while HP is still positive; a fighter at zero or below
-            // was already reported as KO'd or dead above.
+            // was already reported as KO'd or dead above. Like escape, it overrides a knockout of
+            // the other fighter in the same exchange: the message and the winner both change.
             if (jugadorIncapacitado[0, jugadorSeleccionado[0]] && hpPlayer[0, jugadorSeleccionado[0]] > 0)
             {
                 if (controlaCPU[1]) cadena = "CPU: " + nameFullPlayer[1, jugadorSeleccionado[1]] + " won the game.\r\n";
@@ -162,11 +163,12 @@ namespace QBBattle
                 if (controlaCPU[0]) cadena += "CPU: " + nameFullPlayer[0, jugadorSeleccionado[0]] + " was incapacitated.";
                 else cadena += "Player 1: " + nameFullPlayer[0, jugadorSeleccionado[0]] + " was incapacitated.";
                 player1Appear = true;
+                player2Appear = false;
             }
             if (jugadorIncapacitado[1, jugadorSeleccionado[1]] && hpPlayer[1, jugadorSeleccionado[1]] > 0)
             {
-                if (controlaCPU[0]) cadena += "CPU: " + nameFullPlayer[0, jugadorSeleccionado[0]] + " won the game.\r\n";
-                else cadena += "Player 1: " + nameFullPlayer[0, jugadorSeleccionado[0]] + " won the game.\r\n";
+                if (controlaCPU[0]) cadena = "CPU: " + nameFullPlayer[0, jugadorSeleccionado[0]] + " won the game.\r\n";
+                else cadena = "Player 1: " + nameFullPlayer[0, jugadorSeleccionado[0]] + " won the game.\r\n";
                 if (controlaCPU[1]) cadena += "CPU: " + nameFullPlayer[1, jugadorSeleccionado[1]] + " was incapacitated.";
                 else cadena += "Player 2: " + nameFullPlayer[1, jugadorSeleccionado[1]] + " was incapacitated.";
                 if (controlaCPU[1]) player2Appear = true;
