@@ -699,46 +699,46 @@ namespace QBBattle
                     // The page field may hold several values separated by "/". The one chosen by
                     // seleccionaModificador is used, falling back to the first when that index is
                     // out of range.
-                    string[] paginas = movimientos[i, 4, 2 - jugador, 0].Split('/');
+                    string[] paginas = movimientos[i, 4, 2 - jugador, jugadorSeleccionado[2 - jugador]].Split('/');
                     if (seleccionaModificador[2 - jugador, jugadorSeleccionado[2 - jugador]] < paginas.Length)
                         nPaginas = int.Parse(paginas[seleccionaModificador[2 - jugador, jugadorSeleccionado[2 - jugador]]]);
                     else nPaginas = int.Parse(paginas[0]);
-                    if (movimientos[i, 5, 2 - jugador, 0] == "O")
+                    if (movimientos[i, 5, 2 - jugador, jugadorSeleccionado[2 - jugador]] == "O")
                     {
                         movUsado[0] = true;
                         if (color[0] == 9999)
                             color[0] = 0;
                         color[0] = color[0] + nPaginas;
                     }
-                    if (movimientos[i, 5, 2 - jugador, 0] == "D")
+                    if (movimientos[i, 5, 2 - jugador, jugadorSeleccionado[2 - jugador]] == "D")
                     {
                         movUsado[1] = true;
                         if (color[1] == 9999)
                             color[1] = 0;
                         color[1] = color[1] + nPaginas;
                     }
-                    if (movimientos[i, 5, 2 - jugador, 0] == "U")
+                    if (movimientos[i, 5, 2 - jugador, jugadorSeleccionado[2 - jugador]] == "U")
                     {
                         movUsado[2] = true;
                         if (color[2] == 9999)
                             color[2] = 0;
                         color[2] = color[2] + nPaginas;
                     }
-                    if (movimientos[i, 5, 2 - jugador, 0] == "Y")
+                    if (movimientos[i, 5, 2 - jugador, jugadorSeleccionado[2 - jugador]] == "Y")
                     {
                         movUsado[3] = true;
                         if (color[3] == 9999)
                             color[3] = 0;
                         color[3] = color[3] + nPaginas;
                     }
-                    if (movimientos[i, 5, 2 - jugador, 0] == "G")
+                    if (movimientos[i, 5, 2 - jugador, jugadorSeleccionado[2 - jugador]] == "G")
                     {
                         movUsado[4] = true;
                         if (color[4] == 9999)
                             color[4] = 0;
                         color[4] = color[4] + nPaginas;
                     }
-                    if (movimientos[i, 5, 2 - jugador, 0] == "P")
+                    if (movimientos[i, 5, 2 - jugador, jugadorSeleccionado[2 - jugador]] == "P")
                     {
                         movUsado[5] = true;
                         if (color[5] == 9999)

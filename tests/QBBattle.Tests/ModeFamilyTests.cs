@@ -95,6 +95,20 @@ namespace QBBattle.Tests
         }
 
         [Fact]
+        public void ColourChoiceReadsTheRivalsFighterInPlay()
+        {
+            // Risty has 7 maneuvers, Luna Luna 9: the choice must read Luna Luna's once she is in.
+            var principal = Principal(13, 2);
+            principal.AbreFormBatalla(Nombres("airi", "alice", "risty", "luna luna"), 2, 1, 0, 0, 13, false, true, true, 0);
+            var batalla = principal.MdiChildren.First(f => f.Name == "FormBatalla");
+            ((int[])typeof(FormBatalla).GetField("jugadorSeleccionado", Privado).GetValue(batalla))[1] = 1;
+            typeof(FormBatalla).GetMethod("GetRestriccion", Privado).Invoke(batalla, new object[] { 2, 0, 3 });
+            int color = (int)typeof(FormBatalla).GetMethod("SeleccionaColor", Privado).Invoke(batalla, new object[] { 1, 1 });
+            Assert.InRange(color, 1, 5);
+            principal.Dispose();
+        }
+
+        [Fact]
         public void OneAgainstTwoPlaysToTheSelection()
         {
             var principal = Principal(16, 10);
