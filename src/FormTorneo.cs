@@ -508,7 +508,7 @@ namespace QBBattle
             int dificultad = ((FormPrincipal)MdiParent).dificultad;
             // This is the enemy-leader flag. It is true whenever the player's slot
             // (participantes[0]) is not the first fighter, and always true for the boss match.
-            bool luchalider = (luchador1 != participantes[0]);
+            bool luchalider = !string.Equals(luchador1, participantes[0], StringComparison.OrdinalIgnoreCase);
             if (combate == 15) luchalider = true;
             bool nolucha = true;
 
@@ -519,12 +519,13 @@ namespace QBBattle
             string[,] personajesParticipantes = new string[2,numeroPersonajes];
             int[] participa = new int[2];
 
-            // Fighters are found again by name. If two slots share a name, the later slot wins. A
-            // name that is not found leaves index 0.
+            // Fighters are found again by name, ignoring case: the bracket names were capitalised
+            // on loading, the winners' names come as drawn. If two slots share a name, the later
+            // slot wins. A name that is not found leaves index 0.
             for (int j = 0; j < 18; j++)
             {
-                if(participantes[j]==luchador1) participa[0]=j;
-                if(participantes[j]==luchador2) participa[1]=j;
+                if(string.Equals(participantes[j], luchador1, StringComparison.OrdinalIgnoreCase)) participa[0]=j;
+                if(string.Equals(participantes[j], luchador2, StringComparison.OrdinalIgnoreCase)) participa[1]=j;
             }
 
             for (int i = 0; i < 2; i++)

@@ -55,6 +55,35 @@ namespace QBBattle.Tests
         }
 
         [Fact]
+        public void TagTournamentSendsEachWinningPairWithItsOwnMembersToTheNextRound()
+        {
+            GameFolder.Prepare();
+            // Pair names with a small word, which the bracket shows capitalised.
+            File.WriteAllText("config/tags list.txt", "[Edit Tags]\n" + string.Join("\n", Enumerable.Range(1, 16).Select(i => "Pair and " + i)) +
+                "\n[Player Tags]\nalice, katja: Gate Pair*\nsigui, elina: Royal Pair*\n");
+            var f = Principal(14);
+            f.EmpiezaTorneo(new[] { "airi", "nowa" });
+            var torneo = (FormTorneo)f.MdiChildren[0];
+            var nombres = (string[])Campo(torneo, "participantes");
+            var equipos = (string[,])Campo(torneo, "componenteEquipos");
+            f.GuardaTagTournament(nombres, equipos);
+            torneo.Close();
+
+            // The first pair of each first-round match wins; the 9th match pits slot 0 against slot 2.
+            for (int i = 0; i < 16; i += 2)
+                f.GanaCombateTagTorneo(new[,] { { equipos[i, 0], equipos[i, 1] }, { equipos[i + 1, 0], equipos[i + 1, 1] } }, 1);
+            f.NuevoCombateTorneo();
+            torneo = (FormTorneo)f.MdiChildren[0];
+            Tick(torneo);
+            Tick(torneo);
+            var batalla = f.MdiChildren.OfType<FormBatalla>().Single();
+            var luchan = (string[,])Campo(batalla, "namePlayer");
+            Assert.Equal(new[] { equipos[0, 0], equipos[0, 1], equipos[2, 0], equipos[2, 1] },
+                new[] { luchan[0, 0], luchan[0, 1], luchan[1, 0], luchan[1, 1] });
+            batalla.Close();
+        }
+
+        [Fact]
         public void ArcadeRouteEndsWithTheFightersRivalAndBossAfterSixOthers()
         {
             GameFolder.Prepare();
