@@ -176,7 +176,7 @@ namespace QBBattle {
 					if (nombreItems[i + filaItems*10] == nombrePrincipal) {
 						botones[i].Enabled = false;
 					} else {
-						botones[i].Enabled = true;
+						botones[i].Enabled = costeItems[i + filaItems*10] <= corrientePuntos;
 					}
 				} else {
 					botones[i].Visible = false;
@@ -317,7 +317,7 @@ namespace QBBattle {
 			while (!botones[numero].Checked) {
 				numero++;
 			}			
-			AnyadeItemLista(numero + filaItems*10);
+			if (botones[numero].Enabled) AnyadeItemLista(numero + filaItems*10);
 		}
 		
 		
@@ -333,17 +333,15 @@ namespace QBBattle {
 			
 			listViewItems.Items.Add(nombreItem);
 			
-			// Only the ten on-screen buttons are updated, and costeItems[i] is indexed by button
-			// position without the row offset, so on the second row the costs of the first row
-			// decide enablement.
+			// Only the ten on-screen buttons are updated, each by the cost of the item it shows.
 			for (int i = 0; i < botones.Length; i++) {
-				if (costeItems[i] > corrientePuntos)
+				if (costeItems[i + filaItems*10] > corrientePuntos)
 					botones[i].Enabled = false;
 			}
 			
 			int j = 0;
-			// Assumes a free -1 slot exists; adding more items than itemsSeleccionados can hold
-			// runs past its end.
+			// A budget of 10 at a cost of 2 or more fills at most five slots, so a free -1 slot
+			// exists.
 			while (itemsSeleccionados[j] != -1) {
 				j++;
 			}
@@ -389,7 +387,7 @@ namespace QBBattle {
 			corrientePuntos = corrientePuntos + costeItems[i];
 			
 			for (i = 0; i < botones.Length; i++) {
-				if (costeItems[i] <= corrientePuntos)
+				if (costeItems[i + filaItems*10] <= corrientePuntos)
 					botones[i].Enabled = true;
 			}
 			

@@ -63,6 +63,46 @@ namespace QBBattle.Tests
         }
 
         [Fact]
+        public void ItemWindowAddsNoItemPastTheBudget()
+        {
+            GameFolder.Prepare();
+            var principal = new FormPrincipal();
+            string coste = null;
+            var compra = new Timer { Interval = 100 };
+            compra.Tick += (s, e) =>
+            {
+                Form item = Application.OpenForms.OfType<FormItem>().FirstOrDefault();
+                if (item == null) return;
+                compra.Stop();
+                Func<string, object> de = n => typeof(FormItem).GetField(n, Privado).GetValue(item);
+                var botones = (RadioButton[])de("botones");
+                ((Button)de("buttonNext")).PerformClick();
+                // Ymir (2) four times leaves 2 points; then Mirim (3), on the button of Tomoe (2).
+                for (int k = 0; k < 5; k++)
+                {
+                    botones[k < 4 ? 1 : 2].Checked = true;
+                    ((Button)de("buttonAdd")).PerformClick();
+                }
+                coste = ((Label)de("labelCostTotal")).Text;
+                ((Button)de("buttonAccept")).PerformClick();
+            };
+            compra.Start();
+            var nombres = new string[2, 2];
+            nombres[0, 0] = "despina";
+            nombres[1, 0] = "aldra";
+            principal.Show();
+            principal.AbreFormBatalla(nombres, 1, 1, 0, 0, 1, false, false, true, 0);
+            DateTime limite = DateTime.Now.AddSeconds(30);
+            while (coste == null && DateTime.Now < limite)
+                Application.DoEvents();
+
+            Assert.Equal("Cost: 8/10", coste);
+            var items = (int[,,])Campo(principal.MdiChildren.First(f => f.Name == "FormBatalla"), "itemsDisponibles");
+            Assert.Equal(new[] { 11, 11, 11, 11, -1 }, Enumerable.Range(0, 5).Select(k => items[0, 0, k]));
+            principal.Dispose();
+        }
+
+        [Fact]
         public void PageRestrictionTakesMovesAway()
         {
             string dir = GameFolder.Prepare();
