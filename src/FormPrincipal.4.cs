@@ -19,7 +19,7 @@ namespace QBBattle
 			try{
 				// Busy-waits with no sleep until a menu handler or SetAddressPort changes the
 				// port. -1 means not connected yet, and -2 means the connection was abandoned,
-				// which skips the send loop.
+				// which skips or ends the send loop.
 				while(Volatile.Read(ref puertoOnline) == -1){}
 				
 				if(puertoOnline != -2)
@@ -27,7 +27,7 @@ namespace QBBattle
 					byte[] recibidos = new byte[200];
 					conectadoOnline = true;
 					
-					while(conectadoOnline){
+					while(conectadoOnline && Volatile.Read(ref puertoOnline) != -2){
 						
 						if(mandaDatos){
 							
@@ -81,7 +81,10 @@ namespace QBBattle
 					while(true){
 						
 						// Only one client is served at a time. When it disconnects, the loop goes
-						// back to Accept for the next one.
+						// back to Accept for the next one. An abandoned connection (-2) stops
+						// listening, so that the next attempt can listen on the port again.
+						while(!receptor.Poll(100000, SelectMode.SelectRead) && Volatile.Read(ref puertoOnline) != -2){}
+						if(puertoOnline == -2) break;
 						Socket cliente = receptor.Accept();
 						numeroDatos++;
 						
@@ -123,6 +126,7 @@ namespace QBBattle
 						cliente.Close();
 						conectadoOnline = false;
 					}
+					receptor.Close();
 					
 				}catch(Exception excep) when (!(excep is ThreadAbortException)){
 					MessageBox.Show("Error while receiving. If your opponent didn't disconnect, let the author know about the following exception, for it to be fixed sooner.\r\nThanks for you cooperation.\r\n\r\nUnexpected exception: " + excep.Message);

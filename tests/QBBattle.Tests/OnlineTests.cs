@@ -15,10 +15,10 @@ namespace QBBattle.Tests
         const BindingFlags Privado = BindingFlags.NonPublic | BindingFlags.Instance;
 
         // One end as ComienzaOnline and FormConexion set it up: sender and receiver workers,
-        // then the listening port. No window is built.
-        static FormPrincipal Extremo(int puertoRecibe)
+        // then the listening port. No window is built. An end given is set up again.
+        static FormPrincipal Extremo(int puertoRecibe, FormPrincipal f = null)
         {
-            var f = (FormPrincipal)FormatterServices.GetUninitializedObject(typeof(FormPrincipal));
+            f = f ?? (FormPrincipal)FormatterServices.GetUninitializedObject(typeof(FormPrincipal));
             GC.SuppressFinalize(f);
             typeof(FormPrincipal).GetField("mandador", Privado).SetValue(f, new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp));
             f.SetAddressPort("127.0.0.1", -1);
@@ -41,6 +41,17 @@ namespace QBBattle.Tests
                 catch (SocketException) when (i < 50) { Thread.Sleep(100); }
         }
 
+        static bool Conectado(FormPrincipal f)
+        {
+            return (bool)typeof(FormPrincipal).GetField("conectadoOnline", Privado).GetValue(f);
+        }
+
+        static bool Escucha(int puerto)
+        {
+            try { var l = new TcpListener(IPAddress.Any, puerto); l.Start(); l.Stop(); return false; }
+            catch (SocketException) { return true; }
+        }
+
         static int PuertoLibre()
         {
             var l = new TcpListener(IPAddress.Loopback, 0);
@@ -54,7 +65,14 @@ namespace QBBattle.Tests
         public async Task TestConnectionMessageAndOkPassBetweenTwoEnds()
         {
             int pa = PuertoLibre(), pb = PuertoLibre();
-            FormPrincipal a = Extremo(pa), b = Extremo(pb);
+            FormPrincipal a = Extremo(pa);
+            // a's first wait for the rival is cancelled (FormConexion closes with port -2). The next
+            // menu click must find it not connected, its port free, and so set it up again.
+            for (int i = 0; !Conectado(a) && i < 50; i++) Thread.Sleep(100);
+            a.SetAddressPort("127.0.0.1", -2);
+            for (int i = 0; Conectado(a) || Escucha(pa); i++) { Assert.True(i < 30, "still connected or listening"); Thread.Sleep(100); }
+            Extremo(pa, a);
+            FormPrincipal b = Extremo(pb);
             Conecta(a, pb);
             Conecta(b, pa);
             MethodInfo comprueba = typeof(FormPrincipal).GetMethod("CompruebaConexion", Privado);
