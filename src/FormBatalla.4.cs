@@ -467,7 +467,7 @@ namespace QBBattle
                     if ((posibleTagOut[i - 1] || (posibleTagAttack[i - 1] && CompruebaTagAttack(i))) && hpPlayer[i - 1, 1 - jugadorSeleccionado[i - 1]] > 0)
                     {
                         bot.Visible = true;
-                        if (!controlaCPU[i-1]) bot.Enabled = true;
+                        if (!controlaCPU[i - 1] && (i != 2 || !modoOnline) && !replay) bot.Enabled = true;
                         if (posibleTagAttack[i - 1])
                         {
                             bot.Text = "Tag Atk";
