@@ -1014,12 +1014,14 @@ namespace QBBattle
         private void radioButtonAtaque_CheckedChanged(object sender, EventArgs e)
         {
             // Only the newly checked button acts. With quick select set to 1, checking a row
-            // submits it at once without pressing Accept.
+            // submits it without pressing Accept, once the click is over: the exchange unchecks
+            // every row (or closes this list), and the button checks itself again on mouse up. A
+            // check while the list is hidden, after the pick, is not sent.
             if (((RadioButton)sender).Checked)
             {
                 if (quickSelect == 1)
                 {
-                    SeleccionaAtaque();
+                    BeginInvoke(new MethodInvoker(delegate { if (Visible) SeleccionaAtaque(); }));
                 }
             }
         }

@@ -16,15 +16,31 @@ namespace QBBattle.Tests
         static object Campo(Form f, string nombre) => typeof(FormBatalla).GetField(nombre, Privado).GetValue(f);
 
         // Opens a free battle airi against aldra as FormSeleccion does, from the start screen.
-        static Form AbreBatalla(FormPrincipal principal, bool cpu1)
+        static Form AbreBatalla(FormPrincipal principal, bool cpu1, int quick = 0)
         {
             principal.Show();
             principal.cpuSpeed = 2;
             var nombres = new string[2, 2];
             nombres[0, 0] = "airi";
             nombres[1, 0] = "aldra";
-            principal.AbreFormBatalla(nombres, 1, 1, 0, 0, 1, false, cpu1, true, 0);
+            principal.AbreFormBatalla(nombres, 1, 1, 0, 0, 1, false, cpu1, true, quick);
             return principal.MdiChildren.First(f => f.Name == "FormBatalla");
+        }
+
+        // Closes every modal box as it opens; cajas[0] counts them.
+        static Timer CierraCajas(int[] cajas)
+        {
+            var cierra = new Timer { Interval = 100 };
+            cierra.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    cajas[0]++;
+                    f.Close();
+                }
+            };
+            cierra.Start();
+            return cierra;
         }
 
         [Fact]
@@ -32,18 +48,9 @@ namespace QBBattle.Tests
         {
             GameFolder.Prepare();
             var principal = new FormPrincipal();
-            // Closes every modal box (the final result) and counts them.
-            int cajas = 0;
-            var cierra = new Timer { Interval = 100 };
-            cierra.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    cajas++;
-                    f.Close();
-                }
-            };
-            cierra.Start();
+            // The only box is the final result.
+            var cajas = new int[1];
+            var cierra = CierraCajas(cajas);
             Form batalla = AbreBatalla(principal, true);
             DateTime limite = DateTime.Now.AddMinutes(3);
             while (!batalla.IsDisposed && DateTime.Now < limite)
@@ -53,7 +60,7 @@ namespace QBBattle.Tests
             Assert.True(batalla.IsDisposed, "the battle did not end");
             var hp = (int[,])Campo(batalla, "hpPlayer");
             Assert.True(hp[0, 0] <= 0 || hp[1, 0] <= 0);
-            Assert.Equal(1, cajas);
+            Assert.Equal(1, cajas[0]);
             int turno = (int)Campo(batalla, "turno");
             var turnos = (string[])Campo(batalla, "informacionTurnos");
             Assert.True(turno > 1);
@@ -99,6 +106,34 @@ namespace QBBattle.Tests
             Assert.Equal("Cost: 8/10", coste);
             var items = (int[,,])Campo(principal.MdiChildren.First(f => f.Name == "FormBatalla"), "itemsDisponibles");
             Assert.Equal(new[] { 11, 11, 11, 11, -1 }, Enumerable.Range(0, 5).Select(k => items[0, 0, k]));
+            principal.Dispose();
+        }
+
+        [Fact]
+        public void QuickSelectClickPlaysOneExchange()
+        {
+            GameFolder.Prepare();
+            var principal = new FormPrincipal();
+            Form batalla = AbreBatalla(principal, false, 1);
+            var faltan = (int[])Campo(batalla, "ataquesFaltan");
+            while (faltan[0] == faltan[1]) // until the CPU has chosen
+                Application.DoEvents();
+            var lista = ((FormLista[,])Campo(batalla, "flPlayer"))[0, 0];
+            lista.Show();
+            var boton = ((RadioButton[])typeof(FormLista).GetField("ataqueRadioButtons", Privado).GetValue(lista)).First(b => b.Visible);
+            var cajas = new int[1];
+            var cierra = CierraCajas(cajas);
+            // A mouse click on the row, as the window system hands it to the button.
+            var wndProc = typeof(RadioButton).GetMethod("WndProc", Privado);
+            foreach (int msg in new[] { 0x201, 0x202 })
+                wndProc.Invoke(boton, new object[] { Message.Create(boton.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)0x50005) });
+            DateTime limite = DateTime.Now.AddSeconds(3);
+            while (DateTime.Now < limite)
+                Application.DoEvents();
+            cierra.Stop();
+
+            Assert.Equal(1, (int)Campo(batalla, "turno"));
+            Assert.Equal(0, cajas[0]);
             principal.Dispose();
         }
 
