@@ -693,7 +693,7 @@ namespace QBBattle
 		{
 			if (AtaqueValido(jugador))
 			{
-				var n = 0;
+				var n = flatTabControlJugadores.SelectedIndex;
 				if (jugador == jugadorMultiple) n = jugadorSeleccionado[jugador - 1];
 
 				// Escape can only be kept on page 62. On any other page the box is unchecked.
@@ -715,8 +715,9 @@ namespace QBBattle
 
 				var p = 1;
 				// A player facing several opponents gives one attack per opponent, so all
-				// numeroAtaques entries are locked at once.
-				if (jugadorMultiple != -1 && jugador != jugadorMultiple) p = numeroAtaques;
+				// numeroAtaques entries are locked at once; so does a player whose other field is
+				// no longer active (its fighter there is down).
+				if (jugadorMultiple != -1 && (jugador != jugadorMultiple || !campoActivo[1 - n])) p = numeroAtaques;
 
 				for (int i = 0; i < p; i++)
 				{
@@ -748,8 +749,8 @@ namespace QBBattle
 
 			try
 			{
-				int n = 0;
-				if (jugador == jugadorMultiple && jugadorSeleccionado[jugador - 1] == 1) n = 1;
+				int n = flatTabControlJugadores.SelectedIndex;
+				if (jugador == jugadorMultiple) n = jugadorSeleccionado[jugador - 1];
 				int pagi = int.Parse(paginaElegidaJugador[jugador - 1, n].Text.ToString());
 
 				// pagi / 2 * 2 equals pagi only for even values. For example, 7 gives 6, which is
@@ -841,15 +842,9 @@ namespace QBBattle
 							var t = 1;
 							if (jugadorMultiple != -1 && jugador != jugadorMultiple) t = numeroAtaques;
 
-							// Each further active attack field copies the page from the field
-							// before it.
-							for (int i = 1; i < t; i++)
-							{
-								if (campoActivo[i])
-								{
-									paginaElegidaJugador[jugador - 1, i].Text = paginaElegidaJugador[jugador - 1, i - 1].Text;
-								}
-							}
+							// The other attack field copies the page from the field it was typed
+							// on, so both keep the page in play.
+							if (t > 1) paginaElegidaJugador[jugador - 1, 1 - n].Text = paginaElegidaJugador[jugador - 1, n].Text;
 						}
 						else
 						{

@@ -533,9 +533,9 @@ namespace QBBattle
                 }
                 // After the first field in multiplayer with more than one attack, the other side's
                 // new availability is kept and the original is restored for the next attack. Later
-                // fields are compared instead.
+                // fields are compared instead, while both fields are still played.
                 if (i == 0) {
-                    if (jugadorMultiple != -1 && numeroAtaques > 1) {							
+                    if (jugadorMultiple != -1 && numeroAtaques > 1 && campoActivo[1]) {							
 						for (int j = 0; j < 32; j++) {
 							nuevoDisponiblePlayer[j,
 							    2 - jugadorMultiple,0] =
@@ -547,13 +547,14 @@ namespace QBBattle
 							    2 - jugadorMultiple,0];
 						}
                     }
-                } else {
+                } else if (campoActivo[0] && campoActivo[1]) {
                     ComparaMultiplayer(3 - jugadorMultiple);
                 }
             }
-            // This restores the selection that was active before the per-field switching.
+            // This restores the selection that was active before the per-field switching, or the
+            // standing fighter once the other's field is no longer active.
             if (jugadorMultiple != -1)
-                jugadorSeleccionado[jugadorMultiple - 1] = nuevoJugador;
+                jugadorSeleccionado[jugadorMultiple - 1] = campoActivo[nuevoJugador] ? nuevoJugador : 1 - nuevoJugador;
         }
 
         /// <summary>

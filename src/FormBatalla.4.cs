@@ -672,10 +672,10 @@ namespace QBBattle
 
         public void DeterminaAtaque(decimal pagina, decimal paginalarga, int modificador, int jugador)
         {
-            int a = 0;
+            int a = flatTabControlJugadores.SelectedIndex;
             
             // Only the multiple-fighter player uses the control slot of the selected fighter;
-            // everyone else uses slot 0.
+            // everyone else uses the slot of the field shown.
             if (jugador == jugadorMultiple) a = jugadorSeleccionado[jugador - 1];
 
             paginaPlayer[jugador - 1, jugadorSeleccionado[jugador - 1]] = pagina;

@@ -310,6 +310,8 @@ namespace QBBattle
                     flatTabControlJugadores.SelectedIndex = fieldSeleccionado;
                     new FormMessage(text9, text10, "Switching field...", 2000).ShowDialog();
                     finPartida = false;
+                    // The downed fighter's field is no longer played.
+                    campoActivo[fieldSeleccionado] = false;
                     buttonField.Visible = false;
                     buttonField2.Visible = false;
                     // The new field is the opposite of the tab that was active when the message

@@ -109,6 +109,43 @@ namespace QBBattle.Tests
         }
 
         [Fact]
+        public void HumanPairGoesOnAfterAFallAndTheSingleTypesOnFieldB()
+        {
+            var principal = Principal(16, 1);
+            System.IO.File.WriteAllText("data/cattleya-s.txt", System.IO.File.ReadAllText("data/cattleya-s.txt").Replace("Body=11", "Body=1"));
+            principal.AbreFormBatalla(Nombres("cattleya", "claudette", "alice", null), 2, 1, 0, 0, 16, false, false, false, 0);
+            var b = principal.MdiChildren.First(f => f.Name == "FormBatalla");
+            Func<string, object> campo = n => typeof(FormBatalla).GetField(n, Privado).GetValue(b);
+            var aceptar = (Button[,])campo("botonAceptar");
+            var azar = new Random(21);
+            bool cayo = false;
+            // Types an available page on the field shown: the pair on both fields, Alice on the last.
+            var juega = new Timer { Interval = 50 };
+            juega.Tick += (s, e) =>
+            {
+                if (b.IsDisposed || Application.OpenForms.Cast<Form>().Any(f => f.Modal || f is FormMessage)) return;
+                int c = ((TabControl)campo("flatTabControlJugadores")).SelectedIndex;
+                var hp = (int[,])campo("hpPlayer");
+                cayo |= hp[0, 0] <= 0 && hp[0, 1] > 0 && hp[1, 0] > 0;
+                var boton = (Button)campo(c == 0 ? "buttonField" : "buttonField2");
+                int lado = aceptar[0, c].Enabled ? 0 : 1;
+                if (lado == 1 && aceptar[0, 1 - c].Enabled && boton.Visible) { boton.PerformClick(); return; }
+                if (!aceptar[lado, c].Enabled) return;
+                int yo = ((int[])campo("jugadorSeleccionado"))[lado];
+                var paginas = Enumerable.Range(0, 32).Where(m => ((int[,,])campo("disponiblePlayer"))[m, lado, yo] == 1).ToList();
+                ((Control[,])campo("paginaElegidaJugador"))[lado, c].Text = ((string[,,,])campo("movimientos"))[paginas[azar.Next(paginas.Count)], 2, lado, yo];
+                juega.Stop();
+                aceptar[lado, c].PerformClick();
+                juega.Start();
+            };
+            juega.Start();
+            JuegaHastaSeleccion(principal);
+            juega.Stop();
+            Assert.True(cayo, "Cattleya did not fall first");
+            principal.Dispose();
+        }
+
+        [Fact]
         public void OneAgainstTwoPlaysToTheSelection()
         {
             var principal = Principal(16, 10);
