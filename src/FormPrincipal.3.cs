@@ -888,13 +888,15 @@ namespace QBBattle
                 componenteEquipos[0, i] = nombres[i];
                 i++;
             }
-            // Clears participant entries 1 to 8 and results 0 to 8 and 16; entry 0 keeps the
-            // player's team filled in above.
+            // Clears participant entries 1 to 8 with their members and results 0 to 8 and 16;
+            // entry 0 keeps the player's team filled in above.
             for (int j = 1; j < 9; j++)
             {
                 //Borra la última lista
                 participantesTorneo[j] = "";
                 resultadosTorneo[j] = -1;
+                for (int k = 0; k < 3; k++)
+                    componenteEquipos[j, k] = null;
             }
             resultadosTorneo[0] = -1;
             resultadosTorneo[16] = -1;

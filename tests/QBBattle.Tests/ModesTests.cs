@@ -55,6 +55,26 @@ namespace QBBattle.Tests
         }
 
         [Fact]
+        public void DrakeTournamentAfterAQBTournamentDrawsNewTeamsAndALoneColdDrake()
+        {
+            GameFolder.Prepare();
+            var f = Principal(9);
+            f.EmpiezaTeamTorneo(new[] { "irma", "melpha", "nowa" });
+            var torneo = (FormTorneoTeam)f.MdiChildren[0];
+            var antes = (string[,])Campo(torneo, "componenteEquipos");
+            f.GuardaTeamTournament((string[])Campo(torneo, "participantes"), antes);
+            torneo.Close();
+            Pon(f, "modoJuego", 12);
+            f.EmpiezaTeamTorneo(new[] { "irma", "melpha", "nowa" });
+            var equipos = (string[,])Campo(f.MdiChildren[0], "componenteEquipos");
+            Assert.Equal(new[] { null, "cold drake", null }, new[] { equipos[8, 0], equipos[8, 1], equipos[8, 2] });
+            for (int i = 1; i < 8; i++)
+                for (int j = 1; j < 9; j++)
+                    Assert.False(equipos[i, 0] == antes[j, 0] && equipos[i, 1] == antes[j, 1] && equipos[i, 2] == antes[j, 2]);
+            f.MdiChildren[0].Close();
+        }
+
+        [Fact]
         public void TagTournamentSendsEachWinningPairWithItsOwnMembersToTheNextRound()
         {
             GameFolder.Prepare();
