@@ -69,47 +69,28 @@ namespace Libreria
 
         public void CargaDatos(string path)
         {
-            bool hayInicio = false;
             foreach (string[] linea in LeeClaves(path))
             {
                 if (linea[0] == "Start")
-                {
-                    paginaActual = PaginaImpar(linea[1], path);
-                    hayInicio = true;
-                }
+                    paginaActual = int.Parse(linea[1]);
                 else if (linea[0].StartsWith("Turn "))
                 {
                     int rival = int.Parse(linea[0].Substring("Turn ".Length));
                     string[] paginas = linea[1].Split(',');
-                    if (paginas.Length > maxMovimientos)
-                        throw new FormatException(path + ": more than 32 entries in " + linea[0]);
                     for (int c = 0; c < paginas.Length; c++)
-                    {
-                        if (int.Parse(paginas[c]) != 0)
-                            tabla[rival, c] = PaginaImpar(paginas[c], path);
-                    }
+                        tabla[rival, c] = int.Parse(paginas[c]);
                 }
                 else if (linea[0].StartsWith("Damage "))
                 {
                     int pagina = int.Parse(linea[0].Substring("Damage ".Length));
-                    string[] valores = linea[1].Split('|');
-                    if (valores.Length != 3)
-                        throw new FormatException(path + ": " + linea[0] + " needs hit|critical|type");
-                    int.Parse(valores[0]);
-                    int.Parse(valores[1]);
                     danyos[pagina] = linea[1];
                 }
-                else
-                    throw new FormatException(path + ": unknown key " + linea[0]);
             }
-            if (!hayInicio)
-                throw new FormatException(path + ": no Start page");
         }
 
         public void CargaInfo(string path)
         {
             int fila = 0;
-            bool[] leidos = new bool[4];
             string[] claves = { "Height", "Attacks", "Body", "Tactics" };
             string[] clavesArmas = { "Weapon1", "Weapon2", "Weapon3", "Weapon4", "Weapon5", "Attributes" };
             foreach (string[] linea in LeeClaves(path))
@@ -117,29 +98,17 @@ namespace Libreria
                 int parametro = Array.IndexOf(claves, linea[0]);
                 int arma = Array.IndexOf(clavesArmas, linea[0]);
                 if (parametro >= 0)
-                {
                     parametros[parametro] = int.Parse(linea[1]);
-                    leidos[parametro] = true;
-                }
                 else if (arma >= 0)
                     armas[arma] = linea[1];
                 else if (linea[0] == "Move")
                 {
                     string[] campos = linea[1].Split('|');
-                    if (campos.Length != 8 || fila == maxMovimientos)
-                        throw new FormatException(path + ": bad Move line " + linea[1]);
-                    int pagina = int.Parse(campos[2]);
-                    if (pagina < 2 || pagina > 64 || pagina % 2 != 0)
-                        throw new FormatException(path + ": maneuver page " + campos[2]);
                     for (int f = 0; f < 8; f++)
                         movimientos[fila, f] = campos[f];
                     fila++;
                 }
-                else
-                    throw new FormatException(path + ": unknown key " + linea[0]);
             }
-            if (Array.IndexOf(leidos, false) >= 0 || fila == 0)
-                throw new FormatException(path + ": Height, Attacks, Body, Tactics and a Move are needed");
         }
 
         public void CargaRestricciones(string path)
@@ -159,8 +128,6 @@ namespace Libreria
             foreach (string linea in LeeLineas(path))
             {
                 string[] valores = linea.Split(',');
-                if (valores.Length != 20 || fila == 32)
-                    throw new FormatException(path + ": an AI line needs 20 values, at most 32 lines");
                 for (int c = 0; c < 20; c++)
                     ai[fila, c] = int.Parse(valores[c]);
                 fila++;
@@ -263,8 +230,6 @@ namespace Libreria
                 foreach (string linea in LeeLineas(ruta + "data/" + tipo + "-s.txt"))
                 {
                     string[] campos = linea.Split('|');
-                    if (campos.Length != 2 || i == maxItems)
-                        throw new FormatException(tipo + "-s.txt: " + linea);
                     n[i] = campos[0];
                     c[i] = int.Parse(campos[1]);
                     i++;
@@ -293,8 +258,6 @@ namespace Libreria
                 {
                     if (linea.StartsWith(";"))
                         continue;
-                    if (i == maxItems)
-                        throw new FormatException(tipo + "-r.txt: more than 20 items");
                     r[i++] = linea;
                 }
                 restr = r;
@@ -377,19 +340,9 @@ namespace Libreria
             foreach (string linea in LeeLineas(path))
             {
                 int igual = linea.IndexOf('=');
-                if (igual < 0)
-                    throw new FormatException(path + ": no \"=\" in " + linea);
                 claves.Add(new[] { linea.Substring(0, igual), linea.Substring(igual + 1) });
             }
             return claves;
-        }
-
-        static int PaginaImpar(string texto, string path)
-        {
-            int pagina = int.Parse(texto);
-            if (pagina % 2 == 0 || pagina < 1)
-                throw new FormatException(path + ": " + texto + " is not an odd page");
-            return pagina;
         }
     }
 }

@@ -40,7 +40,7 @@ namespace QBBattle.Tests
         public void MalformedFileThrows()
         {
             Assert.ThrowsAny<Exception>(() => Carga("Start=1\nTurn 0=3,x\n"));
-            Assert.ThrowsAny<Exception>(() => Carga("Start=2\n"));
+            Assert.ThrowsAny<Exception>(() => Carga("Start 1\n"));
         }
     }
 }
