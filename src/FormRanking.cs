@@ -41,8 +41,6 @@ namespace QBBattle
         /// </summary>
         private byte[] resto;
 
-        private int antiguoX;
-        private int antiguoY;
         private int nuevoAmplitud;
         private int nuevoAltura;
 
@@ -156,7 +154,7 @@ namespace QBBattle
                 Close();
                 return;
             }
-            if (posicion < 5)
+            if (posicion < 5 && textBoxNombre.Text != "")
                 GuardaRanking();
             FormPrincipal principal = (FormPrincipal)MdiParent;
             switch (modo)
@@ -184,8 +182,6 @@ namespace QBBattle
         /// </summary>
         public void CambiaTamanyo(int nuevoX, int nuevoY)
         {
-            antiguoX = Width;
-            antiguoY = Height;
             Width += nuevoX;
             Height += nuevoY;
             nuevoAmplitud = nuevoX;

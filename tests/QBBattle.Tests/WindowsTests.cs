@@ -38,6 +38,21 @@ namespace QBBattle.Tests
         }
 
         [Fact]
+        public void LossWithAnEmptyNameEntersNothing()
+        {
+            GameFolder.Prepare();
+            var principal = new FormPrincipal();
+            principal.Show();
+            byte[] antes = File.ReadAllBytes("save.dat");
+            var ranking = new FormRanking("./", "Leina", new int[,] { { 50, 20 }, { 999, 0 } }, 0, 0, 0, 0, 1);
+            ranking.MdiParent = principal;
+            ranking.Show();
+            Llama(ranking, "buttonSigue_Click", null, EventArgs.Empty);
+            Assert.Equal(antes, File.ReadAllBytes("save.dat"));
+            principal.Close();
+        }
+
+        [Fact]
         public void PlusThenMinusRestoresExperienceAndUpgrades()
         {
             var movimientos = new string[32, 8, 2, 1];
