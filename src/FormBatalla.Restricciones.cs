@@ -197,8 +197,6 @@ namespace QBBattle
         /// </summary>
         private void GuardaTurno()
         {
-            if (turno >= informacionTurnos.Length)
-                return;
             string texto = "Move:" + movimientoSeleccionado[0, luchadorTurno[0]] + "|" + movimientoSeleccionado[1, luchadorTurno[1]]
                 + ".Fighter:" + luchadorTurno[0] + "|" + luchadorTurno[1]
                 + ".Decision:" + decisionTurno[0] + "|" + decisionTurno[1];

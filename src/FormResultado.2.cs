@@ -611,8 +611,6 @@ namespace QBBattle
                 if (masButtons[i].Name == ((Button)sender).Name)
                     numeroProvisional = i;
             }
-            if (actualExperiencia[jugadorSeleccionado] < health[jugadorSeleccionado])
-                return;
             mejoras[numeroProvisional, jugador - 1, jugadorSeleccionado] += 1;
             upgradeLabels[numeroProvisional].Text = (Int32.Parse(upgradeLabels[numeroProvisional].Text) + 1).ToString();
             actualExperiencia[jugadorSeleccionado] -= health[jugadorSeleccionado];
