@@ -559,7 +559,11 @@ namespace QBBattle
         {
             temporizador.Stop();
             for (int i = 0; i < 2; i++)
-                for (int k = 0; k < oponentesSimultaneos[i]; k++) { flPlayer[i, k].SetContinuaFormulario(); flPlayer[i, k].Close(); }
+                for (int k = 0; k < oponentesSimultaneos[i]; k++)
+                {
+                    flPlayer[i, k].SetContinuaFormulario();
+                    flPlayer[i, k].Close();
+                }
         }
 
         /// <summary>

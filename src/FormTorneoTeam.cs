@@ -760,8 +760,8 @@ namespace QBBattle
 
         /// <summary>
         /// Stores the name of every group in scan order and lists in gruposPosibles those whose
-        /// three members are all in the game's character list. It also resets the edit pool to indices 0 to 7, so calling it again undoes earlier
-        /// removals.
+        /// three members are all in the game's character list. It also resets the edit pool to
+        /// indices 0 to 7, so calling it again undoes earlier removals.
         /// </summary>
         private void BuscaGrupos()
         {
