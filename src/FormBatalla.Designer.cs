@@ -366,9 +366,7 @@ namespace QBBattle
             // 
             this.maskedTextBoxPlayer1A.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBoxPlayer1A.Location = new System.Drawing.Point(130, 512);
-            this.maskedTextBoxPlayer1A.Mask = "99";
             this.maskedTextBoxPlayer1A.Name = "maskedTextBoxPlayer1A";
-            this.maskedTextBoxPlayer1A.PromptChar = ' ';
             this.maskedTextBoxPlayer1A.Size = new System.Drawing.Size(36, 26);
             this.maskedTextBoxPlayer1A.TabIndex = 14;
             // 
@@ -586,9 +584,7 @@ namespace QBBattle
             // 
             this.maskedTextBoxPlayer2A.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBoxPlayer2A.Location = new System.Drawing.Point(610, 512);
-            this.maskedTextBoxPlayer2A.Mask = "99";
             this.maskedTextBoxPlayer2A.Name = "maskedTextBoxPlayer2A";
-            this.maskedTextBoxPlayer2A.PromptChar = ' ';
             this.maskedTextBoxPlayer2A.Size = new System.Drawing.Size(36, 26);
             this.maskedTextBoxPlayer2A.TabIndex = 37;
             // 
@@ -823,9 +819,7 @@ namespace QBBattle
             // 
             this.maskedTextBoxPlayer1B.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBoxPlayer1B.Location = new System.Drawing.Point(130, 512);
-            this.maskedTextBoxPlayer1B.Mask = "99";
             this.maskedTextBoxPlayer1B.Name = "maskedTextBoxPlayer1B";
-            this.maskedTextBoxPlayer1B.PromptChar = ' ';
             this.maskedTextBoxPlayer1B.Size = new System.Drawing.Size(36, 26);
             this.maskedTextBoxPlayer1B.TabIndex = 10;
             // 
@@ -994,9 +988,7 @@ namespace QBBattle
             // 
             this.maskedTextBoxPlayer2B.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBoxPlayer2B.Location = new System.Drawing.Point(610, 512);
-            this.maskedTextBoxPlayer2B.Mask = "99";
             this.maskedTextBoxPlayer2B.Name = "maskedTextBoxPlayer2B";
-            this.maskedTextBoxPlayer2B.PromptChar = ' ';
             this.maskedTextBoxPlayer2B.Size = new System.Drawing.Size(36, 26);
             this.maskedTextBoxPlayer2B.TabIndex = 28;
             // 

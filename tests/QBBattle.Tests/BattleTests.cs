@@ -130,10 +130,35 @@ namespace QBBattle.Tests
             DateTime limite = DateTime.Now.AddSeconds(3);
             while (DateTime.Now < limite)
                 Application.DoEvents();
+            // A mouse-up that comes after the pick checks the row again while the list is hidden.
+            boton.Checked = true;
+            limite = DateTime.Now.AddSeconds(1);
+            while (DateTime.Now < limite)
+                Application.DoEvents();
             cierra.Stop();
 
             Assert.Equal(1, (int)Campo(batalla, "turno"));
             Assert.Equal(0, cajas[0]);
+            Assert.False(boton.Checked, "the list reopens with the row ticked");
+            principal.Dispose();
+        }
+
+        [Fact]
+        public void PageTypedAfterAClickInTheMiddleOfTheBoxGoesIn()
+        {
+            GameFolder.Prepare();
+            var principal = new FormPrincipal();
+            Form batalla = AbreBatalla(principal, false);
+            var caja = ((MaskedTextBox[,])Campo(batalla, "paginaElegidaJugador"))[0, 0];
+            var wndProc = typeof(MaskedTextBox).GetMethod("WndProc", Privado);
+            Action<int, int, int> envia = (msg, w, l) => wndProc.Invoke(caja, new object[] { Message.Create(caja.Handle, msg, (IntPtr)w, (IntPtr)l) });
+            // A click in the middle of the empty box, then the key 8.
+            int medio = (caja.Height / 2 << 16) | caja.Width / 2;
+            envia(0x201, 1, medio);
+            envia(0x202, 0, medio);
+            envia(0x102, '8', 1);
+
+            Assert.Equal("8", caja.Text);
             principal.Dispose();
         }
 
