@@ -1016,12 +1016,12 @@ namespace QBBattle
             // Only the newly checked button acts. With quick select set to 1, checking a row
             // submits it without pressing Accept, once the click is over: the exchange unchecks
             // every row (or closes this list), and the button checks itself again on mouse up. A
-            // check while the list is hidden, after the pick, is not sent.
+            // check while the list is hidden, after the pick, is not sent, and the row is unticked.
             if (((RadioButton)sender).Checked)
             {
                 if (quickSelect == 1)
                 {
-                    BeginInvoke(new MethodInvoker(delegate { if (Visible) SeleccionaAtaque(); }));
+                    BeginInvoke(new MethodInvoker(delegate { if (Visible) SeleccionaAtaque(); else ((RadioButton)sender).Checked = false; }));
                 }
             }
         }
