@@ -62,10 +62,10 @@ namespace QBBattle
             CambiaTamanyo(nuevoX, nuevoY);
             // Each tick advances estadoArcade by one, every 3000 ms. State 2 starts the battle, so
             // a fresh screen waits about 6 s and a continued one about 3 s.
-            temporizador.Start();
-            // The check runs after the timer starts. If it sets termina, the first tick returns to
-            // the main screen instead of advancing.
+            // The check runs before the timer starts, so no step is taken while its box is open. If
+            // it sets termina, the first tick returns to the main screen instead of advancing.
             CompruebaRuta();
+            temporizador.Start();
            
         }
 

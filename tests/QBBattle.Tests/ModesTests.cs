@@ -119,6 +119,29 @@ namespace QBBattle.Tests
         }
 
         [Fact]
+        public void ArcadeLadderThatCannotBeFilledGoesBackToTheSelectScreenAfterASlowOK()
+        {
+            GameFolder.Prepare();
+            var f = Principal(5);
+            // The "Please add more characters" box is read for 7 s, past two of the screen's steps.
+            var lee = new Timer { Interval = 7000 };
+            lee.Tick += (s, e) =>
+            {
+                lee.Stop();
+                foreach (Form caja in Application.OpenForms.Cast<Form>().Where(c => c.Modal).ToList())
+                    caja.Close();
+            };
+            lee.Start();
+            f.EmpiezaArcade("alice");
+            DateTime limite = DateTime.Now.AddSeconds(5);
+            while (DateTime.Now < limite)
+                Application.DoEvents();
+
+            Assert.IsType<FormSeleccion1P>(f.MdiChildren.Single());
+            f.Dispose();
+        }
+
+        [Fact]
         public void StoryChapterGoesOnAfterAWinAndFightsAgainAfterALoss()
         {
             GameFolder.Prepare();
