@@ -625,11 +625,11 @@ namespace QBBattle
             tagAttack = attack;
             GetRestriccion(jugador, 0, 3);
             flPlayer[0, jugadorSeleccionado[0]].DeshabilitaAtaque(disponiblePlayer, 1,
-                      heightPlayer[(jugador - 1), jugadorSeleccionado[jugador - 1]],
-                      heightPlayer[(2 - jugador), jugadorSeleccionado[2 - jugador]],
+                      heightPlayer[0, jugadorSeleccionado[0]],
+                      heightPlayer[1, jugadorSeleccionado[1]],
                       scorePlusPlayer[0, jugadorSeleccionado[0]], scoringPlusMove, cantidadAdrenalina);
             flPlayer[1, jugadorSeleccionado[1]].DeshabilitaAtaque(disponiblePlayer, 2,
-                      heightPlayer[(2 - jugador), jugadorSeleccionado[2 - jugador]],
+                      heightPlayer[1, jugadorSeleccionado[1]],
                       heightPlayer[0, jugadorSeleccionado[0]],
                       scorePlusPlayer[1, jugadorSeleccionado[1]], scoringPlusMove, cantidadAdrenalina);
             if (jugador == 1)

@@ -95,6 +95,19 @@ namespace QBBattle.Tests
         }
 
         [Fact]
+        public void AfterPlayerTwoTagsPlayerOnesListShowsItsOwnHeight()
+        {
+            // Airi stands at 3; Irma tags Seiten (2) in, as the CPU's tag does.
+            var principal = Principal(13, 0);
+            principal.AbreFormBatalla(Nombres("airi", "leina", "irma", "seiten"), 2, 1, 0, 0, 13, false, false, true, 0);
+            var batalla = principal.MdiChildren.First(f => f.Name == "FormBatalla");
+            typeof(FormBatalla).GetMethod("CambiaPersonajeTag", Privado).Invoke(batalla, new object[] { 2, false });
+            var lista = ((FormLista[,])typeof(FormBatalla).GetField("flPlayer", Privado).GetValue(batalla))[0, 0];
+            Assert.Equal("Height: 3", ((Label)typeof(FormLista).GetField("labelAlturaPlayer", Privado).GetValue(lista)).Text);
+            principal.Dispose();
+        }
+
+        [Fact]
         public void ColourChoiceReadsTheRivalsFighterInPlay()
         {
             // Risty has 7 maneuvers, Luna Luna 9: the choice must read Luna Luna's once she is in.
