@@ -577,10 +577,10 @@ namespace QBBattle
                         else itemSeleccionado[i, jugadorSeleccionado[i]] = -1;
                     }
 
-                    if (!EstaAtributo("Ougon Partners", i + 1))
-                    {
-                        flPlayer[i, jugadorSeleccionado[i]].QuitaItem();
-                    }
+                if (!EstaAtributo("Ougon Partners", i + 1))
+                {
+                    flPlayer[i, jugadorSeleccionado[i]].QuitaItem();
+                }
                 }
              }
         }
