@@ -245,6 +245,8 @@ namespace QBBattle
                                     // the pick is always an affordable item. The same item can be
                                     // picked again if it is still affordable.
                                     Int32 itmSelect = itemKeyArray[rndObjetos.Next(numeroObjetosValidos)];
+                                    while (itmSelect == -1)
+                                        itmSelect = itemKeyArray[rndObjetos.Next(numeroObjetosValidos)];
 
                                     listaObjetos[j1] = itmSelect;
                                     j1++;
