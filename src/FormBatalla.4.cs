@@ -131,6 +131,7 @@ namespace QBBattle
             {
                 cadena = "Draw. Both players escaped.";
                 player1Appear = true;
+                player2Appear = false;
             }
             // turnosCansancio reaching exactly 0 means the fighter ran out of turns.
             // AjustaParametros counts it down only while it is above -1, so -1 means no limit.

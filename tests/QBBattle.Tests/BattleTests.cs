@@ -163,6 +163,22 @@ namespace QBBattle.Tests
         }
 
         [Fact]
+        public void BothEscapingAgainstTheCpuIsNoWinForPlayerOne()
+        {
+            GameFolder.Prepare();
+            var principal = new FormPrincipal();
+            var cierra = CierraCajas(new int[1]);
+            Form batalla = AbreBatalla(principal, false);
+            var escape = (bool[])Campo(batalla, "escape");
+            escape[0] = escape[1] = true;
+            typeof(FormBatalla).GetMethod("TerminaCombate", Privado).Invoke(batalla, null);
+            cierra.Stop();
+            Assert.DoesNotContain(principal.MdiChildren, f => f is FormResultado);
+            Assert.Contains(principal.MdiChildren, f => f is FormRanking);
+            principal.Dispose();
+        }
+
+        [Fact]
         public void PageRestrictionTakesMovesAway()
         {
             string dir = GameFolder.Prepare();
