@@ -25,7 +25,7 @@ namespace QBBattle
             if (cambiarMovimientoTemporal != -1)
             {
                 inicio = cambiarMovimientoTemporal;
-                final = cambiarMovimientoTemporal;
+                final = cambiarMovimientoTemporal + 1;
             }
 
             for (int i = inicio; i < final; i++)
@@ -90,6 +90,7 @@ namespace QBBattle
                                         {
                                             disponiblePlayer[i, jugador - 1, jugadorSeleccionado[jugador - 1]] = -3;
                                         }
+                                        compruebaCarencia = false;
                                     }
                                     else
                                     {
@@ -104,6 +105,7 @@ namespace QBBattle
                                         {
                                             disponiblePlayer[i, jugador - 1, jugadorSeleccionado[jugador - 1]] = -3;
                                         }
+                                        compruebaCarencia = false;
                                     }
                                     else
                                     {
@@ -115,6 +117,7 @@ namespace QBBattle
                                     if (disponibleArma[0, jugador - 1, jugadorSeleccionado[jugador - 1]] != 0 && disponibleArma[1, jugador - 1, jugadorSeleccionado[jugador - 1]] != 0)
                                     {
                                         if (disponiblePlayer[i, jugador - 1, jugadorSeleccionado[jugador - 1]] >= 0 || disponiblePlayer[i, jugador - 1, jugadorSeleccionado[jugador - 1]] == -6) disponiblePlayer[i, jugador - 1, jugadorSeleccionado[jugador - 1]] = -3;
+                                        compruebaCarencia = false;
                                     }
                                     else
                                     {
@@ -129,6 +132,7 @@ namespace QBBattle
                                         {
                                             disponiblePlayer[i, jugador - 1, jugadorSeleccionado[jugador - 1]] = -3;
                                         }
+                                        compruebaCarencia = false;
                                     }
                                     else
                                     {
@@ -145,6 +149,7 @@ namespace QBBattle
                                         {
                                             disponiblePlayer[i, jugador - 1, jugadorSeleccionado[jugador - 1]] = -3;
                                         }
+                                        compruebaCarencia = false;
                                     }
                                     else
                                     {
@@ -164,6 +169,7 @@ namespace QBBattle
                                         {
                                             disponiblePlayer[i, jugador - 1, jugadorSeleccionado[jugador - 1]] = -3;
                                         }
+                                        compruebaCarencia = false;
                                     }
                                     else
                                     {
@@ -180,6 +186,7 @@ namespace QBBattle
                                         {
                                             disponiblePlayer[i, jugador - 1, jugadorSeleccionado[jugador - 1]] = -3;
                                         }
+                                        compruebaCarencia = false;
                                     }
                                     else
                                     {
@@ -194,6 +201,7 @@ namespace QBBattle
                                         {
                                             disponiblePlayer[i, jugador - 1, jugadorSeleccionado[jugador - 1]] = -3;
                                         }
+                                        compruebaCarencia = false;
                                     }
                                     else
                                     {
@@ -208,6 +216,7 @@ namespace QBBattle
                                         {
                                             disponiblePlayer[i, jugador - 1, jugadorSeleccionado[jugador - 1]] = -3;
                                         }
+                                        compruebaCarencia = false;
                                     }
                                     else
                                     {
@@ -227,6 +236,7 @@ namespace QBBattle
                                         {
                                             disponiblePlayer[i, jugador - 1, jugadorSeleccionado[jugador - 1]] = -3;
                                         }
+                                        compruebaCarencia = false;
                                     }
                                     else
                                     {
@@ -243,6 +253,7 @@ namespace QBBattle
                                         {
                                             disponiblePlayer[i, jugador - 1, jugadorSeleccionado[jugador - 1]] = -3;
                                         }
+                                        compruebaCarencia = false;
                                     }
                                     else
                                     {
@@ -257,6 +268,7 @@ namespace QBBattle
                                         {
                                             disponiblePlayer[i, jugador - 1, jugadorSeleccionado[jugador - 1]] = -3;
                                         }
+                                        compruebaCarencia = false;
                                     }
                                     else
                                     {
@@ -271,6 +283,7 @@ namespace QBBattle
                                         {
                                             disponiblePlayer[i, jugador - 1, jugadorSeleccionado[jugador - 1]] = -3;
                                         }
+                                        compruebaCarencia = false;
                                     }
                                     else
                                     {
@@ -285,6 +298,7 @@ namespace QBBattle
                                         {
                                             disponiblePlayer[i, jugador - 1, jugadorSeleccionado[jugador - 1]] = -3;
                                         }
+                                        compruebaCarencia = false;
                                     }
                                     else
                                     {
