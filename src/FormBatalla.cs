@@ -813,13 +813,12 @@ namespace QBBattle {
                         armaDanyada[k, i, j] = 0;
                     }
 
-                    // The bound is 32, but doubleScoreMove, modificadorMultiplicadoPlayer and
-                    // variacionModificador are sized 40 in their first dimension. Indices 32 to 39
-                    // of those keep their array defaults: false, 0 and 0, so the multiplier there
-                    // is not 1.
-                    for (int k = 0; k < 32; k++)
+                    // The bound is 40, matching doubleScoreMove, modificadorMultiplicadoPlayer and
+                    // variacionModificador. mejoras is sized 32 in its first dimension, so only
+                    // indices below 32 of it are reset.
+                    for (int k = 0; k < 40; k++)
                     {
-                        mejoras[k, i, j] = 0;
+                        if (k < 32) mejoras[k, i, j] = 0;
                         doubleScoreMove[k, i, j] = false; // Por el PlusScore
                         // 1 is the neutral multiplier, so an untouched maneuver keeps its
                         // modifier.
