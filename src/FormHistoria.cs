@@ -38,6 +38,7 @@ namespace QBBattle
 		private int indiceControlEscrito;
 		private int caracter;
 		private String lineaEscrita;
+		private String restoLinea;
 
 		private int decision;
 		private int controlDecision1, controlDecision2;
@@ -171,7 +172,8 @@ namespace QBBattle
 					}
 				}
 
-				bool primeraLinea = true;
+				bool primeraLinea = restoLinea == null;
+				if (!primeraLinea) linea = restoLinea;
 				int posicionY = 0;
 				int esImagen = 0;
 				bool hayQueSeguir = true;
@@ -223,7 +225,8 @@ namespace QBBattle
 						misControles[indiceControl] = new PictureBox();
 						((PictureBox)misControles[indiceControl]).Size = new Size(650, 350);
 						((PictureBox)misControles[indiceControl]).BackColor = ColorTranslator.FromHtml("#DED2BC");
-						((PictureBox)misControles[indiceControl]).Image = new Bitmap(fuenteImagen);
+						using (Bitmap copiaImagen = new Bitmap(fuenteImagen))
+							((PictureBox)misControles[indiceControl]).Image = new Bitmap(copiaImagen);
 						groupBox1.Controls.Add(misControles[indiceControl]);
 						misControles[indiceControl].Location = new Point(100, 80 + posicionY);
 						// An ending picture raises the page height limit so the large image and
@@ -365,7 +368,9 @@ namespace QBBattle
 					}
 				}
 
-				if (posicionY >= maximaAltura && !buttonNext.Visible)
+				restoLinea = (hayQueSeguir && !primeraLinea) ? linea : null;
+
+				if (posicionY >= maximaAltura && (hayQueSeguir || linea.StartsWith("//p")))
 				{
 					buttonNext.Text = "Next page";
 					if (velocidadTexto == 2) buttonNext.Visible = true;
@@ -632,15 +637,17 @@ namespace QBBattle
 				else
 				{
 					// Rewrites through a temporary file and only swaps it in after both streams
-					// are closed. If the temporary file already exists, the whole update is
-					// skipped.
-					if (File.Exists(ruta + "story.dat") && (!File.Exists(ruta + "story26.dat")))
+					// are closed. A temporary file left over from an earlier save is removed
+					// first, as CreateNew would fail on it.
+					if (File.Exists(ruta + "story.dat"))
 					{
+						File.Delete(ruta + "story26.dat");
 						FileStream fsIn = new FileStream(ruta + "story.dat", FileMode.Open, FileAccess.Read);
 						FileStream fsOut = new FileStream(ruta + "story26.dat", FileMode.CreateNew);
 						BinaryReader inStream = new BinaryReader(fsIn);
 						BinaryWriter outStream = new BinaryWriter(fsOut);
-
+						try
+						{
 						int cantidadEncontrado;
 						cantidadEncontrado = inStream.ReadInt32();
 						outStream.Write(cantidadEncontrado);
@@ -677,8 +684,8 @@ namespace QBBattle
 						}
 
 						// Five records of string, int and an int present only when the second
-						// value is 1; the copy always writes all three fields, so a record without
-						// the third field in the input gains one in the output.
+						// value is 1; the copy writes the third field only under the same
+						// condition.
 						for (int i = 0; i < 5; i++)
 						{
 							String personaje = inStream.ReadString();
@@ -690,13 +697,22 @@ namespace QBBattle
 
 							outStream.Write(personaje);
 							outStream.Write(cantidad);
-							outStream.Write(numero);
+							if (cantidad == 1)
+								outStream.Write(numero);
 						}
 
 						inStream.Close();
 						outStream.Close();
 						fsIn.Close();
 						fsOut.Close();
+						}
+						catch
+						{
+							fsIn.Close();
+							fsOut.Close();
+							File.Delete(ruta + "story26.dat");
+							throw;
+						}
 
 						File.Delete(ruta + "story.dat");
 						File.Copy(ruta + "story26.dat", ruta + "story.dat");
