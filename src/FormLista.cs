@@ -70,7 +70,7 @@ namespace QBBattle
             miAdrenalina = 0;
             miScoringPlus = new int[32];
 
-            armaDanyada = new int[32, 2, maxPlayers];
+            armaDanyada = new int[32, maxPlayers, 3];
             miVariacionModificador = new int[40];
 
             movimientos = moves;
@@ -664,6 +664,12 @@ namespace QBBattle
                     //Pone azul si se va a jugar en ese campo y no está el color azul antes
                     if (h > 0 && (modificadorLabels[i].ForeColor != Color.Blue && modificadorLabels[i].ForeColor != Color.ForestGreen))
                     {
+                        if (modificadorLabels[i].ForeColor == Color.Red || modificadorLabels[i].ForeColor == Color.Chocolate)
+                        {
+                            mod++;
+                            modificadorLabels[i].ForeColor = (modificadorLabels[i].ForeColor == Color.Red) ? Color.Black : Color.DarkViolet;
+                            modificadorLabels[i].Text = (mod >= 0 ? "+" : "") + mod.ToString();
+                        }
                         if (nombreLabels[i].BackColor == Color.OrangeRed || nombreLabels[i].BackColor == Color.Orange)
                         {
                             mod++;
@@ -681,6 +687,12 @@ namespace QBBattle
                     //Pone rojo si va a jugar al suelo y no está puesto el color rojo
                     if (h < 0 && (modificadorLabels[i].ForeColor != Color.Red && modificadorLabels[i].ForeColor != Color.Chocolate))
                     {
+                        if (modificadorLabels[i].ForeColor == Color.Blue || modificadorLabels[i].ForeColor == Color.ForestGreen)
+                        {
+                            mod--;
+                            modificadorLabels[i].ForeColor = (modificadorLabels[i].ForeColor == Color.Blue) ? Color.Black : Color.DarkViolet;
+                            modificadorLabels[i].Text = (mod >= 0 ? "+" : "") + mod.ToString();
+                        }
                         if (nombreLabels[i].BackColor == Color.Orange)
                         {
                             mod--;
@@ -745,6 +757,7 @@ namespace QBBattle
         {
             if (seleccionaModificador != nuevoModificador)
             {
+                int anterior = seleccionaModificador;
                 seleccionaModificador = nuevoModificador;
                 //Recorre todos los movimientos con modificadores y cambia el modificador
                 for (int i = 0; i < 32; i++)
@@ -763,10 +776,12 @@ namespace QBBattle
                         if (seleccionaModificador < modificadores.Length)
                             mod2 = int.Parse(modificadores[seleccionaModificador]);
 
-                        // The text is rebuilt from the book value plus the improvement alone.
-                        // Height, Scoring+, adrenaline, damage and variation amounts stored
-                        // elsewhere are not re-added here.
-                        mod2 += mejoras[i,jugador-1,jugadorSeleccionado];
+                        // The previous option is swapped for the new one in the current text, so
+                        // every adjustment already shown is kept.
+                        int previo = int.Parse(modificadores[0]);
+                        if (anterior < modificadores.Length)
+                            previo = int.Parse(modificadores[anterior]);
+                        mod2 += int.Parse(modificadorLabels[i].Text) - previo;
 
                         //Si es negativo ya contiene el guión, si no hay que añadir un +
                         if (mod2 >= 0)
@@ -1165,7 +1180,7 @@ namespace QBBattle
                         toolTipInformacion.SetToolTip(this.nombreLabels[i], buscado);
 
                         //Edita el movimiento si contenía varios archivos para aportar mejor información
-                        if (traduccion > 0 && miGlosario[indice, 0].Split(new char[] { ',' }).Length > 1)
+                        if (traduccion > 0 && indice != last && miGlosario[indice, 0].Split(new char[] { ',' }).Length > 1)
                         {
                             nombreLabels[i].Text = miGlosario[indice, 0].Split(new char[] { ',' })[1];
                             while (nombreLabels[i].Size.Width < 130)

@@ -108,6 +108,22 @@ namespace QBBattle.Tests
         }
 
         [Fact]
+        public void RivalTaggingATallerFighterInTurnsTheAdvantageIntoADisadvantage()
+        {
+            // Airi (3) stands over Seiten (2); Claudette (4) is tagged in.
+            var principal = Principal(13, 0);
+            principal.AbreFormBatalla(Nombres("airi", "leina", "seiten", "claudette"), 2, 1, 0, 0, 13, false, false, true, 0);
+            var batalla = principal.MdiChildren.First(f => f.Name == "FormBatalla");
+            typeof(FormBatalla).GetMethod("CambiaPersonajeTag", Privado).Invoke(batalla, new object[] { 2, false });
+            var lista = ((FormLista[,])typeof(FormBatalla).GetField("flPlayer", Privado).GetValue(batalla))[0, 0];
+            // Airi's Grab (+1): +2 with the advantage, +0 with the disadvantage.
+            var agarre = ((Label[])typeof(FormLista).GetField("modificadorLabels", Privado).GetValue(lista))[8];
+            Assert.Equal("+0", agarre.Text);
+            Assert.Equal(System.Drawing.Color.Red, agarre.ForeColor);
+            principal.Dispose();
+        }
+
+        [Fact]
         public void ColourChoiceReadsTheRivalsFighterInPlay()
         {
             // Risty has 7 maneuvers, Luna Luna 9: the choice must read Luna Luna's once she is in.
