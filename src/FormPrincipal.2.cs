@@ -989,7 +989,7 @@ namespace QBBattle
                     int comp = 1;
                     rep = false;
                     Random generador = new Random(System.DateTime.Now.Millisecond);
-                    aleatorio = generador.Next(numValidos - 2) + 1;
+                    aleatorio = generador.Next(numValidos);
                     while (comp < v)
                     {
                         if (indices[comp] == aleatorio)

@@ -104,6 +104,23 @@ namespace QBBattle.Tests
         }
 
         [Fact]
+        public void TournamentWithTheEighteenFightersItAsksForDrawsFifteenDifferentRivals()
+        {
+            GameFolder.Prepare();
+            var quedan = "airi aldra alice alicia alleyne annelotte cattleya claudette despina gretel echidna elina irma leina nowa risty tomoe zara".Split(' ');
+            foreach (string fichero in Directory.GetFiles("data", "*-m.txt"))
+                if (!quedan.Contains(Path.GetFileName(fichero).Replace("-m.txt", "")))
+                    File.Delete(fichero);
+            var f = Principal(3);
+            var sorteo = new System.Threading.Thread(() => f.EmpiezaTorneo(new[] { "airi" })) { IsBackground = true };
+            sorteo.Start();
+            Assert.True(sorteo.Join(30000), "the draw never ended");
+            var rivales = ((string[])Campo(f, "participantesTorneo")).Skip(1).Take(15).ToList();
+            Assert.Equal(15, rivales.Distinct().Count());
+            Assert.DoesNotContain(null, rivales);
+        }
+
+        [Fact]
         public void ArcadeRouteEndsWithTheFightersRivalAndBossAfterSixOthers()
         {
             GameFolder.Prepare();
