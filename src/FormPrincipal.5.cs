@@ -545,10 +545,11 @@ namespace QBBattle
 		{
 			bool estado = false;
 			// mandaOk is set after the message is sent. The loop then blocks the UI thread until
-			// some other code sets recibeOk, and it has no timeout.
+			// the receiving worker sets recibeOk, or gives up after ten seconds.
 			MandaDatosOnline("PruebaManda");
 			mandaOk = true;
-			while (!recibeOk) 
+			DateTime limiteEspera = DateTime.Now.AddSeconds(10);
+			while (!recibeOk && DateTime.Now < limiteEspera)
 				Thread.Sleep(100);
 			if (mandaOk && recibeOk)
 			{
