@@ -175,13 +175,15 @@ namespace QBBattle {
                     f.Close();
 
 
-                } else if (File.Exists(ruta + "story.dat") && !File.Exists(ruta + "story26.dat")) {
+                } else {
 
                     FileStream f = new FileStream(ruta + "story.dat", FileMode.Open, FileAccess.Read);
-                    // CreateNew throws if story26.dat already exists. The branch condition rules
-                    // that out here, so a leftover temporary file makes this call do nothing
-                    // instead of failing.
-                    FileStream f2 = new FileStream(ruta + "story26.dat", FileMode.CreateNew);
+                    FileStream f2 = null;
+                    try {
+                    // CreateNew throws if story26.dat already exists, so a leftover temporary file
+                    // from an earlier save is removed first.
+                    File.Delete(ruta + "story26.dat");
+                    f2 = new FileStream(ruta + "story26.dat", FileMode.CreateNew);
                     BinaryReader br = new BinaryReader(f);
                     BinaryWriter bw = new BinaryWriter(f2);
 
@@ -215,7 +217,8 @@ namespace QBBattle {
 
                             bw.Write(per);
                             bw.Write(leidoCapitulo);
-                            bw.Write(sig);
+                            if (leidoCapitulo == 1)
+                                bw.Write(sig);
 
                         } else {
                             // The old record of the chosen slot must still be read, even though it
@@ -238,6 +241,14 @@ namespace QBBattle {
                     bw.Close();
                     f.Close();
                     f2.Close();
+                    } catch {
+                        f.Close();
+                        if (f2 != null) {
+                            f2.Close();
+                            File.Delete(ruta + "story26.dat");
+                        }
+                        throw;
+                    }
 
                     // story.dat is replaced only after the new file has been fully written and
                     // closed.
