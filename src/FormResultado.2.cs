@@ -558,6 +558,7 @@ namespace QBBattle
                             string color = movimientos[i, 5, jugador - 1, jugadorSeleccionado];
                             if (!ColorCompleto(color))
                             {
+                                this.masButtons[i].Visible = true;
                                 this.masButtons[i].Enabled = true;
                             }
                             else
@@ -812,6 +813,8 @@ namespace QBBattle
                             FileStream fin = new FileStream(ruta + "save26.dat", FileMode.CreateNew);
                             BinaryReader reader = new BinaryReader(fout);
                             BinaryWriter writer = new BinaryWriter(fin);
+                            try
+                            {
                             // Header entries must be consumed in this exact order so the reader
                             // lands on the first character record.
                             for (int w = 0; w < 5; w++)
@@ -957,6 +960,14 @@ namespace QBBattle
                             writer.Close();
                             fout.Close();
                             fin.Close();
+                            }
+                            catch
+                            {
+                                fout.Close();
+                                fin.Close();
+                                File.Delete(ruta + "save26.dat");
+                                throw;
+                            }
                             // The original is deleted before the copy because File.Copy without
                             // overwrite fails on an existing target.
                             File.Delete(ruta + saveFile);

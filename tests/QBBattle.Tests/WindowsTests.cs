@@ -66,6 +66,7 @@ namespace QBBattle.Tests
             var resultado = new FormResultado("./", new[,] { { "Leina" }, { "Risty" } }, new int[2, 1], new[,] { { 30 }, { 0 } },
                 new[,] { { 10 }, { 15 } }, new int[2, 1], movimientos, new int[32, 2, 1], new[,] { { "" }, { "" } }, pendientes,
                 0, 0, 0, false, true, 1, 1, "1", true);
+            resultado.Show();
             var mas = (Button[])Campo(resultado, "masButtons");
             var menos = (Button[])Campo(resultado, "menosButtons");
             var xp = (int[])Campo(resultado, "actualExperiencia");
@@ -87,6 +88,9 @@ namespace QBBattle.Tests
             Assert.Equal(0, mejoras[0, 0, 0]);
             Assert.Equal("", colores[0, 0]);
             Assert.Equal(-1, ataques[0, 0, 0]);
+            // Every upgrade undone: the grapple can be bought again.
+            Assert.True(mas[2].Visible);
+            resultado.Close();
         }
     }
 }
