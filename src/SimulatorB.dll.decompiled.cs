@@ -288,7 +288,7 @@ namespace QBBattle
                             array3[num5] = false;
                         }
                     }
-                    else if (hpPlayer[num5, jugadorSeleccionado[num5]] <= 0)
+                    else if (hpPlayer[num5, jugadorSeleccionado[num5]] <= 0 || turnosCansancio[num5, jugadorSeleccionado[num5]] == 0 || escape[num5])
                     {
                         array3[num5] = false;
                     }
