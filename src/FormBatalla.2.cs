@@ -159,7 +159,8 @@ namespace QBBattle
 				var fs2 = new FileStream(ruta + "save26.dat", FileMode.CreateNew);
 				var br = new BinaryReader(fs);
 				var bw = new BinaryWriter(fs2);
-
+				try
+				{
 				for (int i = 0; i < 5; i++)
 				{
 					// reads the attributes of the character
@@ -258,6 +259,14 @@ namespace QBBattle
 				bw.Close();
 				fs.Close();
 				fs2.Close();
+				}
+				catch
+				{
+					fs.Close();
+					fs2.Close();
+					File.Delete(ruta + "save26.dat");
+					throw;
+				}
 				File.Delete(ruta + way);
 				File.Copy(ruta + "save26.dat", ruta + way);
 				File.Delete(ruta + "save26.dat");
