@@ -87,7 +87,7 @@ namespace QBBattle
             foreach (string restriccion in restricciones)
                 AplicaRestriccion(restriccion, jugador, paso);
             // The selected item's restriction applies as the page's do; once it takes effect the
-            // item is used up (FormBatalla.4.cs removes it after the exchange).
+            // item is used up (FormBatalla.Turno.cs removes it after the exchange).
             int objeto = itemSeleccionado[j, jugadorSeleccionado[j]];
             if (objeto >= 0 && itemsDisponibles[j, jugadorSeleccionado[j], objeto] >= 0)
             {
