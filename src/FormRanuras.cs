@@ -111,16 +111,16 @@ namespace QBBattle {
                         Assembly assembly = Assembly.GetExecutingAssembly();
                         Book b = new Book();
                         StreamReader st;
-                        string asteroides = b.CambiaNombre(personajesSalvados[i]);
+                        string nombrePersonaje = b.CambiaNombre(personajesSalvados[i]);
                         // The embedded story is found by name, for example "QBBattle.stories.QB
                         // Story - " + name + ".txt". Its first line is the story title.
-                        st = new StreamReader(assembly.GetManifestResourceStream("QBBattle.stories." + "QB Story - " + asteroides + ".txt"));
+                        st = new StreamReader(assembly.GetManifestResourceStream("QBBattle.stories." + "QB Story - " + nombrePersonaje + ".txt"));
 
                         if (st != null) {
                             string leido = "";
                             leido = st.ReadLine();
 
-                            misTitulos[i].Text = asteroides + "        ~ " + leido + " ~";
+                            misTitulos[i].Text = nombrePersonaje + "        ~ " + leido + " ~";
                             // The chapter heading is located by prefix, so chapter 3 matches the
                             // first line starting with "CH 03".
                             while (!leido.StartsWith("CH 0" + capitulosSalvados[i])) {
@@ -154,20 +154,20 @@ namespace QBBattle {
 
                     BinaryWriter br = new BinaryWriter(f);
 
-                    br.Write((int)1);
-                    br.Write((int)1);
-                    br.Write((int)1);
-                    br.Write((int)1);
+                    br.Write(1);
+                    br.Write(1);
+                    br.Write(1);
+                    br.Write(1);
 
                     for (int i = 0; i < 5; i++) {
                         if (i != ranura - 1) {
                             br.Write(" ");
-                            br.Write((int)1); // Escribe "1", pues significa que si que hay algo que leer para este personaje
-                            br.Write((int)1); // Escribe la "nada"
+                            br.Write(1); // Escribe "1", pues significa que si que hay algo que leer para este personaje
+                            br.Write(1); // Escribe la "nada"
                         } else {
                             br.Write(personaje);
-                            br.Write((int)1); // Escribe "1", pues significa que indica que hay algo que leer para este personaje
-                            br.Write((int)capitulo); // Salva el capítulo en el que cortó
+                            br.Write(1); // Escribe "1", pues significa que indica que hay algo que leer para este personaje
+                            br.Write(capitulo); // Salva el capítulo en el que cortó
                         }
                     }
 
@@ -232,8 +232,8 @@ namespace QBBattle {
                                 sig = br.ReadInt32();
 
                             bw.Write(personaje);
-                            bw.Write((int)1); // Escribe "1", pues significa que indica que hay algo que leer para este personaje
-                            bw.Write((int)capitulo); // Salva el capítulo en el que cortó
+                            bw.Write(1); // Escribe "1", pues significa que indica que hay algo que leer para este personaje
+                            bw.Write(capitulo); // Salva el capítulo en el que cortó
                         }
                     }
 
@@ -270,14 +270,14 @@ namespace QBBattle {
                 Assembly assembly = Assembly.GetExecutingAssembly();
                 Book b = new Book();
                 StreamReader st;
-                string asteroides = b.CambiaNombre(personaje);
-                st = new StreamReader(assembly.GetManifestResourceStream("QBBattle.stories." + "QB Story - " + asteroides + ".txt"));
+                string nombrePersonaje = b.CambiaNombre(personaje);
+                st = new StreamReader(assembly.GetManifestResourceStream("QBBattle.stories." + "QB Story - " + nombrePersonaje + ".txt"));
 
                 if (st != null) {
                     string leido = "";
                     leido = st.ReadLine();
 
-                    misTitulos[ranura - 1].Text = asteroides + "        ~ " + leido + " ~";
+                    misTitulos[ranura - 1].Text = nombrePersonaje + "        ~ " + leido + " ~";
                     while (!leido.StartsWith("CH 0" + capitulo)) {
                         leido = st.ReadLine();
                     }
