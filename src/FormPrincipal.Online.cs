@@ -1111,25 +1111,25 @@ namespace QBBattle
 			
 			modoOnline = false;
 			
-			int esquipoSiz = 1;
-			String[,] esquipo = new String[2, 2];
-			esquipo[0,0] = a.ToLower();
-			esquipo[1,0] = b.ToLower();
+			int personajesPorLado = 1;
+			String[,] equipos = new String[2, 2];
+			equipos[0,0] = a.ToLower();
+			equipos[1,0] = b.ToLower();
 			// Modes 13, 15 and 16 use two characters per side. All other modes use only the first
 			// member of each team.
 			if(modo == 13 || modo == 15 || modo == 16){
-				esquipoSiz = 2;
+				personajesPorLado = 2;
 				if(misPersonajes[1,0] != "")
-					esquipo[0,1] = misPersonajes[1,0].ToLower();
+					equipos[0,1] = misPersonajes[1,0].ToLower();
 				if(misPersonajes[1,1] != "")
-					esquipo[1,1] = misPersonajes[1,1].ToLower();
+					equipos[1,1] = misPersonajes[1,1].ToLower();
 			}
 			
 			// Destroy battle, in fortunate case it exists
 			while(MdiChildren.Length > 0)
 				MdiChildren[0].Close();
 			
-			FormBatalla nuevaBatalla = new FormBatalla(esquipo, esquipoSiz, dificultad, nuevoAncho, nuevoAlto, modo, modoOnline, null);
+			FormBatalla nuevaBatalla = new FormBatalla(equipos, personajesPorLado, dificultad, nuevoAncho, nuevoAlto, modo, modoOnline, null);
 			nuevaBatalla.MdiParent = this;
 			
 			// Add flags that the cpus are still cpus
