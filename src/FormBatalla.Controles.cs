@@ -468,7 +468,7 @@ namespace QBBattle
                             control.Height = stockY + nuevoAltura;
                             control.Width = (stockY + nuevoAltura) * stockX / stockY;
                             Bitmap myBitmap = new Bitmap(ruta2);
-                            double ancho = double.Parse(myBitmap.Width.ToString()) * (double.Parse(control.Height.ToString()) / double.Parse(myBitmap.Height.ToString()));
+                            double ancho = myBitmap.Width * ((double)control.Height / myBitmap.Height);
                             int nuevoAncho = (int)ancho;
                             if (nuevoAncho > control.Width) nuevoAncho = control.Width;
                             myBitmap = ResizeBitmap(myBitmap, nuevoAncho, control.Height);
@@ -537,7 +537,7 @@ namespace QBBattle
                 {
                     Bitmap myBitmap = new Bitmap(url);
                     etapa = 2;
-                    double ancho = double.Parse(myBitmap.Width.ToString()) * (double.Parse(picture.Height.ToString()) / double.Parse(myBitmap.Height.ToString()));
+                    double ancho = myBitmap.Width * ((double)picture.Height / myBitmap.Height);
                     etapa = 3;
                     int nuevoAncho = (int)ancho;
                     etapa = 4;

@@ -688,7 +688,7 @@ namespace QBBattle
                                 // The image is scaled to the box height and its width is capped at
                                 // the box width. A 450x600 image in a 270x360 box gives 450 * 360
                                 // / 600 = 270.
-                                double prueba = double.Parse(bm.Width.ToString()) * (double.Parse(object2.Height.ToString()) / double.Parse(bm.Height.ToString()));
+                                double prueba = bm.Width * ((double)object2.Height / bm.Height);
                                 int final = (int)prueba;
                                 if (final > object2.Width)
                                     final = object2.Width;
@@ -778,7 +778,7 @@ namespace QBBattle
         private void DibujaImagen(PictureBox picture, string url)
         {
             Bitmap bm = new Bitmap(url);
-            double prueba = double.Parse(bm.Width.ToString())*(double.Parse(picture.Height.ToString()) / double.Parse(bm.Height.ToString()));
+            double prueba = bm.Width * ((double)picture.Height / bm.Height);
             int final = (int) prueba;
             if (final > picture.Width)
                 final = picture.Width;

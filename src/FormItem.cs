@@ -435,7 +435,7 @@ namespace QBBattle {
 					Bitmap bitMap = new Bitmap(url);
 					// Scales the width to keep the aspect ratio at the box height: a 200x400 image
 					// in a 441-high box gives 220.5, truncated to 220.
-					double porcentaje = double.Parse(bitMap.Width.ToString()) * (double.Parse(picture.Height.ToString()) / double.Parse(bitMap.Height.ToString()));
+					double porcentaje = bitMap.Width * ((double)picture.Height / bitMap.Height);
 					int anchoBitmap = (int)porcentaje;
 					// Si es muy grande, no cambia el tamaño del marco
 					if (anchoBitmap > picture.Width) anchoBitmap = picture.Width;

@@ -1060,7 +1060,7 @@ namespace QBBattle
                                 Bitmap mapa = new Bitmap(nombre);
                                 // The image is scaled to the box height while keeping its own
                                 // ratio, and the width is then capped at the box width.
-                                double nuevoWidth = double.Parse(mapa.Width.ToString()) * (double.Parse(con.Height.ToString()) / double.Parse(mapa.Height.ToString()));
+                                double nuevoWidth = mapa.Width * ((double)con.Height / mapa.Height);
                                 int residuo = (int)nuevoWidth;
                                 if (residuo > con.Width) // Esto es porque, por algún motivo, lo recorta, no lo aumenta
                                     residuo = con.Width;
@@ -1129,7 +1129,7 @@ namespace QBBattle
         private void DibujaImagen(PictureBox picture, string url)
         {
             Bitmap mapa = new Bitmap(url);
-            double nuevoWidth = double.Parse(mapa.Width.ToString()) * (double.Parse(picture.Height.ToString()) / double.Parse(mapa.Height.ToString()));
+            double nuevoWidth = mapa.Width * ((double)picture.Height / mapa.Height);
             int residuo = (int)nuevoWidth;
             if (residuo > picture.Width) // Esto es porque, por algún motivo, lo recorta, no lo aumenta
                 residuo = picture.Width;

@@ -890,7 +890,7 @@ namespace QBBattle
                             // The image width is scaled to the box height and then capped at the
                             // box width. The image is stretched to the box height, so a capped
                             // width distorts the image instead of letterboxing it.
-                            double target = double.Parse(imagen.Width.ToString()) * (double.Parse(loc.Height.ToString()) / double.Parse(imagen.Height.ToString()));
+                            double target = imagen.Width * ((double)loc.Height / imagen.Height);
                             int targetInt = (int)target;
                             if (targetInt > loc.Width) targetInt = loc.Width;
                             imagen = ResizeBitmap(imagen, targetInt, loc.Height);
@@ -949,7 +949,7 @@ namespace QBBattle
         private void DibujaImagen(PictureBox picture, string url)
         {
             var imagen = new Bitmap(url);
-            double target = double.Parse(imagen.Width.ToString()) * (double.Parse(picture.Height.ToString()) / double.Parse(imagen.Height.ToString()));
+            double target = imagen.Width * ((double)picture.Height / imagen.Height);
             int targetInt = (int)target;
             if (targetInt > picture.Width) targetInt = picture.Width;
             imagen = ResizeBitmap(imagen, targetInt, picture.Height);

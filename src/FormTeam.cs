@@ -813,7 +813,7 @@ namespace QBBattle
 			
 			// Scales the width to keep the aspect ratio at the box height. For example, a 300×400
 			// image in a 104×138 box gives 300 × 138 / 400 = 103.5, which becomes 103.
-			double nueva = double.Parse(bmp.Width.ToString())*(double.Parse(picture.Height.ToString())/double.Parse(bmp.Height.ToString()));
+			double nueva = bmp.Width * ((double)picture.Height / bmp.Height);
 			int nuevaAnchura = (int)nueva;
 			
 			// Wide images are squeezed to the box width rather than overflowing it.
