@@ -186,19 +186,19 @@ namespace QBBattle
 						if (name != nameFullPlayer[jugador - 1, jugadorSeleccionado[jugador - 1]] && name != nombreCompuesto)
 						{
 							int versionFichero = br.ReadInt32();
-							var for1 = br.ReadInt32();
-							int for2 = br.ReadInt32();
-							int for3 = br.ReadInt32();
+							var experienciaTotalLeida = br.ReadInt32();
+							int experienciaActualLeida = br.ReadInt32();
+							int saludLeida = br.ReadInt32();
 							bw.Write(name);
 							bw.Write(versionFichero);
-							bw.Write(for1);
-							bw.Write(for2);
-							bw.Write(for3);
+							bw.Write(experienciaTotalLeida);
+							bw.Write(experienciaActualLeida);
+							bw.Write(saludLeida);
 
 							for (var i = 0; i < 32; i++)
 							{
-								int num1 = br.ReadInt32();
-								bw.Write(num1);
+								int valor = br.ReadInt32();
+								bw.Write(valor);
 							}
 
 							if (versionFichero > 1)
@@ -208,8 +208,8 @@ namespace QBBattle
 
 								for (var i = 0; i < 10; i++)
 								{
-									int num1 = br.ReadInt32();
-									bw.Write(num1);
+									int valor = br.ReadInt32();
+									bw.Write(valor);
 								}
 
 								if (versionFichero > 2)
@@ -224,13 +224,13 @@ namespace QBBattle
 							// The removed fighter's record is still read in full, so the next
 							// record starts at the right position.
 							int versionFichero = br.ReadInt32();
-							int num2 = br.ReadInt32();
-							int num3 = br.ReadInt32();
-							int num4 = br.ReadInt32();
+							int experienciaTotalLeida = br.ReadInt32();
+							int experienciaActualLeida = br.ReadInt32();
+							int saludLeida = br.ReadInt32();
 
 							for (int i = 0; i < 32; i++)
 							{
-								int num1 = br.ReadInt32();
+								int valor = br.ReadInt32();
 							}
 
 							if (versionFichero > 1)
@@ -239,12 +239,12 @@ namespace QBBattle
 
 								for (int i = 0; i < 10; i++)
 								{
-									var num1 = br.ReadInt32();
+									var valor = br.ReadInt32();
 								}
 
 								if (versionFichero > 2)
 								{
-									int num1 = br.ReadInt32();
+									int valor = br.ReadInt32();
 								}
 							}
 						}
