@@ -90,10 +90,10 @@ namespace QBBattle
                     {
                         ref int reference3 = ref hpPlayer[i - 1, j];
                         reference3 -= curseDamagePlayer[i - 1, j];
-                        int num2 = jugadorSeleccionado[i - 1];
+                        int seleccionPrevia = jugadorSeleccionado[i - 1];
                         jugadorSeleccionado[i - 1] = j;
                         ManejaBPJugador(i, Color.Green);
-                        jugadorSeleccionado[i - 1] = num2;
+                        jugadorSeleccionado[i - 1] = seleccionPrevia;
                         if (hpPlayer[i - 1, j] <= 0)
                         {
                             finPartida = true;
@@ -114,22 +114,22 @@ namespace QBBattle
                 {
                     if (statusPlayer[k - 1, 1 - jugadorSeleccionado[k - 1]] != 3)
                     {
-                        int num3 = jugadorSeleccionado[k - 1];
+                        int seleccionPreviaTag = jugadorSeleccionado[k - 1];
                         jugadorSeleccionado[k - 1] = 1 - jugadorSeleccionado[k - 1];
                         ManejaBPJugador(k, Color.Black);
-                        jugadorSeleccionado[k - 1] = num3;
+                        jugadorSeleccionado[k - 1] = seleccionPreviaTag;
                     }
                 }
             }
 
             for (int l = 1; l < 3; l++)
             {
-                string text2 = DevuelveSonido(l);
-                string text3 = DevuelveArmaUsada(l);
-                string text4 = "";
-                string text5 = "";
-                DevuelveMovimientoUsado(l, out text4, out text5);
-                ((FormPrincipal)MdiParent).PlaySound(text2, text3, nameFullPlayer[l - 1, jugadorSeleccionado[l - 1]], text4, text5);
+                string sonidoAtaque = DevuelveSonido(l);
+                string nombreArma = DevuelveArmaUsada(l);
+                string movimientoUsado = "";
+                string tituloMovimiento = "";
+                DevuelveMovimientoUsado(l, out movimientoUsado, out tituloMovimiento);
+                ((FormPrincipal)MdiParent).PlaySound(sonidoAtaque, nombreArma, nameFullPlayer[l - 1, jugadorSeleccionado[l - 1]], movimientoUsado, tituloMovimiento);
             }
 
             PonStatus(fieldSeleccionado);
@@ -159,22 +159,22 @@ namespace QBBattle
             // both fighters at zero or below.
             if (oponentesSimultaneos[0] == 2 && oponentesSimultaneos[1] == 2 && finPartida)
             {
-                string text6 = "";
-                string text7 = "";
+                string mensajeTag = "";
+                string mensajeTag2 = "";
                 bool flag = true;
                 bool[] array = new bool[2];
-                bool[] array2 = new bool[2];
+                bool[] puedeSeguir = new bool[2];
                 for (int n = 0; n < 2; n++)
                 {
                     array[n] = false;
-                    array2[n] = true;
+                    puedeSeguir[n] = true;
                     if (hpPlayer[n, 1 - jugadorSeleccionado[n]] > 0)
                     {
-                        string text8 = "";
+                        string mensajeLadoTag = "";
                         if (hpPlayer[n, jugadorSeleccionado[n]] <= 0)
                         {
                             array[n] = true;
-                            text8 = nameFullPlayer[n, jugadorSeleccionado[n]] + " was K.O'ed.";
+                            mensajeLadoTag = nameFullPlayer[n, jugadorSeleccionado[n]] + " was K.O'ed.";
                             // Upgrades are cleared only for a human player one facing the CPU, and
                             // only when HP is between -4 and 0, so a heavier knockout keeps them.
                             if (hpPlayer[n, jugadorSeleccionado[n]] > -5 && n == 0 && controlaCPU[1] && !controlaCPU[0])
@@ -190,52 +190,52 @@ namespace QBBattle
                         {
                             hpPlayer[n, jugadorSeleccionado[n]] = 0;
                             array[n] = true;
-                            text8 = nameFullPlayer[n, jugadorSeleccionado[n]] + " fainted.";
+                            mensajeLadoTag = nameFullPlayer[n, jugadorSeleccionado[n]] + " fainted.";
                         }
 
                         if (escape[n])
                         {
                             hpPlayer[n, jugadorSeleccionado[n]] = 0;
                             array[n] = true;
-                            text8 = nameFullPlayer[n, jugadorSeleccionado[n]] + " escaped.";
+                            mensajeLadoTag = nameFullPlayer[n, jugadorSeleccionado[n]] + " escaped.";
                             escape[n] = false;
                         }
 
-                        if (text6 == "")
+                        if (mensajeTag == "")
                         {
-                            text6 = text8;
+                            mensajeTag = mensajeLadoTag;
                         }
                         else
                         {
-                            text7 = text8;
+                            mensajeTag2 = mensajeLadoTag;
                         }
                     }
                     else
                     {
                         if (hpPlayer[n, jugadorSeleccionado[n]] <= 0)
                         {
-                            array2[n] = false;
+                            puedeSeguir[n] = false;
                         }
 
                         array[n] = false;
                     }
 
-                    flag = flag && array2[n];
+                    flag = flag && puedeSeguir[n];
                 }
 
                 if (flag)
                 {
-                    new FormMessage(text6, text7, "Switching characters...", 2000).ShowDialog();
+                    new FormMessage(mensajeTag, mensajeTag2, "Switching characters...", 2000).ShowDialog();
                     finPartida = false;
                 }
 
                 // The switch uses the same condition as above: a downed selected fighter with a
                 // living partner.
-                for (int num4 = 0; num4 < 2; num4++)
+                for (int ladoTag = 0; ladoTag < 2; ladoTag++)
                 {
-                    if (array[num4] && hpPlayer[num4, 1 - jugadorSeleccionado[num4]] > 0)
+                    if (array[ladoTag] && hpPlayer[ladoTag, 1 - jugadorSeleccionado[ladoTag]] > 0)
                     {
-                        CambiaPersonajeTag(num4 + 1);
+                        CambiaPersonajeTag(ladoTag + 1);
                     }
                 }
             }
@@ -244,71 +244,71 @@ namespace QBBattle
             // continue by moving to the other field. The single fighter must still be above zero.
             if (oponentesSimultaneos[0] != oponentesSimultaneos[1] && finPartida)
             {
-                string text9 = "";
-                string text10 = "";
-                bool flag2 = true;
-                bool[] array3 = new bool[2];
-                for (int num5 = 0; num5 < 2; num5++)
+                string mensajeCampo = "";
+                string mensajeCampo2 = "";
+                bool sigueCombate = true;
+                bool[] puedeSeguirCampo = new bool[2];
+                for (int ladoCampo = 0; ladoCampo < 2; ladoCampo++)
                 {
-                    array3[num5] = true;
-                    if (num5 == jugadorMultiple - 1)
+                    puedeSeguirCampo[ladoCampo] = true;
+                    if (ladoCampo == jugadorMultiple - 1)
                     {
-                        if (hpPlayer[num5, 1 - jugadorSeleccionado[num5]] > 0)
+                        if (hpPlayer[ladoCampo, 1 - jugadorSeleccionado[ladoCampo]] > 0)
                         {
-                            string text11 = "";
-                            if (hpPlayer[num5, jugadorSeleccionado[num5]] <= 0)
+                            string mensajeLadoCampo = "";
+                            if (hpPlayer[ladoCampo, jugadorSeleccionado[ladoCampo]] <= 0)
                             {
-                                text11 = nameFullPlayer[num5, jugadorSeleccionado[num5]] + " was K.O'ed.";
+                                mensajeLadoCampo = nameFullPlayer[ladoCampo, jugadorSeleccionado[ladoCampo]] + " was K.O'ed.";
                             }
 
-                            if (turnosCansancio[num5, jugadorSeleccionado[num5]] == 0)
+                            if (turnosCansancio[ladoCampo, jugadorSeleccionado[ladoCampo]] == 0)
                             {
-                                hpPlayer[num5, jugadorSeleccionado[num5]] = 0;
-                                text11 = nameFullPlayer[num5, jugadorSeleccionado[num5]] + " fainted.";
+                                hpPlayer[ladoCampo, jugadorSeleccionado[ladoCampo]] = 0;
+                                mensajeLadoCampo = nameFullPlayer[ladoCampo, jugadorSeleccionado[ladoCampo]] + " fainted.";
                             }
 
-                            if (escape[num5])
+                            if (escape[ladoCampo])
                             {
-                                hpPlayer[num5, jugadorSeleccionado[num5]] = 0;
-                                text11 = nameFullPlayer[num5, jugadorSeleccionado[num5]] + " escaped.";
-                                escape[num5] = false;
+                                hpPlayer[ladoCampo, jugadorSeleccionado[ladoCampo]] = 0;
+                                mensajeLadoCampo = nameFullPlayer[ladoCampo, jugadorSeleccionado[ladoCampo]] + " escaped.";
+                                escape[ladoCampo] = false;
                             }
 
-                            if (text9 == "")
+                            if (mensajeCampo == "")
                             {
-                                text9 = text11;
+                                mensajeCampo = mensajeLadoCampo;
                             }
                             else
                             {
-                                text10 = text11;
+                                mensajeCampo2 = mensajeLadoCampo;
                             }
                         }
-                        else if (hpPlayer[num5, jugadorSeleccionado[num5]] <= 0)
+                        else if (hpPlayer[ladoCampo, jugadorSeleccionado[ladoCampo]] <= 0)
                         {
-                            array3[num5] = false;
+                            puedeSeguirCampo[ladoCampo] = false;
                         }
                     }
-                    else if (hpPlayer[num5, jugadorSeleccionado[num5]] <= 0 || turnosCansancio[num5, jugadorSeleccionado[num5]] == 0 || escape[num5])
+                    else if (hpPlayer[ladoCampo, jugadorSeleccionado[ladoCampo]] <= 0 || turnosCansancio[ladoCampo, jugadorSeleccionado[ladoCampo]] == 0 || escape[ladoCampo])
                     {
-                        array3[num5] = false;
+                        puedeSeguirCampo[ladoCampo] = false;
                     }
 
-                    flag2 = flag2 && array3[num5];
+                    sigueCombate = sigueCombate && puedeSeguirCampo[ladoCampo];
                 }
 
                 // The single fighter is down: a downed fighter of the two-fighter side hands the
                 // win to its standing partner, so the end compares that partner.
                 int multiple = jugadorMultiple - 1;
-                if (!flag2 && hpPlayer[multiple, jugadorSeleccionado[multiple]] <= 0 && hpPlayer[multiple, 1 - jugadorSeleccionado[multiple]] > 0)
+                if (!sigueCombate && hpPlayer[multiple, jugadorSeleccionado[multiple]] <= 0 && hpPlayer[multiple, 1 - jugadorSeleccionado[multiple]] > 0)
                 {
                     jugadorSeleccionado[multiple] = 1 - jugadorSeleccionado[multiple];
                 }
 
-                if (flag2)
+                if (sigueCombate)
                 {
                     int selectedIndex = flatTabControlJugadores.SelectedIndex;
                     flatTabControlJugadores.SelectedIndex = fieldSeleccionado;
-                    new FormMessage(text9, text10, "Switching field...", 2000).ShowDialog();
+                    new FormMessage(mensajeCampo, mensajeCampo2, "Switching field...", 2000).ShowDialog();
                     finPartida = false;
                     // The downed fighter's field is no longer played.
                     campoActivo[fieldSeleccionado] = false;
@@ -335,45 +335,45 @@ namespace QBBattle
             comprobarTutorial();
             if (!finPartida)
             {
-                string text12 = "";
-                string text13 = "";
-                bool[] array4 = new bool[2];
-                for (int num6 = 0; num6 < 2; num6++)
+                string mensajeVuelta = "";
+                string mensajeVuelta2 = "";
+                bool[] debeVolver = new bool[2];
+                for (int ladoVuelta = 0; ladoVuelta < 2; ladoVuelta++)
                 {
-                    string text14 = "";
+                    string mensajeLadoVuelta = "";
                     // A tag attack lasts one turn. Its flags are cleared and the fighter switches
                     // back even if it was downed, but the message is shown only when it is still
                     // standing.
-                    if (tagBack[num6])
+                    if (tagBack[ladoVuelta])
                     {
-                        posibleTagAttack[num6] = false;
-                        posibleTagOut[num6] = false;
-                        array4[num6] = true;
-                        tagBack[num6] = false;
-                        if (hpPlayer[num6, jugadorSeleccionado[num6]] > 0)
+                        posibleTagAttack[ladoVuelta] = false;
+                        posibleTagOut[ladoVuelta] = false;
+                        debeVolver[ladoVuelta] = true;
+                        tagBack[ladoVuelta] = false;
+                        if (hpPlayer[ladoVuelta, jugadorSeleccionado[ladoVuelta]] > 0)
                         {
-                            text14 = "Tag attack over";
+                            mensajeLadoVuelta = "Tag attack over";
                         }
                     }
 
-                    if (text12 == "")
+                    if (mensajeVuelta == "")
                     {
-                        text12 = text14;
+                        mensajeVuelta = mensajeLadoVuelta;
                     }
                     else
                     {
-                        text13 = text14;
+                        mensajeVuelta2 = mensajeLadoVuelta;
                     }
                 }
 
-                if (text12 != "")
+                if (mensajeVuelta != "")
                 {
-                    new FormMessage(text12, text13, "Switching characters...", 4000).ShowDialog();
-                    for (int num7 = 0; num7 < 2; num7++)
+                    new FormMessage(mensajeVuelta, mensajeVuelta2, "Switching characters...", 4000).ShowDialog();
+                    for (int ladoCambio = 0; ladoCambio < 2; ladoCambio++)
                     {
-                        if (array4[num7])
+                        if (debeVolver[ladoCambio])
                         {
-                            CambiaPersonajeTag(num7 + 1);
+                            CambiaPersonajeTag(ladoCambio + 1);
                         }
                     }
                 }
@@ -406,8 +406,8 @@ namespace QBBattle
 
             terminaMision = false;
             string[] array = mision.Replace("\t", "").Split(',');
-            string[] array2 = null;
-            string[] array3 = null;
+            string[] opcionesAccion = null;
+            string[] opcionesOponente = null;
             int num = 0;
             // The current step is the first entry of checkMision not yet satisfied.
             while (checkMision[num])
@@ -415,16 +415,16 @@ namespace QBBattle
                 num++;
             }
 
-            int num2 = 0;
+            int totalPasosAccion = 0;
             for (int i = 0; i < array.Length; i++)
             {
                 if (array[i].StartsWith("Action:"))
                 {
-                    string[] array4 = array[i].Replace("Action: ", "").Split('-');
-                    num2 = array4.Length;
-                    string text = array4[num];
+                    string[] pasosAccion = array[i].Replace("Action: ", "").Split('-');
+                    totalPasosAccion = pasosAccion.Length;
+                    string text = pasosAccion[num];
                     char[] separator = new char[1] { '/' };
-                    array2 = text.Split(separator);
+                    opcionesAccion = text.Split(separator);
                 }
                 else
                 {
@@ -433,22 +433,22 @@ namespace QBBattle
                         continue;
                     }
 
-                    string[] array5 = array[i].Replace(" Opponent: ", "").Split('-');
-                    string text2 = array5[num];
+                    string[] pasosOponente = array[i].Replace(" Opponent: ", "").Split('-');
+                    string pasoOponente = pasosOponente[num];
                     char[] separator2 = new char[1] { '/' };
-                    array3 = text2.Split(separator2);
+                    opcionesOponente = pasoOponente.Split(separator2);
                 }
             }
 
-            string text3 = paginaElegidaJugador[0, 0].Text;
+            string paginaUno = paginaElegidaJugador[0, 0].Text;
             // Page text must be an integer, so "07" also matches "7"; non-numeric text throws
             // here.
-            string value = int.Parse(text3).ToString();
+            string value = int.Parse(paginaUno).ToString();
             // "?" accepts any action. Critical is read from side two's critical flag against side
             // one's first fighter.
-            bool flag = array2.Contains("?") || array2.Contains(text3) || array2.Contains(value) || (array2.Contains("Hit") && scorePlayer[0, 0]) || (array2.Contains("Critical") && criticalDamage[1, 0]) || (array2.Contains("Escape") && escape[0]);
-            bool flag2 = array3.Contains("?") || array3.Contains("Counter") || array3.Contains(paginaElegidaJugador[1, 0].Text);
-            if (flag && flag2)
+            bool flag = opcionesAccion.Contains("?") || opcionesAccion.Contains(paginaUno) || opcionesAccion.Contains(value) || (opcionesAccion.Contains("Hit") && scorePlayer[0, 0]) || (opcionesAccion.Contains("Critical") && criticalDamage[1, 0]) || (opcionesAccion.Contains("Escape") && escape[0]);
+            bool cumpleOponente = opcionesOponente.Contains("?") || opcionesOponente.Contains("Counter") || opcionesOponente.Contains(paginaElegidaJugador[1, 0].Text);
+            if (flag && cumpleOponente)
             {
                 checkMision[num] = true;
                 num++;
@@ -463,7 +463,7 @@ namespace QBBattle
             }
 
             // The mission is won when every step of the Action list has been satisfied in order.
-            if (num == num2 && flag && flag2)
+            if (num == totalPasosAccion && flag && cumpleOponente)
             {
                 terminaMision = true;
                 // Cleared: the steps start again if the briefing is closed and the fight goes on.
@@ -511,8 +511,8 @@ namespace QBBattle
                 {
                     if (nameFullPlayer[k, l] != null)
                     {
-                        string[] obj2 = informacionCombate;
-                        obj2[2] = string.Concat(obj2[2], hpPlayer[k, l], ".");
+                        string[] resumenBP = informacionCombate;
+                        resumenBP[2] = string.Concat(resumenBP[2], hpPlayer[k, l], ".");
                     }
                 }
 
@@ -530,13 +530,13 @@ namespace QBBattle
 
             if (controlaCPU[1])
             {
-                string[] obj3 = informacionCombate;
-                obj3[3] += "2P:CPU.";
+                string[] resumenControlCPU = informacionCombate;
+                resumenControlCPU[3] += "2P:CPU.";
             }
             else
             {
-                string[] obj4 = informacionCombate;
-                obj4[3] += "2P:Human.";
+                string[] resumenControlHumano = informacionCombate;
+                resumenControlHumano[3] += "2P:Human.";
             }
 
             informacionCombate[4] = "Upgrades:";
@@ -550,13 +550,13 @@ namespace QBBattle
                     {
                         for (int num = 0; num < mejoras.GetLength(0); num++)
                         {
-                            string[] obj5 = informacionCombate;
-                            obj5[4] = string.Concat(obj5[4], mejoras[num, m, n], ".");
+                            string[] resumenMejoras = informacionCombate;
+                            resumenMejoras[4] = string.Concat(resumenMejoras[4], mejoras[num, m, n], ".");
                         }
                     }
 
-                    string[] obj6 = informacionCombate;
-                    obj6[4] += "-";
+                    string[] resumenMejorasHueco = informacionCombate;
+                    resumenMejorasHueco[4] += "-";
                 }
 
                 informacionCombate[4] += "|";
