@@ -24,30 +24,28 @@ namespace QBBattle
                 // damage 5 gives -3, while damage 10 gives 0.
                 if (momentaryBpSnapBack[2 - i, jugadorSeleccionado[2 - i]] < 0)
                 {
-                    int num = momentaryBpSnapBack[2 - i, jugadorSeleccionado[2 - i]] + totalDamage[i - 1, jugadorSeleccionado[i - 1]];
-                    if (num > 0)
+                    int snapBackRestante = momentaryBpSnapBack[2 - i, jugadorSeleccionado[2 - i]] + totalDamage[i - 1, jugadorSeleccionado[i - 1]];
+                    if (snapBackRestante > 0)
                     {
                         momentaryBpSnapBack[2 - i, jugadorSeleccionado[2 - i]] = 0;
                     }
                     else
                     {
-                        momentaryBpSnapBack[2 - i, jugadorSeleccionado[2 - i]] = num;
+                        momentaryBpSnapBack[2 - i, jugadorSeleccionado[2 - i]] = snapBackRestante;
                     }
                 }
 
                 // Momentary BP and the clamped snap-back are both added straight to the defender's
                 // HP before the hit is evaluated, so the knockout checks below see HP after these
                 // adjustments.
-                ref int reference = ref hpPlayer[2 - i, jugadorSeleccionado[2 - i]];
-                reference += momentaryBp[2 - i, jugadorSeleccionado[2 - i]];
-                ref int reference2 = ref hpPlayer[2 - i, jugadorSeleccionado[2 - i]];
-                reference2 += momentaryBpSnapBack[2 - i, jugadorSeleccionado[2 - i]];
+                hpPlayer[2 - i, jugadorSeleccionado[2 - i]] += momentaryBp[2 - i, jugadorSeleccionado[2 - i]];
+                hpPlayer[2 - i, jugadorSeleccionado[2 - i]] += momentaryBpSnapBack[2 - i, jugadorSeleccionado[2 - i]];
                 ultimoDanyo[2 - i, jugadorSeleccionado[2 - i]] = totalDamage[2 - i, jugadorSeleccionado[2 - i]];
                 if (scorePlayer[i - 1, jugadorSeleccionado[i - 1]])
                 {
                     if (totalDamage[i - 1, jugadorSeleccionado[i - 1]] > 0)
                     {
-                        string text = (etiquetasResultado[i - 1, fieldSeleccionado].Text = DevuelveCadenaLenguaje("Ataque_Danyo_1") + " " + totalDamage[i - 1, jugadorSeleccionado[i - 1]] + " " + DevuelveCadenaLenguaje("Ataque_Danyo_2"));
+                        etiquetasResultado[i - 1, fieldSeleccionado].Text = DevuelveCadenaLenguaje("Ataque_Danyo_1") + " " + totalDamage[i - 1, jugadorSeleccionado[i - 1]] + " " + DevuelveCadenaLenguaje("Ataque_Danyo_2");
                         // RestaDanyo runs only while the defender is still above zero; the
                         // knockout check after it is separate so a defender already at zero still
                         // ends the match.
@@ -88,8 +86,7 @@ namespace QBBattle
                 {
                     if (curseTurnPlayer[i - 1, j] != 0)
                     {
-                        ref int reference3 = ref hpPlayer[i - 1, j];
-                        reference3 -= curseDamagePlayer[i - 1, j];
+                        hpPlayer[i - 1, j] -= curseDamagePlayer[i - 1, j];
                         int seleccionPrevia = jugadorSeleccionado[i - 1];
                         jugadorSeleccionado[i - 1] = j;
                         ManejaBPJugador(i, Color.Green);
@@ -161,19 +158,19 @@ namespace QBBattle
             {
                 string mensajeTag = "";
                 string mensajeTag2 = "";
-                bool flag = true;
-                bool[] array = new bool[2];
+                bool sigueCombateTag = true;
+                bool[] debeCambiar = new bool[2];
                 bool[] puedeSeguir = new bool[2];
                 for (int n = 0; n < 2; n++)
                 {
-                    array[n] = false;
+                    debeCambiar[n] = false;
                     puedeSeguir[n] = true;
                     if (hpPlayer[n, 1 - jugadorSeleccionado[n]] > 0)
                     {
                         string mensajeLadoTag = "";
                         if (hpPlayer[n, jugadorSeleccionado[n]] <= 0)
                         {
-                            array[n] = true;
+                            debeCambiar[n] = true;
                             mensajeLadoTag = nameFullPlayer[n, jugadorSeleccionado[n]] + " was K.O'ed.";
                             // Upgrades are cleared only for a human player one facing the CPU, and
                             // only when HP is between -4 and 0, so a heavier knockout keeps them.
@@ -189,14 +186,14 @@ namespace QBBattle
                         if (turnosCansancio[n, jugadorSeleccionado[n]] == 0)
                         {
                             hpPlayer[n, jugadorSeleccionado[n]] = 0;
-                            array[n] = true;
+                            debeCambiar[n] = true;
                             mensajeLadoTag = nameFullPlayer[n, jugadorSeleccionado[n]] + " fainted.";
                         }
 
                         if (escape[n])
                         {
                             hpPlayer[n, jugadorSeleccionado[n]] = 0;
-                            array[n] = true;
+                            debeCambiar[n] = true;
                             mensajeLadoTag = nameFullPlayer[n, jugadorSeleccionado[n]] + " escaped.";
                             escape[n] = false;
                         }
@@ -217,13 +214,13 @@ namespace QBBattle
                             puedeSeguir[n] = false;
                         }
 
-                        array[n] = false;
+                        debeCambiar[n] = false;
                     }
 
-                    flag = flag && puedeSeguir[n];
+                    sigueCombateTag = sigueCombateTag && puedeSeguir[n];
                 }
 
-                if (flag)
+                if (sigueCombateTag)
                 {
                     new FormMessage(mensajeTag, mensajeTag2, "Switching characters...", 2000).ShowDialog();
                     finPartida = false;
@@ -233,7 +230,7 @@ namespace QBBattle
                 // living partner.
                 for (int ladoTag = 0; ladoTag < 2; ladoTag++)
                 {
-                    if (array[ladoTag] && hpPlayer[ladoTag, 1 - jugadorSeleccionado[ladoTag]] > 0)
+                    if (debeCambiar[ladoTag] && hpPlayer[ladoTag, 1 - jugadorSeleccionado[ladoTag]] > 0)
                     {
                         CambiaPersonajeTag(ladoTag + 1);
                     }
@@ -405,53 +402,49 @@ namespace QBBattle
             }
 
             terminaMision = false;
-            string[] array = mision.Replace("\t", "").Split(',');
+            string[] partesMision = mision.Replace("\t", "").Split(',');
             string[] opcionesAccion = null;
             string[] opcionesOponente = null;
-            int num = 0;
+            int pasoActual = 0;
             // The current step is the first entry of checkMision not yet satisfied.
-            while (checkMision[num])
+            while (checkMision[pasoActual])
             {
-                num++;
+                pasoActual++;
             }
 
             int totalPasosAccion = 0;
-            for (int i = 0; i < array.Length; i++)
+            for (int i = 0; i < partesMision.Length; i++)
             {
-                if (array[i].StartsWith("Action:"))
+                if (partesMision[i].StartsWith("Action:"))
                 {
-                    string[] pasosAccion = array[i].Replace("Action: ", "").Split('-');
+                    string[] pasosAccion = partesMision[i].Replace("Action: ", "").Split('-');
                     totalPasosAccion = pasosAccion.Length;
-                    string text = pasosAccion[num];
-                    char[] separator = new char[1] { '/' };
-                    opcionesAccion = text.Split(separator);
+                    opcionesAccion = pasosAccion[pasoActual].Split('/');
                 }
                 else
                 {
-                    if (!array[i].StartsWith(" Opponent:"))
+                    if (!partesMision[i].StartsWith(" Opponent:"))
                     {
                         continue;
                     }
 
-                    string[] pasosOponente = array[i].Replace(" Opponent: ", "").Split('-');
-                    string pasoOponente = pasosOponente[num];
-                    char[] separator2 = new char[1] { '/' };
-                    opcionesOponente = pasoOponente.Split(separator2);
+                    string[] pasosOponente = partesMision[i].Replace(" Opponent: ", "").Split('-');
+                    opcionesOponente = pasosOponente[pasoActual].Split('/');
                 }
             }
 
             string paginaUno = paginaElegidaJugador[0, 0].Text;
             // Page text must be an integer, so "07" also matches "7"; non-numeric text throws
             // here.
-            string value = int.Parse(paginaUno).ToString();
+            string paginaNumero = int.Parse(paginaUno).ToString();
             // "?" accepts any action. Critical is read from side two's critical flag against side
             // one's first fighter.
-            bool flag = opcionesAccion.Contains("?") || opcionesAccion.Contains(paginaUno) || opcionesAccion.Contains(value) || (opcionesAccion.Contains("Hit") && scorePlayer[0, 0]) || (opcionesAccion.Contains("Critical") && criticalDamage[1, 0]) || (opcionesAccion.Contains("Escape") && escape[0]);
+            bool cumpleAccion = opcionesAccion.Contains("?") || opcionesAccion.Contains(paginaUno) || opcionesAccion.Contains(paginaNumero) || (opcionesAccion.Contains("Hit") && scorePlayer[0, 0]) || (opcionesAccion.Contains("Critical") && criticalDamage[1, 0]) || (opcionesAccion.Contains("Escape") && escape[0]);
             bool cumpleOponente = opcionesOponente.Contains("?") || opcionesOponente.Contains("Counter") || opcionesOponente.Contains(paginaElegidaJugador[1, 0].Text);
-            if (flag && cumpleOponente)
+            if (cumpleAccion && cumpleOponente)
             {
-                checkMision[num] = true;
-                num++;
+                checkMision[pasoActual] = true;
+                pasoActual++;
             }
             else
             {
@@ -463,7 +456,7 @@ namespace QBBattle
             }
 
             // The mission is won when every step of the Action list has been satisfied in order.
-            if (num == totalPasosAccion && flag && cumpleOponente)
+            if (pasoActual == totalPasosAccion && cumpleAccion && cumpleOponente)
             {
                 terminaMision = true;
                 // Cleared: the steps start again if the briefing is closed and the fight goes on.
@@ -496,8 +489,7 @@ namespace QBBattle
                 {
                     if (nameFullPlayer[i, j] != null)
                     {
-                        string[] obj = informacionCombate;
-                        obj[1] = obj[1] + nameFullPlayer[i, j] + ".";
+                        informacionCombate[1] = informacionCombate[1] + nameFullPlayer[i, j] + ".";
                     }
                 }
 
@@ -511,8 +503,7 @@ namespace QBBattle
                 {
                     if (nameFullPlayer[k, l] != null)
                     {
-                        string[] resumenBP = informacionCombate;
-                        resumenBP[2] = string.Concat(resumenBP[2], hpPlayer[k, l], ".");
+                        informacionCombate[2] = string.Concat(informacionCombate[2], hpPlayer[k, l], ".");
                     }
                 }
 
@@ -530,13 +521,11 @@ namespace QBBattle
 
             if (controlaCPU[1])
             {
-                string[] resumenControlCPU = informacionCombate;
-                resumenControlCPU[3] += "2P:CPU.";
+                informacionCombate[3] += "2P:CPU.";
             }
             else
             {
-                string[] resumenControlHumano = informacionCombate;
-                resumenControlHumano[3] += "2P:Human.";
+                informacionCombate[3] += "2P:Human.";
             }
 
             informacionCombate[4] = "Upgrades:";
@@ -548,15 +537,13 @@ namespace QBBattle
                 {
                     if (nameFullPlayer[m, n] != null)
                     {
-                        for (int num = 0; num < mejoras.GetLength(0); num++)
+                        for (int indiceMejora = 0; indiceMejora < mejoras.GetLength(0); indiceMejora++)
                         {
-                            string[] resumenMejoras = informacionCombate;
-                            resumenMejoras[4] = string.Concat(resumenMejoras[4], mejoras[num, m, n], ".");
+                            informacionCombate[4] = string.Concat(informacionCombate[4], mejoras[indiceMejora, m, n], ".");
                         }
                     }
 
-                    string[] resumenMejorasHueco = informacionCombate;
-                    resumenMejorasHueco[4] += "-";
+                    informacionCombate[4] += "-";
                 }
 
                 informacionCombate[4] += "|";
