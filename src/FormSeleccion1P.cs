@@ -754,10 +754,10 @@ namespace QBBattle
         private void CargaMejoras(int jugador)
         {
             colorMejoras[jugador - 1, 0] = "";
-            string enemigo = "None";
+            string nombreAntiguo = "None";
             // This one character's stored data can also be filed under a second name. Either name
             // counts as a match in the record scan below.
-            if (labelName.Text == "Huit & Vingt") enemigo = "Huit & Vante";
+            if (labelName.Text == "Huit & Vingt") nombreAntiguo = "Huit & Vante";
             for (int i = 0; i < 10; i++)
             {
                 // -1 marks a counter slot that was not read. The ten slots stay at -1 when no
@@ -770,31 +770,31 @@ namespace QBBattle
             else archivo = "save2.dat";
             if (File.Exists(ruta + archivo))
             {
-                FileStream mejora = new FileStream(ruta + archivo, FileMode.Open, FileAccess.Read);
-                BinaryReader leeMejora = new BinaryReader(mejora);
+                FileStream fichero = new FileStream(ruta + archivo, FileMode.Open, FileAccess.Read);
+                BinaryReader leeMejora = new BinaryReader(fichero);
                 // The file opens with five fixed entries (string, string, Int32). They are read
                 // only to move past them to the per-character records.
                 for (int i = 0; i < 5; i++)
                 {
-                    string nombre = leeMejora.ReadString();
-                    string nombreDificultad = leeMejora.ReadString();
-                    int difcultad = leeMejora.ReadInt32();
+                    string nombreRanking = leeMejora.ReadString();
+                    string personajeRanking = leeMejora.ReadString();
+                    int puntosRanking = leeMejora.ReadInt32();
                 }
                 // PeekChar returns -1 at end of stream, so the loop runs until the file is used
                 // up. A truncated record makes a later Read call throw instead.
-                int tipoOpcion = leeMejora.PeekChar();
-                while (tipoOpcion != -1)
+                int read = leeMejora.PeekChar();
+                while (read != -1)
                 {
                     string nombre = leeMejora.ReadString();
                     if (nombre != "")
                     {
-                        if (nombre == labelName.Text || nombre == enemigo)
+                        if (nombre == labelName.Text || nombre == nombreAntiguo)
                         {
                             enEncontrado = true;
-                            int numeroOpcion = leeMejora.ReadInt32();
-                            int numeroVida = leeMejora.ReadInt32();
-                            int extablo = leeMejora.ReadInt32();
-                            int ametFull = leeMejora.ReadInt32();
+                            int versionFichero = leeMejora.ReadInt32();
+                            int experienciaTotalLeida = leeMejora.ReadInt32();
+                            int experienciaActualLeida = leeMejora.ReadInt32();
+                            int saludLeida = leeMejora.ReadInt32();
                             for (int i = 0; i < 32; i++)
                             {
                                 mejoras[i, jugador - 1, 0] = leeMejora.ReadInt32();
@@ -802,16 +802,16 @@ namespace QBBattle
                             // Records with an option count of 2 or more also carry a colour string
                             // and ten counters. An option count of 1 ends the record after the 32
                             // values.
-                            if (numeroOpcion > 1)
+                            if (versionFichero > 1)
                             {
                                 colorMejoras[jugador - 1, 0] = leeMejora.ReadString();
                                 for (int i = 0; i < 10; i++)
                                 {
                                     numeroMejoras[i, jugador - 1, 0] = leeMejora.ReadInt32();
                                 }
-                                if (numeroOpcion > 2)
+                                if (versionFichero > 2)
                                 {
-                                    int opcion1 = leeMejora.ReadInt32();
+                                    int rondaChallengeLeida = leeMejora.ReadInt32();
                                 }
                             }
                         }
@@ -821,35 +821,35 @@ namespace QBBattle
                             // the names have no length prefix and the only way to reach the next
                             // name is to consume every field in the same order as a matching
                             // record.
-                            int numeroOpcion = leeMejora.ReadInt32();
-                            int numeroVida = leeMejora.ReadInt32();
-                            int extablo = leeMejora.ReadInt32();
-                            int ametFull = leeMejora.ReadInt32();
+                            int versionFichero = leeMejora.ReadInt32();
+                            int experienciaTotalLeida = leeMejora.ReadInt32();
+                            int experienciaActualLeida = leeMejora.ReadInt32();
+                            int saludLeida = leeMejora.ReadInt32();
                             for (int i = 0; i < 32; i++)
                             {
-                                int normalBattles = leeMejora.ReadInt32();
+                                int valor = leeMejora.ReadInt32();
                             }
-                            if (numeroOpcion > 1)
+                            if (versionFichero > 1)
                             {
-                                string colorTonto = leeMejora.ReadString();
+                                string colorLeido = leeMejora.ReadString();
                                 for (int i = 0; i < 10; i++)
                                 {
-                                    int numeroVictorias = leeMejora.ReadInt32();
+                                    int valor = leeMejora.ReadInt32();
                                 }
                                 // Only records with more than two options carry this final Int32;
                                 // skipping it keeps the reader aligned on the next name.
-                                if (numeroOpcion > 2)
+                                if (versionFichero > 2)
                                 {
-                                    int opcion2 = leeMejora.ReadInt32();
+                                    int rondaChallengeLeida = leeMejora.ReadInt32();
                                 }
                             }
                         }
 
                     }
-                    tipoOpcion = leeMejora.PeekChar();
+                    read = leeMejora.PeekChar();
                 }
                 leeMejora.Close();
-                mejora.Close();
+                fichero.Close();
             }
             // When no record matched, the 32 values are reset to 0, so a character with no saved
             // improvements shows none, not the previous contents.
