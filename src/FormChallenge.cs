@@ -260,7 +260,7 @@ namespace QBBattle
                 String auxMejorasPersonaje = "";
                 Book MisMovimientos = new Book();
                 String personajeCatalogo = MisMovimientos.CambiaNombre(this.personaje[i]);
-                String nombreEnemigo = MisMovimientos.ActualizaNombres(this.personaje[i]);
+                String nombreAntiguo = MisMovimientos.ActualizaNombres(this.personaje[i]);
                 bool esPersonaje = false;
 
                 //Ponemos valores por defecto
@@ -271,7 +271,7 @@ namespace QBBattle
                 //Miramos el fichero para cargar ambas mejoras
                 FileStream fichero;
                 BinaryReader leerDatos;
-                int versionActualDatos;
+                int versionFichero;
 
                 if (File.Exists(this.ruta + "save.dat"))
                 {
@@ -282,9 +282,9 @@ namespace QBBattle
                     // start right after them.
                     for (int i1 = 0; i1 < 5; i1++)
                     {
-                        String aux = leerDatos.ReadString();
-                        String aux2 = leerDatos.ReadString();
-                        int aux3 = leerDatos.ReadInt32();
+                        String nombreRanking = leerDatos.ReadString();
+                        String personajeRanking = leerDatos.ReadString();
+                        int puntosRanking = leerDatos.ReadInt32();
                     }
                     // PeekChar returns -1 at end of stream, and that ends the scan.
                     int valor = leerDatos.PeekChar();
@@ -300,10 +300,10 @@ namespace QBBattle
                         {
                             // A record can match under either the catalogue name or the updated
                             // name returned by Book.
-                            if (personajeActual == personajeCatalogo || personajeActual == nombreEnemigo)
+                            if (personajeActual == personajeCatalogo || personajeActual == nombreAntiguo)
                             {
                                 esPersonaje = true;
-                                versionActualDatos = leerDatos.ReadInt32();
+                                versionFichero = leerDatos.ReadInt32();
                                 //Leemos experiencia
                                 this.experienciaTotal[0, i] = leerDatos.ReadInt32();
                                 //Leemos movimientos mejorados
@@ -321,14 +321,14 @@ namespace QBBattle
                                 // The record layout grows with its version: from version 2 it adds
                                 // a string and 10 Int32 values, and from version 3 it also adds
                                 // the round number. Records below version 3 leave the round at 0.
-                                if (versionActualDatos > 1)
+                                if (versionFichero > 1)
                                 {
                                     auxMejorasPersonaje = leerDatos.ReadString();
                                     for (int j = 0; j < 10; j++)
                                     {
                                         auxiliar = leerDatos.ReadInt32();
                                     }
-                                    if (versionActualDatos > 2)
+                                    if (versionFichero > 2)
                                     {
                                         this.numeroRound[i] = leerDatos.ReadInt32();
                                     }
@@ -337,16 +337,16 @@ namespace QBBattle
                             else
                             {
                                 //Leemos versión
-                                versionActualDatos = leerDatos.ReadInt32();
+                                versionFichero = leerDatos.ReadInt32();
 
                                 //Leemos experiencia
-                                int auxExperiencia = leerDatos.ReadInt32();
+                                int experienciaTotalLeida = leerDatos.ReadInt32();
 
                                 //Leemos movimientos mejorados
-                                int auxMovimientos = leerDatos.ReadInt32();
+                                int experienciaActualLeida = leerDatos.ReadInt32();
 
                                 //Leemos extra BP
-                                int auxBP = leerDatos.ReadInt32();
+                                int saludLeida = leerDatos.ReadInt32();
 
 
                                 //Leemos mejoras personales
@@ -355,16 +355,16 @@ namespace QBBattle
                                     int mejoras = leerDatos.ReadInt32();
                                 }
 
-                                if (versionActualDatos > 1)
+                                if (versionFichero > 1)
                                 {
-                                    String aux = leerDatos.ReadString();
+                                    String colorLeido = leerDatos.ReadString();
                                     for (int j = 0; j < 10; j++)
                                     {
                                         int mejoras = leerDatos.ReadInt32();
                                     }
-                                    if (versionActualDatos > 2)
+                                    if (versionFichero > 2)
                                     {
-                                        int extra = leerDatos.ReadInt32();
+                                        int rondaChallengeLeida = leerDatos.ReadInt32();
                                     }
                                 }
                             }
