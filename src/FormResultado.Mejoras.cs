@@ -805,54 +805,54 @@ namespace QBBattle
                         // existing file.
                         if (File.Exists(ruta + saveFile) && !File.Exists(ruta + "save26.dat"))
                         {
-                            int g = 0;
+                            int rondaChallenge = 0;
                             Libreria.Book lib = new Libreria.Book();
-                            String personaje2 = lib.ActualizaNombres(personaje[jugador - 1, i]);
+                            String nombreAntiguo = lib.ActualizaNombres(personaje[jugador - 1, i]);
 
-                            FileStream fout = new FileStream(ruta + saveFile, FileMode.Open, FileAccess.Read);
-                            FileStream fin = new FileStream(ruta + "save26.dat", FileMode.CreateNew);
-                            BinaryReader reader = new BinaryReader(fout);
-                            BinaryWriter writer = new BinaryWriter(fin);
+                            FileStream ficheroEntrada = new FileStream(ruta + saveFile, FileMode.Open, FileAccess.Read);
+                            FileStream ficheroSalida = new FileStream(ruta + "save26.dat", FileMode.CreateNew);
+                            BinaryReader reader = new BinaryReader(ficheroEntrada);
+                            BinaryWriter writer = new BinaryWriter(ficheroSalida);
                             try
                             {
                             // Header entries must be consumed in this exact order so the reader
                             // lands on the first character record.
                             for (int w = 0; w < 5; w++)
                             {
-                                string lectura = reader.ReadString();
-                                string lectura2 = reader.ReadString();
-                                int lectura4 = reader.ReadInt32();
+                                string nombreRanking = reader.ReadString();
+                                string personajeRanking = reader.ReadString();
+                                int puntosRanking = reader.ReadInt32();
 
-                                writer.Write(lectura);
-                                writer.Write(lectura2);
-                                writer.Write(lectura4);
+                                writer.Write(nombreRanking);
+                                writer.Write(personajeRanking);
+                                writer.Write(puntosRanking);
                             }
                             bool cambiado = false;
                             // The loop reads records until PeekChar reports end of stream.
                             int read = reader.PeekChar();
                             while (read != -1)
                             {
-                                string lectura = reader.ReadString();
+                                string nombre = reader.ReadString();
                                 // An empty name is dropped: nothing else is read for it and
                                 // nothing is written, so it disappears from the new file.
-                                if (lectura != "")
+                                if (nombre != "")
                                 {
-                                    String lectura2;
-                                    int lectura3, lectura5, lectura6, lectura4;
+                                    String colorLeido;
+                                    int versionFichero, experienciaActualLeida, saludLeida, experienciaTotalLeida;
 
                                     // A record stored under either the name returned by
                                     // ActualizaNombres or the current name is replaced. It is
                                     // written back under the current name.
-                                    if ((lectura == personaje2 || lectura == personaje[jugador - 1, i]))
+                                    if ((nombre == nombreAntiguo || nombre == personaje[jugador - 1, i]))
                                     {
                                         cambiado = true;
                                         // The old values are read only to move the reader past
                                         // them; the current in-memory values are written in their
                                         // place.
-                                        lectura3 = reader.ReadInt32();
-                                        lectura4 = reader.ReadInt32();     // Total de XP
-                                        lectura5 = reader.ReadInt32();     // XP
-                                        lectura6 = reader.ReadInt32();     // Health
+                                        versionFichero = reader.ReadInt32();
+                                        experienciaTotalLeida = reader.ReadInt32();     // Total de XP
+                                        experienciaActualLeida = reader.ReadInt32();     // XP
+                                        saludLeida = reader.ReadInt32();     // Health
                                         writer.Write(personaje[jugador - 1, i]);
                                         writer.Write(3);
                                         writer.Write(totalExperiencia[i]);
@@ -866,9 +866,9 @@ namespace QBBattle
                                         }
                                         // The old colour string exists only from version 2 on. It
                                         // is skipped and replaced by colorMejoras.
-                                        if (lectura3 > 1)
+                                        if (versionFichero > 1)
                                         {
-                                            lectura2 = reader.ReadString();
+                                            colorLeido = reader.ReadString();
                                         }
                                         writer.Write(colorMejoras[jugador - 1, i]);
                                         // The old ten ints are skipped only if the record has
@@ -876,7 +876,7 @@ namespace QBBattle
                                         // written.
                                         for (int j = 0; j < 10; j++)
                                         {
-                                            if (lectura3 > 1)
+                                            if (versionFichero > 1)
                                             {
                                                 int mejora = reader.ReadInt32();
                                             }
@@ -885,47 +885,47 @@ namespace QBBattle
                                         // The last int carries over only from a version 3 record
                                         // and starts at 0 otherwise. Mode 6 is the challenge
                                         // branch in buttonSaveNext_Click.
-                                        if (lectura3 > 2)
+                                        if (versionFichero > 2)
                                         {
-                                            g = reader.ReadInt32();
+                                            rondaChallenge = reader.ReadInt32();
                                         }
                                         if (((FormPrincipal)MdiParent).DevuelveModo() == 6)
                                         {
-                                            g++;
+                                            rondaChallenge++;
                                         }
-                                        writer.Write(g);
+                                        writer.Write(rondaChallenge);
                                     }
                                     else
                                     {
                                         // Other characters are copied field by field, honouring
                                         // their own version so shorter old records stay readable.
-                                        lectura3 = reader.ReadInt32();
-                                        lectura4 = reader.ReadInt32();     // Total de XP
-                                        lectura5 = reader.ReadInt32();     // XP
-                                        lectura6 = reader.ReadInt32();     // Health
-                                        writer.Write(lectura);
-                                        writer.Write(lectura3);
-                                        writer.Write(lectura4);
-                                        writer.Write(lectura5);
-                                        writer.Write(lectura6);
+                                        versionFichero = reader.ReadInt32();
+                                        experienciaTotalLeida = reader.ReadInt32();     // Total de XP
+                                        experienciaActualLeida = reader.ReadInt32();     // XP
+                                        saludLeida = reader.ReadInt32();     // Health
+                                        writer.Write(nombre);
+                                        writer.Write(versionFichero);
+                                        writer.Write(experienciaTotalLeida);
+                                        writer.Write(experienciaActualLeida);
+                                        writer.Write(saludLeida);
                                         for (int j = 0; j < 32; j++)
                                         {
                                             int mejora = reader.ReadInt32();
                                             writer.Write(mejora);
                                         }
-                                        if (lectura3 > 1)
+                                        if (versionFichero > 1)
                                         {
-                                            lectura2 = reader.ReadString();
-                                            writer.Write(lectura2);
+                                            colorLeido = reader.ReadString();
+                                            writer.Write(colorLeido);
                                             for (int k = 0; k < 10; k++)
                                             {
                                                 int mejora = reader.ReadInt32();
                                                 writer.Write(mejora);
                                             }
-                                            if (lectura3 > 2)
+                                            if (versionFichero > 2)
                                             {
-                                                int ranking = reader.ReadInt32();
-                                                writer.Write(ranking);
+                                                int rondaChallengeLeida = reader.ReadInt32();
+                                                writer.Write(rondaChallengeLeida);
                                             }
                                         }
                                     }
@@ -952,19 +952,19 @@ namespace QBBattle
                                 }
                                 if (((FormPrincipal)MdiParent).DevuelveModo() == 6)
                                 {
-                                    g++;
+                                    rondaChallenge++;
                                 }
-                                writer.Write(g);
+                                writer.Write(rondaChallenge);
                             }
                             reader.Close();
                             writer.Close();
-                            fout.Close();
-                            fin.Close();
+                            ficheroEntrada.Close();
+                            ficheroSalida.Close();
                             }
                             catch
                             {
-                                fout.Close();
-                                fin.Close();
+                                ficheroEntrada.Close();
+                                ficheroSalida.Close();
                                 File.Delete(ruta + "save26.dat");
                                 throw;
                             }
