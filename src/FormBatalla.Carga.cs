@@ -28,7 +28,7 @@ namespace QBBattle
 				i++;
 			}
 
-			var contraMaster = false;
+			var encontrado = false;
 			experienciaTotal[jugador - 1, jugadorSeleccionado[jugador - 1]] = 0;
 			puntosExperiencia[jugador - 1, jugadorSeleccionado[jugador - 1]] = 0;
 			extraHealth[jugador - 1, jugadorSeleccionado[jugador - 1]] = 0;
@@ -46,9 +46,9 @@ namespace QBBattle
 				for (i = 0; i < 5; i++)
 				{
 					// reads the attributes of the character
-					string s1 = br.ReadString();
-					string s2 = br.ReadString();
-					int p1 = br.ReadInt32();
+					string nombreRanking = br.ReadString();
+					string personajeRanking = br.ReadString();
+					int puntosRanking = br.ReadInt32();
 				}
 
 				// After the header come records until end of stream: name, version, three ints, 32
@@ -68,7 +68,7 @@ namespace QBBattle
 						// ActualizaNombres.
 						if (name == nameFullPlayer[jugador - 1, jugadorSeleccionado[jugador - 1]] || name == nombreComplejo)
 						{
-							contraMaster = true;
+							encontrado = true;
 							int versionFichero = br.ReadInt32();
 							experienciaTotal[jugador - 1, jugadorSeleccionado[jugador - 1]] = br.ReadInt32();
 							puntosExperiencia[jugador - 1, jugadorSeleccionado[jugador - 1]] = br.ReadInt32();
@@ -90,7 +90,7 @@ namespace QBBattle
 
 								if (versionFichero > 2)
 								{
-									var vefe = br.ReadInt32();
+									var rondaChallengeLeida = br.ReadInt32();
 								}
 							}
 						}
@@ -99,27 +99,27 @@ namespace QBBattle
 							// Records of other fighters are read field by field and discarded.
 							// Skipping any field would misalign every record after it.
 							int versionFichero = br.ReadInt32();
-							int exp1 = br.ReadInt32();
-							int exp2 = br.ReadInt32();
-							int exp3 = br.ReadInt32();
+							int experienciaTotalLeida = br.ReadInt32();
+							int experienciaActualLeida = br.ReadInt32();
+							int saludLeida = br.ReadInt32();
 
 							for (i = 0; i < 32; i++)
 							{
-								int num1 = br.ReadInt32();
+								int valor = br.ReadInt32();
 							}
 
 							if (versionFichero > 1)
 							{
-								string st = br.ReadString();
+								string colorLeido = br.ReadString();
 
 								for (int j = 0; j < 10; j++)
 								{
-									int num1 = br.ReadInt32();
+									int valor = br.ReadInt32();
 								}
 
 								if (versionFichero > 2)
 								{
-									var vefe = br.ReadInt32();
+									var rondaChallengeLeida = br.ReadInt32();
 								}
 							}
 						}
@@ -136,7 +136,7 @@ namespace QBBattle
 			// from an earlier fighter.
 			for (i = 0; i < 32; i++)
 			{
-				if (!contraMaster) mejoras[i, jugador - 1, jugadorSeleccionado[jugador - 1]] = 0;
+				if (!encontrado) mejoras[i, jugador - 1, jugadorSeleccionado[jugador - 1]] = 0;
 			}
 		}
 
