@@ -282,35 +282,35 @@ namespace QBBattle
                                             int probab = rnd.Next(30);
                                             int mini = -1;
                                             int maxi = 0;
-                                            int aux6 = 6;
+                                            int valorBuscado = 6;
                                             if (movim[0, 1] != 6)
                                             {
                                                 if (probab < 10)
                                                 {
-                                                    aux6 = 5;
+                                                    valorBuscado = 5;
                                                 }
                                                 if ((probab > 9) & (probab < 18))
                                                 {
-                                                    aux6 = 4;
+                                                    valorBuscado = 4;
                                                 }
                                                 if ((probab > 17) & (probab < 24))
                                                 {
-                                                    aux6 = 3;
+                                                    valorBuscado = 3;
                                                 }
                                                 if ((probab > 23) & (probab < 28))
                                                 {
-                                                    aux6 = 2;
+                                                    valorBuscado = 2;
                                                 }
                                                 if ((probab > 27) & (probab < 30))
                                                 {
-                                                    aux6 = 1;
+                                                    valorBuscado = 1;
                                                 }
                                                 int cont2 = 0;
-                                                if (aux6 > movim[0, 1]) aux6 = movim[0, 1];
-                                                if (aux6 < movim[moves - 1, 1]) aux6 = movim[moves - 1, 1];
-                                                while ((cont2 < moves) && (movim[cont2, 1] > aux6)) cont2++;
+                                                if (valorBuscado > movim[0, 1]) valorBuscado = movim[0, 1];
+                                                if (valorBuscado < movim[moves - 1, 1]) valorBuscado = movim[moves - 1, 1];
+                                                while ((cont2 < moves) && (movim[cont2, 1] > valorBuscado)) cont2++;
                                                 mini = cont2;
-                                                while ((cont2 < moves) && (movim[cont2, 1] == aux6)) cont2++;
+                                                while ((cont2 < moves) && (movim[cont2, 1] == valorBuscado)) cont2++;
                                                 maxi = cont2;
                                                 decidido = rnd.Next(mini, maxi);
                                             }

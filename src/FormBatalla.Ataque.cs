@@ -592,8 +592,8 @@ namespace QBBattle
 						//Preguntar al usuario elección aquí
                         if (secondaryBp[2 - jugador, jugadorSeleccionado[2 - jugador]] > 0)
                         {
-                            int numeroAtaquesTurno = 0;
-                            int numeroAtaquesTurno2 = 0;
+                            int valorAccepted = 0;
+                            int valorRetry = 0;
 
                             string etiquetaAccepted = "Player takes the hit";
                             string etiquetaRetry = "Partner takes the hit";                            
@@ -630,8 +630,8 @@ namespace QBBattle
 
                             if(eleccionTurno == 0) {
                                 FormPregunta formPregunta = new FormPregunta(
-                                    3 - jugador, 3 - jugador, etiquetaAccepted, numeroAtaquesTurno, etiquetaRetry,
-                                    numeroAtaquesTurno2, "", -1, 1, "", -1);
+                                    3 - jugador, 3 - jugador, etiquetaAccepted, valorAccepted, etiquetaRetry,
+                                    valorRetry, "", -1, 1, "", -1);
                                 formPregunta.ShowDialog();
                                 // Abort keeps the hit on the player and Retry sends it to the
                                 // partner. Any other result leaves the choice at 0.

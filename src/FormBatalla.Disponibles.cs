@@ -145,9 +145,9 @@ namespace QBBattle
                             seleccionado = 1;
                         //Valores Memorizados del movimiento
                         IA = inteligenciaArtificial[(comp), (estatusMover * 2) + seleccionado, jugador - 1, jugadorSeleccionado[jugador - 1]];
-                        bool minim = false, saltar = false;
+                        bool maximoAprendido = false, saltar = false;
                         //Me aseguro que no sale del 0-6 por exceso o defecto
-                        if (IA == 6) minim = true;
+                        if (IA == 6) maximoAprendido = true;
                         // A learned value of 0 excludes the maneuver: its slot is reset to -1/-1
                         // and Comp is stepped back so the next available maneuver overwrites it.
                         if (IA == 0) saltar = true;
@@ -160,7 +160,7 @@ namespace QBBattle
                         //Mayor >5
                         if (IA > 5)
                         {
-                            if (minim) IA = 6;
+                            if (maximoAprendido) IA = 6;
                             else IA = 5;
                         }
                         // The modifier variation is added after the upper clamp, so the final

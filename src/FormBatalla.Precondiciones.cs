@@ -391,9 +391,9 @@ namespace QBBattle
                         while (movimientos[aux, 2, 2 - jugador, jugadorSeleccionado[2 - jugador]] != movimientoSeleccionado[2 - jugador, jugadorSeleccionado[2 - jugador]].ToString())
                             aux++;
                         // A move counts as a weapon attack unless column 6 is "0", "R" or "-R".
-                        // So camp being true means it is not a weapon attack.
-                        bool camp = (movimientos[aux, 6, 2 - jugador, jugadorSeleccionado[2 - jugador]] == "0") || (movimientos[aux, 6, 2 - jugador, jugadorSeleccionado[2 - jugador]] == "R") || (movimientos[aux, 6, 2 - jugador, jugadorSeleccionado[2 - jugador]] == "-R");
-                        if (camp == not)
+                        // So noEsArma being true means it is not a weapon attack.
+                        bool noEsArma = (movimientos[aux, 6, 2 - jugador, jugadorSeleccionado[2 - jugador]] == "0") || (movimientos[aux, 6, 2 - jugador, jugadorSeleccionado[2 - jugador]] == "R") || (movimientos[aux, 6, 2 - jugador, jugadorSeleccionado[2 - jugador]] == "-R");
+                        if (noEsArma == not)
                             res = false;
                         resCopiada = resCopiada.Substring("Weapon attack ".Length);
                         resCopiada = char.Parse(resCopiada[0].ToString().ToUpper()) + resCopiada.Substring(1);
