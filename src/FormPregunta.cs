@@ -16,7 +16,7 @@ namespace QBBattle
 
             // An option is enabled only if its arma value equals one of these two. Mode 0 and mode
             // 1 accept 0, mode 2 accepts 1, and modes 3 and 4 accept 0.
-            int tarmaEspada = 0, tarmaDaga = 0;
+            int valorAceptado1 = 0, valorAceptado2 = 0;
 
             //por defecto la opcion 4 esta invisible y se vuelve visible sólo si es necesario
             radioButtonEleccion4.Visible = false;
@@ -46,7 +46,7 @@ namespace QBBattle
                 this.labelMensaje2.Text = "Choose a weapon to be";
                 this.labelMensaje3.Text = "picked up: ";
 
-                tarmaEspada = 1; tarmaDaga = 1;
+                valorAceptado1 = 1; valorAceptado2 = 1;
             }
 
             if (modo == 3)
@@ -54,9 +54,9 @@ namespace QBBattle
                 this.labelMensaje1.Visible = false;
                 this.labelMensaje2.Text = "Select a weapon to use: ";
                 this.labelMensaje3.Visible = false;
-                tarmaEspada = 0;
+                valorAceptado1 = 0;
                 // 5 is meant never to match an arma value, so in mode 3 only 0 enables an option.
-                tarmaDaga = 5; // Para que nunca coincida
+                valorAceptado2 = 5; // Para que nunca coincida
 
                 this.radioButtonEleccion3.Visible = false;
             }
@@ -70,14 +70,14 @@ namespace QBBattle
                 if (texto3 == "")
                     this.radioButtonEleccion3.Visible = false;
 
-                // tarmaDaga keeps its initial 0, so 0 is the only accepted value.
-                tarmaEspada = 0;
+                // valorAceptado2 keeps its initial 0, so 0 is the only accepted value.
+                valorAceptado1 = 0;
             }
 
             this.Text = "Select player " + pregunta;
             // Options 1 and 2 are only disabled when filtered out, keeping their designer text.
             // Options 3 and 4 are hidden instead.
-            if ((arma1 == tarmaEspada) || (arma1 == tarmaDaga))
+            if ((arma1 == valorAceptado1) || (arma1 == valorAceptado2))
             {
                 this.radioButtonEleccion1.Text = texto1;
                 this.radioButtonEleccion1.Enabled = true;
@@ -86,7 +86,7 @@ namespace QBBattle
             {
                 this.radioButtonEleccion1.Enabled = false;
             }
-            if ((arma2 == tarmaEspada) || (arma2 == tarmaDaga))
+            if ((arma2 == valorAceptado1) || (arma2 == valorAceptado2))
             {
                 this.radioButtonEleccion2.Text = texto2;
                 this.radioButtonEleccion2.Enabled = true;
@@ -95,7 +95,7 @@ namespace QBBattle
             {
                 this.radioButtonEleccion2.Enabled = false;
             }
-            if ((arma3 == tarmaEspada) || (arma3 == tarmaDaga))
+            if ((arma3 == valorAceptado1) || (arma3 == valorAceptado2))
             {
                 this.radioButtonEleccion3.Text = texto3;
                 this.radioButtonEleccion3.Enabled = true;
@@ -106,7 +106,7 @@ namespace QBBattle
             }
             // The default arma4 of -1 matches none of the accepted values, so option 4 stays
             // hidden unless a matching arma4 is passed, even when texto4 made it visible above.
-            if ((arma4 == tarmaEspada) || (arma4 == tarmaDaga))
+            if ((arma4 == valorAceptado1) || (arma4 == valorAceptado2))
             {
                 this.radioButtonEleccion4.Text = texto4;
                 this.radioButtonEleccion4.Enabled = true;
