@@ -268,23 +268,23 @@ namespace QBBattle
 		
 		private string CortaLinea(string linea, int limite) {
 			string buffer = "";
-			String vari = linea; 
-			string[] tmp = vari.Split(' ');
+			String copiaLinea = linea; 
+			string[] palabras = copiaLinea.Split(' ');
 			
 			int cuenta = 0;
 			bool leyendo = true;
 			
-			while (leyendo && cuenta < tmp.Length)
+			while (leyendo && cuenta < palabras.Length)
 			{
 				// Words are added while buffer plus word stays under the limit; the joining space
 				// is not counted, so a result can be one character longer than it looks.
-				if (buffer.Length + tmp[cuenta].Length > limite - 1)
+				if (buffer.Length + palabras[cuenta].Length > limite - 1)
 					leyendo = false;
 				else {
 					string aux = "";
 					if (cuenta > 0)
 						aux = " ";
-					buffer += aux + tmp[cuenta];
+					buffer += aux + palabras[cuenta];
 				}
 				cuenta++;
 			}
