@@ -534,10 +534,10 @@ namespace QBBattle
 
 		private void EmpiezaSiguienteCombate()
 		{
-			int cantidadMano = 3;
-			bool esHistoria, combatesPersonalizados;
-			esHistoria = false;
-			combatesPersonalizados = true;
+			int dificultad = 3;
+			bool cpuControl1, cpuControl2;
+			cpuControl1 = false;
+			cpuControl2 = true;
 
 			int combatePareja;
 			combatePareja = 1;
@@ -564,10 +564,10 @@ namespace QBBattle
 			{
 				case 0:
 					FormBatalla batalla;
-					batalla = new FormBatalla(fightersAComenzar, combatePareja, cantidadMano, anchura, altura, 18, false, null);
+					batalla = new FormBatalla(fightersAComenzar, combatePareja, dificultad, anchura, altura, 18, false, null);
 					((FormPrincipal)MdiParent).EmpiezaReproductor("Battle", fightersAComenzar[1, 0]);
 					batalla.MdiParent = this.MdiParent;
-					batalla.SetEnemy(esHistoria, combatesPersonalizados);
+					batalla.SetEnemy(cpuControl1, cpuControl2);
 					batalla.SetQuickSelect(quickSelect);
                     if (nick != "") batalla.SetNick(nick);
 					batalla.Show();
