@@ -266,8 +266,8 @@ namespace QBBattle {
 		void Resetea() {
 			// The count is taken first and index 0 is always removed, because each removal shifts
 			// the remaining rows down.
-			int array = listViewItems.Items.Count;
-			for (int i = 0; i < array; i++) EliminaItemLista(listViewItems.Items[0]);
+			int numeroItems = listViewItems.Items.Count;
+			for (int i = 0; i < numeroItems; i++) EliminaItemLista(listViewItems.Items[0]);
 		}
 		
 		/// <summary>
@@ -435,8 +435,8 @@ namespace QBBattle {
 					Bitmap bitMap = new Bitmap(url);
 					// Scales the width to keep the aspect ratio at the box height: a 200x400 image
 					// in a 441-high box gives 220.5, truncated to 220.
-					double porcentaje = bitMap.Width * ((double)picture.Height / bitMap.Height);
-					int anchoBitmap = (int)porcentaje;
+					double ancho = bitMap.Width * ((double)picture.Height / bitMap.Height);
+					int anchoBitmap = (int)ancho;
 					// Si es muy grande, no cambia el tamaño del marco
 					if (anchoBitmap > picture.Width) anchoBitmap = picture.Width;
 					bitMap = ResizeBitmap(bitMap, anchoBitmap, picture.Height);
