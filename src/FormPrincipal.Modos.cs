@@ -706,23 +706,23 @@ namespace QBBattle
             bpJugadores[0] = -10;
             bpJugadores[1] = -10;
 
-            int[] max = new int[2];
-            max[0] = 0;
-            max[1] = 0;
+            int[] filaMenorOrden = new int[2];
+            filaMenorOrden[0] = 0;
+            filaMenorOrden[1] = 0;
             // Finds, for each side, the row with the lowest order value, which is the fighter who
             // played. Ties keep the earlier row.
             for (int i = 1; i < 3; i++)
             {
                 for (int j = 0; j < 2; j++)
                 {
-                    if (ordenTeamRounds[max[j], j] > ordenTeamRounds[i, j])
-                        max[j] = i;
+                    if (ordenTeamRounds[filaMenorOrden[j], j] > ordenTeamRounds[i, j])
+                        filaMenorOrden[j] = i;
                 }
             }
             bpJugadores[vencedor] = nuevoBP;
             // 10 marks the loser's fighter as out; a side is finished when all three of its rows
             // are 10.
-            ordenTeamRounds[max[1 - vencedor], 1 - vencedor] = 10;
+            ordenTeamRounds[filaMenorOrden[1 - vencedor], 1 - vencedor] = 10;
             bool hecho=true;
             bool hecho2=true;
             for (int i = 0; i < 3; i++)
@@ -911,19 +911,19 @@ namespace QBBattle
             bpJugadores[0] = -10;
             bpJugadores[1] = -10;
 
-            int[] max = new int[2];
-            max[0] = 0;
-            max[1] = 0;
+            int[] filaMenorOrden = new int[2];
+            filaMenorOrden[0] = 0;
+            filaMenorOrden[1] = 0;
             for (int i = 1; i < 3; i++)
             {
                 for (int j = 0; j < 2; j++)
                 {
-                    if (ordenTeamRounds[max[j], j] > ordenTeamRounds[i, j])
-                        max[j] = i;
+                    if (ordenTeamRounds[filaMenorOrden[j], j] > ordenTeamRounds[i, j])
+                        filaMenorOrden[j] = i;
                 }
             }
             bpJugadores[vencedor] = nuevoBP;
-            ordenTeamRounds[max[1 - vencedor], 1 - vencedor] = 10;
+            ordenTeamRounds[filaMenorOrden[1 - vencedor], 1 - vencedor] = 10;
             bool hecho = true;
             bool hecho2 = true;
             for (int i = 0; i < 3; i++)

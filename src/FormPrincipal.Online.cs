@@ -483,7 +483,7 @@ namespace QBBattle
 				
 				int c1 = 0, c2 = 0, c3 = 0;
 				
-				int numerito = 0;
+				int numeroFinales = 0;
 				
 				anterior0 = itemsArray[0].Split('|')[0];
 				anterior1 = itemsArray[0].Split('|')[1];
@@ -515,14 +515,14 @@ namespace QBBattle
 					if(letras[3].EndsWith("*")){
 						letras[3] = letras[3].Remove(letras[3].Length - 1);
 						
-						finalEquipos[numerito, 0] = letras[0];
-						finalEquipos[numerito, 1] = letras[1];
-						finalEquipos[numerito, 2] = letras[2];
-						finalEquipos[numerito, 3] = letras[3];
+						finalEquipos[numeroFinales, 0] = letras[0];
+						finalEquipos[numeroFinales, 1] = letras[1];
+						finalEquipos[numeroFinales, 2] = letras[2];
+						finalEquipos[numeroFinales, 3] = letras[3];
 						// f is the entry's position in the sorted list.
-						finalEquipos[numerito, 4] = f.ToString();	// Store the architecture order
+						finalEquipos[numeroFinales, 4] = f.ToString();	// Store the architecture order
 						
-						numerito++;
+						numeroFinales++;
 					}
 					
 					playerEquipos[c2, c3, c1, 3] = letras[3];
@@ -738,7 +738,7 @@ namespace QBBattle
 				
 				int boss = -1;
 				
-				int in1 = -1;
+				int numeroBaneados = -1;
 				
 				while (line != null)
 				{
@@ -746,7 +746,7 @@ namespace QBBattle
 						
 						if(line == "[Banned]"){
 							
-							in1 = 0;
+							numeroBaneados = 0;
 							estado = 0;
 						}
 						if(line == "[Single Tournament Bosses]"){
@@ -766,8 +766,8 @@ namespace QBBattle
 							// maximoPersonajes.
 							if(line != ""){
 								
-								bannedPersonajes[in1] = line;
-								in1++;
+								bannedPersonajes[numeroBaneados] = line;
+								numeroBaneados++;
 							}
 						}
 						

@@ -876,19 +876,19 @@ namespace QBBattle
                 if (opcion == 3)
                 {
                     int numVal = 0;
-                    int numVal2VUELVE = 0;
+                    int numeroParejasValidas = 0;
                     int ultimoFinalParejas = 0;
                     while (finalParejas[numVal, 0] != null)
                     {
                         if ((listaPersonajes.Contains(finalParejas[numVal, 0])) && (listaPersonajes.Contains(finalParejas[numVal, 1])))
                         {
-                            numVal2VUELVE++;
+                            numeroParejasValidas++;
                         }
                         else
                             ultimoFinalParejas = numVal;
                         numVal++;
                     }
-                    if (numVal2VUELVE > 1) respuesta = "OK";
+                    if (numeroParejasValidas > 1) respuesta = "OK";
                     if (respuesta != "OK")
                     {
                         if (numVal < 2) respuesta = "You must add at least 2 boss tags (ending in an asterisk *) to the tags list";
@@ -926,22 +926,22 @@ namespace QBBattle
 
                 // Contar válidos:
                 int numVal = 0;
-                int numValVue = 0;
+                int numeroParejasValidas = 0;
                 for (numVal = 0; finalParejas[numVal, 0] != null; numVal++)
                 {
                     if ((listaPersonajes.Contains(finalParejas[numVal, 0])) && (listaPersonajes.Contains(finalParejas[numVal, 1])))
                     {
-                        finalesValidos[numValVue] = numVal;
-                        ++numValVue;
+                        finalesValidos[numeroParejasValidas] = numVal;
+                        ++numeroParejasValidas;
                     }
                 }
 
                 // Sacar el primero aleatorio:
                 Random generador = new Random(System.DateTime.Now.Millisecond);
-                primerFinal = generador.Next(numValVue);
+                primerFinal = generador.Next(numeroParejasValidas);
                 segundoFinal = primerFinal;
                 while (segundoFinal == primerFinal)
-                    segundoFinal = generador.Next(numValVue);
+                    segundoFinal = generador.Next(numeroParejasValidas);
                 primerFinal = finalesValidos[primerFinal];
                 segundoFinal = finalesValidos[segundoFinal];
                 participantesTorneo[16] = finalParejas[primerFinal, 2];
@@ -1093,21 +1093,21 @@ namespace QBBattle
         private void difficultyToolStripMenuItem_Click(object sender, EventArgs e)
         {
             dificultad = 0;
-            string valor = DevuelveCadenaLenguaje("Defensivo");
-            string valor2 = DevuelveCadenaLenguaje("Ofensivo");
-            string valor3 = DevuelveCadenaLenguaje("Equilibrado");
+            string defensivo = DevuelveCadenaLenguaje("Defensivo");
+            string ofensivo = DevuelveCadenaLenguaje("Ofensivo");
+            string equilibrado = DevuelveCadenaLenguaje("Equilibrado");
 
-            if (((ToolStripMenuItem)sender).Text == valor)
+            if (((ToolStripMenuItem)sender).Text == defensivo)
             {
                 dificultad = 1;
             }
 
-            if (((ToolStripMenuItem)sender).Text == valor2)
+            if (((ToolStripMenuItem)sender).Text == ofensivo)
             {
                 dificultad = 2;
             }
 
-            if (((ToolStripMenuItem)sender).Text == valor3)
+            if (((ToolStripMenuItem)sender).Text == equilibrado)
             {
                 dificultad = 3;
             }
@@ -1127,21 +1127,21 @@ namespace QBBattle
         private void speedToolStripMenuItem_Click(object sender, EventArgs e)
         {
             cpuSpeed = 0;
-            string valor = DevuelveCadenaLenguaje("Rapido");
-            string valor2 = DevuelveCadenaLenguaje("Ultra_Rapido");
-            string valor3 = DevuelveCadenaLenguaje("Lento");
+            string rapido = DevuelveCadenaLenguaje("Rapido");
+            string ultraRapido = DevuelveCadenaLenguaje("Ultra_Rapido");
+            string lento = DevuelveCadenaLenguaje("Lento");
 
-            if (((ToolStripMenuItem)sender).Text == valor)
+            if (((ToolStripMenuItem)sender).Text == rapido)
             {
                 cpuSpeed = 1;
             }
 
-            if (((ToolStripMenuItem)sender).Text == valor2)
+            if (((ToolStripMenuItem)sender).Text == ultraRapido)
             {
                 cpuSpeed = 2;
             }
 
-            if (((ToolStripMenuItem)sender).Text == valor3)
+            if (((ToolStripMenuItem)sender).Text == lento)
             {
                 cpuSpeed = 3;
             }

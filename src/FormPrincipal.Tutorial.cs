@@ -265,7 +265,7 @@ namespace QBBattle
                 listaGruposSituacionesResultado = new Dictionary<string, string>();
                 fileLinea = "a";
                 fileLinea = archivoEntrada.ReadLine();
-                int linea = -1;
+                int seccion = -1;
                 String grupo = "";
                 //Archivo de sonidos de situaciones: comienzo
                 while (fileLinea != null)
@@ -274,15 +274,15 @@ namespace QBBattle
                     {
                         if (fileLinea.StartsWith("-Name:"))
                         {
-                            linea = 0;
+                            seccion = 0;
                             grupo = fileLinea.Split(':')[1];
                         }
-                        // A "-Name:" line sets linea to 0 and a "-Sounds:" or "-Weapons:" line
+                        // A "-Name:" line sets seccion to 0 and a "-Sounds:" or "-Weapons:" line
                         // switches the mode. Lines that follow with no prefix keep the last mode,
                         // so a list can continue over several lines.
-                        if (fileLinea.StartsWith("-Sounds:")) linea = 1;
-                        if (fileLinea.StartsWith("-Weapons:")) linea = 2;
-                        switch (linea)
+                        if (fileLinea.StartsWith("-Sounds:")) seccion = 1;
+                        if (fileLinea.StartsWith("-Weapons:")) seccion = 2;
+                        switch (seccion)
                         {
                             //proceso las cabeceras de grupos de sonidos y arma
                             case 0:
@@ -294,12 +294,12 @@ namespace QBBattle
                                 {
                                     fileLinea = fileLinea.Split(':')[1];
                                 }
-                                String[] sons = fileLinea.Split(',');
-                                for (int i = 0; i < sons.Length; i++)
+                                String[] situaciones = fileLinea.Split(',');
+                                for (int i = 0; i < situaciones.Length; i++)
                                 {
-                                    if (!sons[i].Equals(""))
+                                    if (!situaciones[i].Equals(""))
                                     {
-                                        var situacion = sons[i].TrimStart(new char[] { ' ', '\t' }).Replace("/", "\\").Split('=');
+                                        var situacion = situaciones[i].TrimStart(new char[] { ' ', '\t' }).Replace("/", "\\").Split('=');
                                         // The key is "<group>-<situation>". Dictionary.Add throws
                                         // if the same key appears twice, and an entry with no '='
                                         // makes situacion[1] go out of range.
