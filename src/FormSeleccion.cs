@@ -592,15 +592,15 @@ namespace QBBattle
                     // The random pick is redrawn until it differs from this side's first two
                     // picks. Only rows 0 and 1 are compared.
                     Random rnd = new Random(System.DateTime.Now.Millisecond);
-                    bool noNo = true;
+                    bool repetido = true;
 
-                    while (noNo)
+                    while (repetido)
                     {
-                        noNo = false;
+                        repetido = false;
                         personajeSeleccionado1 = rnd.Next(numeroPersonajes);
                         for (int i = 0; i < 2; i++)
                         {
-                            noNo = noNo || personajes[personajeSeleccionado1] == misPersonajes[i, 0];
+                            repetido = repetido || personajes[personajeSeleccionado1] == misPersonajes[i, 0];
                         }
                     }
                 }
@@ -650,15 +650,15 @@ namespace QBBattle
                 if (botones2[personajeSeleccionado2 - 12 * columna2].Text == "Random")
                 {
                     Random rnd = new Random(System.DateTime.Now.Millisecond);
-                    bool noNo = true;
+                    bool repetido = true;
 
-                    while (noNo)
+                    while (repetido)
                     {
-                        noNo = false;
+                        repetido = false;
                         personajeSeleccionado2 = rnd.Next(numeroPersonajes);
                         for (int i = 0; i < 2; i++)
                         {
-                            noNo = noNo || personajes[personajeSeleccionado2] == misPersonajes[i, 1];
+                            repetido = repetido || personajes[personajeSeleccionado2] == misPersonajes[i, 1];
                         }
                     }
                 }
@@ -1061,11 +1061,11 @@ namespace QBBattle
                                 // The image is scaled to the box height while keeping its own
                                 // ratio, and the width is then capped at the box width.
                                 double nuevoWidth = mapa.Width * ((double)con.Height / mapa.Height);
-                                int residuo = (int)nuevoWidth;
-                                if (residuo > con.Width) // Esto es porque, por algún motivo, lo recorta, no lo aumenta
-                                    residuo = con.Width;
+                                int nuevoAncho = (int)nuevoWidth;
+                                if (nuevoAncho > con.Width) // Esto es porque, por algún motivo, lo recorta, no lo aumenta
+                                    nuevoAncho = con.Width;
 
-                                mapa = ResizeBitmap(mapa, residuo, con.Height);
+                                mapa = ResizeBitmap(mapa, nuevoAncho, con.Height);
                                 Image fin = (Image)mapa.Clone();
 
                                 ((PictureBox)con).Image = fin;
@@ -1130,11 +1130,11 @@ namespace QBBattle
         {
             Bitmap mapa = new Bitmap(url);
             double nuevoWidth = mapa.Width * ((double)picture.Height / mapa.Height);
-            int residuo = (int)nuevoWidth;
-            if (residuo > picture.Width) // Esto es porque, por algún motivo, lo recorta, no lo aumenta
-                residuo = picture.Width;
+            int nuevoAncho = (int)nuevoWidth;
+            if (nuevoAncho > picture.Width) // Esto es porque, por algún motivo, lo recorta, no lo aumenta
+                nuevoAncho = picture.Width;
 
-            mapa = ResizeBitmap(mapa, residuo, picture.Height);
+            mapa = ResizeBitmap(mapa, nuevoAncho, picture.Height);
             Image fin = (Image)mapa.Clone();
 
             picture.Image = fin;
