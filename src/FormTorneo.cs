@@ -75,13 +75,13 @@ namespace QBBattle
             bannedPersonajes = bannedChars;
             modoJuego = modo;
 
-            Libreria.Book objeto = new Libreria.Book();
+            Libreria.Book libro = new Libreria.Book();
 
             // Only the sixteen bracket names pass through CambiaNombre. The boss names 16 and 17
             // stay as given.
             for (int i = 0; i < 16; i++)
             {
-                participantes[i] = objeto.CambiaNombre(misParticipantes[i]);
+                participantes[i] = libro.CambiaNombre(misParticipantes[i]);
                 resultados[i] = misResultados[i];
                 ganadores[i] = misGanadores[i];
             }
@@ -136,7 +136,7 @@ namespace QBBattle
         {
             string mensaje = "";
 
-            Libreria.Book objeto = new Libreria.Book();
+            Libreria.Book libro = new Libreria.Book();
 
             // combate is -1 only when CambiaEstado has stepped back from 0 before the first match.
             if (combate == -1) {
@@ -146,49 +146,49 @@ namespace QBBattle
             {
                 luchador1 = participantes[0];
                 luchador2 = participantes[1]; 
-                mensaje = "1st Match: " + objeto.CambiaNombre(participantes[0]) + " vs " + objeto.CambiaNombre(participantes[1]);
+                mensaje = "1st Match: " + libro.CambiaNombre(participantes[0]) + " vs " + libro.CambiaNombre(participantes[1]);
             }
             if (combate == 1)
             {
                 luchador1 = participantes[2];
                 luchador2 = participantes[3]; 
-                mensaje = "2nd Match: " + objeto.CambiaNombre(participantes[2]) + " vs " + objeto.CambiaNombre(participantes[3]);
+                mensaje = "2nd Match: " + libro.CambiaNombre(participantes[2]) + " vs " + libro.CambiaNombre(participantes[3]);
             }
             if (combate == 2)
             {
                 luchador1 = participantes[4];
                 luchador2 = participantes[5];
-                mensaje = "3rd Match: " + objeto.CambiaNombre(participantes[4]) + " vs " + objeto.CambiaNombre(participantes[5]);
+                mensaje = "3rd Match: " + libro.CambiaNombre(participantes[4]) + " vs " + libro.CambiaNombre(participantes[5]);
             }
             if (combate == 3)
             {
                 luchador1 = participantes[6];
                 luchador2 = participantes[7];
-                mensaje = "4th Match: " + objeto.CambiaNombre(participantes[6]) + " vs " + objeto.CambiaNombre(participantes[7]);
+                mensaje = "4th Match: " + libro.CambiaNombre(participantes[6]) + " vs " + libro.CambiaNombre(participantes[7]);
             }
             if (combate == 4)
             {
                 luchador1 = participantes[8];
                 luchador2 = participantes[9];
-                mensaje = "5th Match: " + objeto.CambiaNombre(participantes[8]) + " vs " + objeto.CambiaNombre(participantes[9]);
+                mensaje = "5th Match: " + libro.CambiaNombre(participantes[8]) + " vs " + libro.CambiaNombre(participantes[9]);
             }
             if (combate == 5)
             {
                 luchador1 = participantes[10];
                 luchador2 = participantes[11];
-                mensaje = "6th Match: " + objeto.CambiaNombre(participantes[10]) + " vs " + objeto.CambiaNombre(participantes[11]);
+                mensaje = "6th Match: " + libro.CambiaNombre(participantes[10]) + " vs " + libro.CambiaNombre(participantes[11]);
             }
             if (combate == 6)
             {
                 luchador1 = participantes[12];
                 luchador2 = participantes[13];
-                mensaje = "7th Match: " + objeto.CambiaNombre(participantes[12]) + " vs " + objeto.CambiaNombre(participantes[13]);
+                mensaje = "7th Match: " + libro.CambiaNombre(participantes[12]) + " vs " + libro.CambiaNombre(participantes[13]);
             }
             if (combate == 7)
             {
                 luchador1 = participantes[14];
                 luchador2 = participantes[15];
-                mensaje = "8th Match: " + objeto.CambiaNombre(participantes[14]) + " vs " + objeto.CambiaNombre(participantes[15]);
+                mensaje = "8th Match: " + libro.CambiaNombre(participantes[14]) + " vs " + libro.CambiaNombre(participantes[15]);
             }
             // From here on the fighters come from ganadores. Match n uses ganadores[2*(n-8)] and
             // [2*(n-8)+1], so 9 (index 9) uses slots 2 and 3.
@@ -196,43 +196,43 @@ namespace QBBattle
             {
                 luchador1 = ganadores[0];
                 luchador2 = ganadores[1];
-                mensaje = "9th Match: " + objeto.CambiaNombre(ganadores[0]) + " vs " + objeto.CambiaNombre(ganadores[1]);
+                mensaje = "9th Match: " + libro.CambiaNombre(ganadores[0]) + " vs " + libro.CambiaNombre(ganadores[1]);
             }
             if (combate == 9)
             {
                 luchador1 = ganadores[2];
                 luchador2 = ganadores[3];
-                mensaje = "10th Match: " + objeto.CambiaNombre(ganadores[2]) + " vs " + objeto.CambiaNombre(ganadores[3]);
+                mensaje = "10th Match: " + libro.CambiaNombre(ganadores[2]) + " vs " + libro.CambiaNombre(ganadores[3]);
             }
             if (combate == 10)
             {
                 luchador1 = ganadores[4];
                 luchador2 = ganadores[5];
-                mensaje = "11th Match: " + objeto.CambiaNombre(ganadores[4]) + " vs " + objeto.CambiaNombre(ganadores[5]);
+                mensaje = "11th Match: " + libro.CambiaNombre(ganadores[4]) + " vs " + libro.CambiaNombre(ganadores[5]);
             }
             if (combate == 11)
             {
                 luchador1 = ganadores[6];
                 luchador2 = ganadores[7];
-                mensaje = "12th Match: " + objeto.CambiaNombre(ganadores[6]) + " vs " + objeto.CambiaNombre(ganadores[7]);
+                mensaje = "12th Match: " + libro.CambiaNombre(ganadores[6]) + " vs " + libro.CambiaNombre(ganadores[7]);
             }
             if (combate == 12)
             {
                 luchador1 = ganadores[8];
                 luchador2 = ganadores[9];
-                mensaje = "13th Match: " + objeto.CambiaNombre(ganadores[8]) + " vs " + objeto.CambiaNombre(ganadores[9]);
+                mensaje = "13th Match: " + libro.CambiaNombre(ganadores[8]) + " vs " + libro.CambiaNombre(ganadores[9]);
             }
             if (combate == 13)
             {
                 luchador1 = ganadores[10];
                 luchador2 = ganadores[11];
-                mensaje = "14th Match: " + objeto.CambiaNombre(ganadores[10]) + " vs " + objeto.CambiaNombre(ganadores[11]);
+                mensaje = "14th Match: " + libro.CambiaNombre(ganadores[10]) + " vs " + libro.CambiaNombre(ganadores[11]);
             }
             if (combate == 14)
             {
                 luchador1 = ganadores[12];
                 luchador2 = ganadores[13];
-                mensaje = "15th Match: " + objeto.CambiaNombre(ganadores[12]) + " vs " + objeto.CambiaNombre(ganadores[13]);
+                mensaje = "15th Match: " + libro.CambiaNombre(ganadores[12]) + " vs " + libro.CambiaNombre(ganadores[13]);
             }
             // The boss match draws on slots 16 and 17, which never enter the bracket rounds; its
             // winner lands in ganadores[15] for the last match.
@@ -240,18 +240,18 @@ namespace QBBattle
             {
                 luchador1 = participantes[16];
                 luchador2 = participantes[17];
-                mensaje = "Boss Match: " + objeto.CambiaNombre(participantes[16]) + " vs " + objeto.CambiaNombre(participantes[17]);
+                mensaje = "Boss Match: " + libro.CambiaNombre(participantes[16]) + " vs " + libro.CambiaNombre(participantes[17]);
             }
             if (combate == 16)
             {
                 luchador1 = ganadores[14];
                 luchador2 = ganadores[15];
-                mensaje = "Last Match: " + objeto.CambiaNombre(ganadores[14]) + " vs " + objeto.CambiaNombre(ganadores[15]);
+                mensaje = "Last Match: " + libro.CambiaNombre(ganadores[14]) + " vs " + libro.CambiaNombre(ganadores[15]);
             }
             // No fighters are set here, so luchador1 and luchador2 keep the previous match's
             // values.
             if (combate == 17)
-                mensaje = "End of the tournament. Winner: " + objeto.CambiaNombre(ganadores[16]);
+                mensaje = "End of the tournament. Winner: " + libro.CambiaNombre(ganadores[16]);
 
             labelNombreCombate.Text = mensaje;
         }
@@ -318,7 +318,7 @@ namespace QBBattle
         /// </summary>
         private void PintaArbol()
         {
-            string nombreImagen;
+            string sufijo;
             int combateActual,codigoFlag,vencedor;
             string direccionImg;
 
@@ -328,10 +328,10 @@ namespace QBBattle
                 {
                     // Every PictureBox on the form must end in a letter and two digits, or
                     // Substring/int.Parse throws.
-                    nombreImagen = miControl.Name.Substring(miControl.Name.Length-3);
+                    sufijo = miControl.Name.Substring(miControl.Name.Length-3);
                     vencedor = 2;
-                    if (nombreImagen.Substring(0, 1) == "A") vencedor = 1;
-                    combateActual = int.Parse(nombreImagen.Substring(1)) - 1;
+                    if (sufijo.Substring(0, 1) == "A") vencedor = 1;
+                    combateActual = int.Parse(sufijo.Substring(1)) - 1;
                     codigoFlag = this.DevuelveFlagCombate(combateActual + 1, vencedor);
 
                     if (miControl.Name.StartsWith("pictureBoxUR"))
@@ -508,9 +508,9 @@ namespace QBBattle
             int dificultad = ((FormPrincipal)MdiParent).dificultad;
             // This is the enemy-leader flag. It is true whenever the player's slot
             // (participantes[0]) is not the first fighter, and always true for the boss match.
-            bool luchalider = !string.Equals(luchador1, participantes[0], StringComparison.OrdinalIgnoreCase);
-            if (combate == 15) luchalider = true;
-            bool nolucha = true;
+            bool cpuControl1 = !string.Equals(luchador1, participantes[0], StringComparison.OrdinalIgnoreCase);
+            if (combate == 15) cpuControl1 = true;
+            bool cpuControl2 = true;
 
             int numeroPersonajes = 1;
             int tipoModo = ((FormPrincipal)MdiParent).DevuelveModo();
@@ -543,7 +543,7 @@ namespace QBBattle
             FormBatalla Batalla = new FormBatalla(personajesParticipantes, numeroPersonajes, dificultad,
                                          anchura,altura, tipoModo,false,null);
             Batalla.MdiParent = this.MdiParent;
-            Batalla.SetEnemy(luchalider,nolucha);
+            Batalla.SetEnemy(cpuControl1,cpuControl2);
             Batalla.SetQuickSelect(quickSelect);
             Batalla.Show();
             Close();

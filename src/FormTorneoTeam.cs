@@ -250,15 +250,15 @@ namespace QBBattle
                 if (control is PictureBox)
                 {
                     string sufijo = control.Name.Substring(control.Name.Length - 3);
-                    int xxx = 2;
-                    if (sufijo.Substring(0, 1) == "A") xxx = 1;
+                    int vencedor = 2;
+                    if (sufijo.Substring(0, 1) == "A") vencedor = 1;
                     int posicion = int.Parse(sufijo.Substring(1)) - 1;
                     // The last two characters of each picture box name give the match number,
                     // 1-based, and the letter before them says which side it belongs to: "A" is
                     // side 1, anything else side 2. For "pictureBoxDRB05" that gives side 2 and
                     // index 4; renaming a control without keeping this shape makes Substring or
                     // int.Parse throw.
-                    int siguiente = DevuelveFlagCombate(posicion + 1, xxx);           // Para el color de la caja del combate siguiente
+                    int siguiente = DevuelveFlagCombate(posicion + 1, vencedor);           // Para el color de la caja del combate siguiente
                     
                     string nombreImagen;
                     if (control.Name.StartsWith("pictureBoxUR"))
@@ -268,84 +268,84 @@ namespace QBBattle
                         // before the "2" image so a segment whose side won keeps the winner's
                         // image.
                         if (combate >= siguiente) { nombreImagen = ruta + "/graphics/tour-ur3.jpg"; }
-                        if (resultados[posicion] == xxx) nombreImagen = ruta + "/graphics/tour-ur2.jpg";
+                        if (resultados[posicion] == vencedor) nombreImagen = ruta + "/graphics/tour-ur2.jpg";
                         ((PictureBox)control).ImageLocation = nombreImagen;
                     }
                     if (control.Name.StartsWith("pictureBoxDR"))
                     {
                         nombreImagen = ruta + "/graphics/tour-dr.jpg";
                         if (combate >= siguiente) { nombreImagen = ruta + "/graphics/tour-dr3.jpg"; }
-                        if (resultados[posicion] == xxx) nombreImagen = ruta + "/graphics/tour-dr2.jpg";
+                        if (resultados[posicion] == vencedor) nombreImagen = ruta + "/graphics/tour-dr2.jpg";
                         ((PictureBox)control).ImageLocation = nombreImagen;
                     }
                     if (control.Name.StartsWith("pictureBoxUL"))
                     {
                         nombreImagen = ruta + "/graphics/tour-ul.jpg";
                         if (combate >= siguiente) { nombreImagen = ruta + "/graphics/tour-ul3.jpg"; }
-                        if (resultados[posicion] == xxx) nombreImagen = ruta + "/graphics/tour-ul2.jpg";
+                        if (resultados[posicion] == vencedor) nombreImagen = ruta + "/graphics/tour-ul2.jpg";
                         ((PictureBox)control).ImageLocation = nombreImagen;
                     }
                     if (control.Name.StartsWith("pictureBoxDL"))
                     {
                         nombreImagen = ruta + "/graphics/tour-dl.jpg";
                         if (combate >= siguiente) { nombreImagen = ruta + "/graphics/tour-dl3.jpg"; }
-                        if (resultados[posicion] == xxx) nombreImagen = ruta + "/graphics/tour-dl2.jpg";
+                        if (resultados[posicion] == vencedor) nombreImagen = ruta + "/graphics/tour-dl2.jpg";
                         ((PictureBox)control).ImageLocation = nombreImagen;
                     }
                     if (control.Name.StartsWith("pictureBoxYSLine"))
                     {
                         nombreImagen = ruta + "/graphics/tour-ysline.jpg";
                         if (combate >= siguiente) { nombreImagen = ruta + "/graphics/tour-ysline3.jpg"; }
-                        if (resultados[posicion] == xxx) nombreImagen = ruta + "/graphics/tour-ysline2.jpg";
+                        if (resultados[posicion] == vencedor) nombreImagen = ruta + "/graphics/tour-ysline2.jpg";
                         ((PictureBox)control).ImageLocation = nombreImagen;
                     }
                     if (control.Name.StartsWith("pictureBoxYRLine"))
                     {
                         nombreImagen = ruta + "/graphics/tour-yrline.jpg";
                         if (combate >= siguiente) { nombreImagen = ruta + "/graphics/tour-yrline3.jpg"; }
-                        if (resultados[posicion] == xxx) nombreImagen = ruta + "/graphics/tour-yrline2.jpg";
+                        if (resultados[posicion] == vencedor) nombreImagen = ruta + "/graphics/tour-yrline2.jpg";
                         ((PictureBox)control).ImageLocation = nombreImagen;
                     }
                     if (control.Name.StartsWith("pictureBoxVRLine"))
                     {
                         nombreImagen = ruta + "/graphics/tour-vrline.jpg";
-                        if (resultados[posicion] == xxx) nombreImagen = ruta + "/graphics/tour-vrline2.jpg";
+                        if (resultados[posicion] == vencedor) nombreImagen = ruta + "/graphics/tour-vrline2.jpg";
                         ((PictureBox)control).ImageLocation = nombreImagen;
                     }
                     if (control.Name.StartsWith("pictureBoxSVRLine"))
                     {
                         nombreImagen = ruta + "/graphics/tour-svrline.jpg";
-                        if (resultados[posicion] == xxx) nombreImagen = ruta + "/graphics/tour-svrline2.jpg";
+                        if (resultados[posicion] == vencedor) nombreImagen = ruta + "/graphics/tour-svrline2.jpg";
                         ((PictureBox)control).ImageLocation = nombreImagen;
                     }
                     if (control.Name.StartsWith("pictureBoxQVRLine"))
                     {
                         nombreImagen = ruta + "/graphics/tour-qvrline.jpg";
-                        if (resultados[posicion] == xxx) nombreImagen = ruta + "/graphics/tour-qvrline2.jpg";
+                        if (resultados[posicion] == vencedor) nombreImagen = ruta + "/graphics/tour-qvrline2.jpg";
                         ((PictureBox)control).ImageLocation = nombreImagen;
                     }
                     if (control.Name.StartsWith("pictureBoxVLLine"))
                     {
                         nombreImagen = ruta + "/graphics/tour-vlline.jpg";
-                        if (resultados[posicion] == xxx) nombreImagen = ruta + "/graphics/tour-vlline2.jpg";
+                        if (resultados[posicion] == vencedor) nombreImagen = ruta + "/graphics/tour-vlline2.jpg";
                         ((PictureBox)control).ImageLocation = nombreImagen;
                     }
                     if (control.Name.StartsWith("pictureBoxSVLLine"))
                     {
                         nombreImagen = ruta + "/graphics/tour-svlline.jpg";
-                        if (resultados[posicion] == xxx) nombreImagen = ruta + "/graphics/tour-svlline2.jpg";
+                        if (resultados[posicion] == vencedor) nombreImagen = ruta + "/graphics/tour-svlline2.jpg";
                         ((PictureBox)control).ImageLocation = nombreImagen;
                     }
                     if (control.Name.StartsWith("pictureBoxQVLLine"))
                     {
                         nombreImagen = ruta + "/graphics/tour-qvlline.jpg";
-                        if (resultados[posicion] == xxx) nombreImagen = ruta + "/graphics/tour-qvlline2.jpg";
+                        if (resultados[posicion] == vencedor) nombreImagen = ruta + "/graphics/tour-qvlline2.jpg";
                         ((PictureBox)control).ImageLocation = nombreImagen;
                     }
                     if (control.Name.StartsWith("pictureBoxHLine"))
                     {
                         nombreImagen = ruta + "/graphics/tour-hline.jpg";
-                        if (resultados[posicion] == xxx) nombreImagen = ruta + "/graphics/tour-hline2.jpg";
+                        if (resultados[posicion] == vencedor) nombreImagen = ruta + "/graphics/tour-hline2.jpg";
                         ((PictureBox)control).ImageLocation = nombreImagen;
                     }
                     if (control.Name.StartsWith("pictureBoxCross"))
