@@ -260,10 +260,10 @@ namespace QBBattle
             // of the title, still starting with the space, is shown.
             if (title.Contains(".")) // es quest
             {
-                string number1 = title.Split(' ')[0];
-                string number2 = "Trial " + number1.Substring(1, number1.Length - 2);
-                Text = number2;
-                textoTitle = title.Replace(number1, "");
+                string numeroTrial = title.Split(' ')[0];
+                string tituloVentana = "Trial " + numeroTrial.Substring(1, numeroTrial.Length - 2);
+                Text = tituloVentana;
+                textoTitle = title.Replace(numeroTrial, "");
             }
             else // es vs
             {
@@ -275,8 +275,8 @@ namespace QBBattle
 
                 // Versus titles drop their first character for the caption, and "<X>" tags are
                 // removed first so they do not appear in it.
-                string number3 = "Trial: " + textoTitle.Substring(1);
-                Text = number3;
+                string tituloVentana = "Trial: " + textoTitle.Substring(1);
+                Text = tituloVentana;
                 condicionTrial = true;
             }
 
