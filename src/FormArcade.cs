@@ -211,8 +211,8 @@ namespace QBBattle
             string yo = nombreJugador;
             string rival = ruta[combate];
             int dificultad = ((FormPrincipal)this.MdiParent).dificultad;
-            bool opciones = false;
-            bool enemigo = true;
+            bool cpuControl1 = false;
+            bool cpuControl2 = true;
 
             ((FormPrincipal)this.MdiParent).EmpiezaReproductor("Battle", rival);
             int miAltura = ((FormPrincipal)this.MdiParent).AlturaAumentada();
@@ -220,15 +220,15 @@ namespace QBBattle
             int miQuickSelect = ((FormPrincipal)this.MdiParent).DevuelveQuickSelect();
             // The battle takes a 2x1 table of fighter names, player first and opponent second,
             // lower-cased.
-            string[,] banderas = new string[2, 1];
-            banderas[0, 0] = yo.ToLower();
-            banderas[1, 0] = rival.ToLower();
+            string[,] luchadores = new string[2, 1];
+            luchadores[0, 0] = yo.ToLower();
+            luchadores[1, 0] = rival.ToLower();
 
             // The form must get its MdiParent before Show, so it opens inside the main window.
-            FormBatalla batalla = new FormBatalla(banderas, 1, dificultad, miAnchura, miAltura, 5, 
+            FormBatalla batalla = new FormBatalla(luchadores, 1, dificultad, miAnchura, miAltura, 5, 
                 false, null);
             batalla.MdiParent = this.MdiParent;
-            batalla.SetEnemy(opciones, enemigo);
+            batalla.SetEnemy(cpuControl1, cpuControl2);
             batalla.SetQuickSelect(miQuickSelect);
             batalla.Show();
             // Closing fires FormClosing, which stops the timer, so no stale tick reaches a
@@ -395,655 +395,655 @@ namespace QBBattle
         }
 
         /// <summary>
-        /// Picks the fixed rival (parte1, slot 6) and boss (parte2, slot 7) for the chosen fighter.
+        /// Picks the fixed rival (rival, slot 6) and boss (jefe, slot 7) for the chosen fighter.
         /// It then fills slots 0-5 at random from a faction derived from those two.
         /// </summary>
         private void CreaRuta()
         {
-            string parte1 = "";
-            string parte2 = "";
+            string rival = "";
+            string jefe = "";
             switch (nombreJugador)
             {
                 case "7 stakes of purgatory":
-                    parte1 = "yuit & vante";
-                    parte2 = "ryu";
+                    rival = "yuit & vante";
+                    jefe = "ryu";
                     break;
                 case "agrias oaks":
-                    parte1 = "sigui";
-                    parte2 = "ryu";
+                    rival = "sigui";
+                    jefe = "ryu";
                     break;
                 case "airi":
-                    parte1 = "cattleya";
-                    parte2 = "aldra";
+                    rival = "cattleya";
+                    jefe = "aldra";
                     break;
                 case "alice":
-                    parte1 = "mirim";
-                    parte2 = "mai shiranui";
+                    rival = "mirim";
+                    jefe = "mai shiranui";
                     break;
                 case "alicia":
-                    parte1 = "alice";
-                    parte2 = "seiten";
+                    rival = "alice";
+                    jefe = "seiten";
                     break;
                 case "alleyne":
-                    parte1 = "nowa";
-                    parte2 = "aldra";
+                    rival = "nowa";
+                    jefe = "aldra";
                     break;
                 case "aldra":
-                    parte1 = "sigui";
-                    parte2 = "leina";
+                    rival = "sigui";
+                    jefe = "leina";
                     break;
                 case "aldra (r)":
-                    parte1 = "cattleya";
-                    parte2 = "annelotte";
+                    rival = "cattleya";
+                    jefe = "annelotte";
                     break;
                 case "angel":
-                    parte1 = "mai shiranui";
-                    parte2 = "ryu";
+                    rival = "mai shiranui";
+                    jefe = "ryu";
                     break;
                 case "annelotte":
-                    parte1 = "aldra (r)";
-                    parte2 = "werbellia";
+                    rival = "aldra (r)";
+                    jefe = "werbellia";
                     break;
                 case "athena asamiya":
-                    parte1 = "menace";
-                    parte2 = "ryu";
+                    rival = "menace";
+                    jefe = "ryu";
                     break;
                 case "aya brea":
-                    parte1 = "ivy";
-                    parte2 = "ryu";
+                    rival = "ivy";
+                    jefe = "ryu";
                     break;
                 case "b jenet":
-                    parte1 = "captain liliana";
-                    parte2 = "ryu";
+                    rival = "captain liliana";
+                    jefe = "ryu";
                     break;
                 case "bayonetta":
-                    parte1 = "noel vermillion";
-                    parte2 = "ryu";
+                    rival = "noel vermillion";
+                    jefe = "ryu";
                     break;
                 case "beatrice":
-                    parte1 = "bayonetta";
-                    parte2 = "ryu";
+                    rival = "bayonetta";
+                    jefe = "ryu";
                     break;
                 case "black cat":
-                    parte1 = "spider-man";
-                    parte2 = "citizen v";
+                    rival = "spider-man";
+                    jefe = "citizen v";
                     break;
                 case "black widow":
-                    parte1 = "iron man";
-                    parte2 = "citizen v";
+                    rival = "iron man";
+                    jefe = "citizen v";
                     break;
                 case "branwen":
-                    parte1 = "tarnyang & sainyang";
-                    parte2 = "annelotte";
+                    rival = "tarnyang & sainyang";
+                    jefe = "annelotte";
                     break;
                 case "cammy":
-                    parte1 = "sakura kasugano";
-                    parte2 = "ryu";
+                    rival = "sakura kasugano";
+                    jefe = "ryu";
                     break;
                 case "captain america":
-                    parte1 = "spider-girl";
-                    parte2 = "citizen v";
+                    rival = "spider-girl";
+                    jefe = "citizen v";
                     break;
                 case "captain liliana":
-                    parte1 = "menace";
-                    parte2 = "annelotte";
+                    rival = "menace";
+                    jefe = "annelotte";
                     break;
                 case "cassandra":
-                    parte1 = "sophitia";
-                    parte2 = "ryu";
+                    rival = "sophitia";
+                    jefe = "ryu";
                     break;
                 case "cattleya":
-                    parte1 = "melona";
-                    parte2 = "aldra";
+                    rival = "melona";
+                    jefe = "aldra";
                     break;
                 case "catwoman":
-                    parte1 = "darkchylde";
-                    parte2 = "citizen v";
+                    rival = "darkchylde";
+                    jefe = "citizen v";
                     break;
                 case "cham cham":
-                    parte1 = "nowa";
-                    parte2 = "alice";
+                    rival = "nowa";
+                    jefe = "alice";
                     break;
                 case "chie":
-                    parte1 = "ryu";
-                    parte2 = "mitsuru kirijo";
+                    rival = "ryu";
+                    jefe = "mitsuru kirijo";
                     break;
                 case "chun-li":
-                    parte1 = "mai shiranui";
-                    parte2 = "ryu";
+                    rival = "mai shiranui";
+                    jefe = "ryu";
                     break;
                 case "citizen v":
-                    parte1 = "elektra";
-                    parte2 = "captain america";
+                    rival = "elektra";
+                    jefe = "captain america";
                     break;
                 case "claudette":
-                    parte1 = "elina";
-                    parte2 = "aldra";
+                    rival = "elina";
+                    jefe = "aldra";
                     break;
                 case "claudette (r)":
-                    parte1 = "luna luna";
-                    parte2 = "annelotte";
+                    rival = "luna luna";
+                    jefe = "annelotte";
                     break;
                 case "christabel":
-                    parte1 = "captain liliana";
-                    parte2 = "ryu";
+                    rival = "captain liliana";
+                    jefe = "ryu";
                     break;
                 case "colossus":
-                    parte1 = "iron man";
-                    parte2 = "citizen v";
+                    rival = "iron man";
+                    jefe = "citizen v";
                     break;
                 case "da ji & himiko":
-                    parte1 = "nyx";
-                    parte2 = "ryu";
+                    rival = "nyx";
+                    jefe = "ryu";
                     break;
                 case "darkchylde":
-                    parte1 = "witchblade";
-                    parte2 = "citizen v";
+                    rival = "witchblade";
+                    jefe = "citizen v";
                     break;
                 case "despina":
-                    parte1 = "izumi";
-                    parte2 = "alicia";
+                    rival = "izumi";
+                    jefe = "alicia";
                     break;
                 case "dizzy":
-                    parte1 = "nanael";
-                    parte2 = "alice";
+                    rival = "nanael";
+                    jefe = "alice";
                     break;
                 case "dlanor a knox":
-                    parte1 = "7 stakes of purgatory";
-                    parte2 = "ryu";
+                    rival = "7 stakes of purgatory";
+                    jefe = "ryu";
                     break;
                 case "echidna":
-                    parte1 = "alleyne";
-                    parte2 = "aldra";
+                    rival = "alleyne";
+                    jefe = "aldra";
                     break;
                 case "dark echidna":
-                    parte1 = "alleyne";
-                    parte2 = "aldra";
+                    rival = "alleyne";
+                    jefe = "aldra";
                     break;
                 case "eilin & ymir":
-                    parte1 = "yuit & vante";
-                    parte2 = "annelotte";
+                    rival = "yuit & vante";
+                    jefe = "annelotte";
                     break;
                 case "elektra":
-                    parte1 = "rogue";
-                    parte2 = "citizen v";
+                    rival = "rogue";
+                    jefe = "citizen v";
                     break;
                 case "elena":
-                    parte1 = "menace";
-                    parte2 = "ryu";
+                    rival = "menace";
+                    jefe = "ryu";
                     break;
                 case "elina":
-                    parte1 = "leina";
-                    parte2 = "aldra";
+                    rival = "leina";
+                    jefe = "aldra";
                     break;
                 case "elina (r)":
-                    parte1 = "leina";
-                    parte2 = "annelotte";
+                    rival = "leina";
+                    jefe = "annelotte";
                     break;
                 case "emma frost":
-                    parte1 = "rogue";
-                    parte2 = "citizen v";
+                    rival = "rogue";
+                    jefe = "citizen v";
                     break;
                 case "felicia":
-                    parte1 = "cham cham";
-                    parte2 = "ryu";
+                    rival = "cham cham";
+                    jefe = "ryu";
                     break;
                 case "filia":
-                    parte1 = "menace";
-                    parte2 = "ryu";
+                    rival = "menace";
+                    jefe = "ryu";
                     break;
                 case "gambit":
-                    parte1 = "rogue";
-                    parte2 = "citizen v";
+                    rival = "rogue";
+                    jefe = "citizen v";
                     break;
                 case "goldie":
-                    parte1 = "nowa";
-                    parte2 = "seiten";
+                    rival = "nowa";
+                    jefe = "seiten";
                     break;
                 case "gretel":
-                    parte1 = "luna luna";
-                    parte2 = "seiten";
+                    rival = "luna luna";
+                    jefe = "seiten";
                     break;
                 case "homura akemi":
-                    parte1 = "ink nijihara";
-                    parte2 = "ryu";
+                    rival = "ink nijihara";
+                    jefe = "ryu";
                     break;
                 case "hulk":
-                    parte1 = "the thing";
-                    parte2 = "citizen v";
+                    rival = "the thing";
+                    jefe = "citizen v";
                     break;
                 case "ink nijihara":
-                    parte1 = "alleyne";
-                    parte2 = "alice";
+                    rival = "alleyne";
+                    jefe = "alice";
                     break;
                 case "irma":
-                    parte1 = "echidna";
-                    parte2 = "aldra";
+                    rival = "echidna";
+                    jefe = "aldra";
                     break;
                 case "iroha":
-                    parte1 = "airi";
-                    parte2 = "alice";
+                    rival = "airi";
+                    jefe = "alice";
                     break;
                 case "iron man":
-                    parte1 = "captain america";
-                    parte2 = "citizen v";
+                    rival = "captain america";
+                    jefe = "citizen v";
                     break;
                 case "ivy":
-                    parte1 = "aldra";
-                    parte2 = "alice";
+                    rival = "aldra";
+                    jefe = "alice";
                     break;
                 case "ivy (alt)":
-                    parte1 = "aldra";
-                    parte2 = "ryu";
+                    rival = "aldra";
+                    jefe = "ryu";
                     break;
                 case "izumi":
-                    parte1 = "tomoe";
-                    parte2 = "werbellia";
+                    rival = "tomoe";
+                    jefe = "werbellia";
                     break;
                 case "jubei yagyu":
-                    parte1 = "risty";
-                    parte2 = "alice";
+                    rival = "risty";
+                    jefe = "alice";
                     break;
                 case "juliona":
-                    parte1 = "irma";
-                    parte2 = "ryu";
+                    rival = "irma";
+                    jefe = "ryu";
                     break;
                 case "junko hattori":
-                    parte1 = "alleyne";
-                    parte2 = "alice";
+                    rival = "alleyne";
+                    jefe = "alice";
                     break;
                 case "juri":
-                    parte1 = "chun-li";
-                    parte2 = "ryu";
+                    rival = "chun-li";
+                    jefe = "ryu";
                     break;
                 case "kaguya":
-                    parte1 = "menace";
-                    parte2 = "seiten";
+                    rival = "menace";
+                    jefe = "seiten";
                     break;
                 case "kaguya nanbu":
-                    parte1 = "xiaomu";
-                    parte2 = "ryu";
+                    rival = "xiaomu";
+                    jefe = "ryu";
                     break;
                 case "kanu":
-                    parte1 = "jubei yagyu";
-                    parte2 = "alice";
+                    rival = "jubei yagyu";
+                    jefe = "alice";
                     break;
                 case "kasumi":
-                    parte1 = "tomoe";
-                    parte2 = "alice";
+                    rival = "tomoe";
+                    jefe = "alice";
                     break;
                 case "kat":
-                    parte1 = "luna luna";
-                    parte2 = "ryu";
+                    rival = "luna luna";
+                    jefe = "ryu";
                     break;
                 case "katja":
-                    parte1 = "yuit & vante";
-                    parte2 = "alice";
+                    rival = "yuit & vante";
+                    jefe = "alice";
                     break;
                 case "katt":
-                    parte1 = "cham cham";
-                    parte2 = "ryu";
+                    rival = "cham cham";
+                    jefe = "ryu";
                     break;
                 case "komachi onozuka":
-                    parte1 = "airi";
-                    parte2 = "ryu";
+                    rival = "airi";
+                    jefe = "ryu";
                     break;
                 case "kos-mos":
-                    parte1 = "yuit & vante";
-                    parte2 = "ryu";
+                    rival = "yuit & vante";
+                    jefe = "ryu";
                     break;
                 case "leina":
-                    parte1 = "risty";
-                    parte2 = "aldra";
+                    rival = "risty";
+                    jefe = "aldra";
                     break;
                 case "leina 3d":
-                    parte1 = "risty";
-                    parte2 = "aldra";
+                    rival = "risty";
+                    jefe = "aldra";
                     break;
                 case "lightning (commando)":
-                    parte1 = "claudette";
-                    parte2 = "ryu";
+                    rival = "claudette";
+                    jefe = "ryu";
                     break;
                 case "lili":
-                    parte1 = "elina";
-                    parte2 = "alice";
+                    rival = "elina";
+                    jefe = "alice";
                     break;
                 case "lina inverse":
-                    parte1 = "risty";
-                    parte2 = "ryu";
+                    rival = "risty";
+                    jefe = "ryu";
                     break;
                 case "luna luna":
-                    parte1 = "claudette";
-                    parte2 = "werbellia";
+                    rival = "claudette";
+                    jefe = "werbellia";
                     break;
                 case "laila":
-                    parte1 = "nanael";
-                    parte2 = "annelotte";
+                    rival = "nanael";
+                    jefe = "annelotte";
                     break;
                 case "mai shiranui":
-                    parte1 = "melona";
-                    parte2 = "alice";
+                    rival = "melona";
+                    jefe = "alice";
                     break;
                 case "maria":
-                    parte1 = "annelotte";
-                    parte2 = "werbellia";
+                    rival = "annelotte";
+                    jefe = "werbellia";
                     break;
                 case "maya":
-                    parte1 = "luna luna";
-                    parte2 = "ryu";
+                    rival = "luna luna";
+                    jefe = "ryu";
                     break;
                 case "mei-fang":
-                    parte1 = "yuit & vante";
-                    parte2 = "ryu";
+                    rival = "yuit & vante";
+                    jefe = "ryu";
                     break;
                 case "melona":
-                    parte1 = "menace";
-                    parte2 = "aldra";
+                    rival = "menace";
+                    jefe = "aldra";
                     break;
                 case "melpha":
-                    parte1 = "nanael";
-                    parte2 = "aldra";
+                    rival = "nanael";
+                    jefe = "aldra";
                     break;
                 case "menace":
-                    parte1 = "claudette";
-                    parte2 = "aldra";
+                    rival = "claudette";
+                    jefe = "aldra";
                     break;
                 case "mina majikina":
-                    parte1 = "aldra";
-                    parte2 = "alice";
+                    rival = "aldra";
+                    jefe = "alice";
                     break;
                 case "mirim":
-                    parte1 = "nyx";
-                    parte2 = "annelotte";
+                    rival = "nyx";
+                    jefe = "annelotte";
                     break;
                 case "mitsuru kirijo":
-                    parte1 = "nyx";
-                    parte2 = "ryu";
+                    rival = "nyx";
+                    jefe = "ryu";
                     break;
                 case "morrigan":
-                    parte1 = "felicia";
-                    parte2 = "ryu";
+                    rival = "felicia";
+                    jefe = "ryu";
                     break;
                 case "nanael":
-                    parte1 = "leina";
-                    parte2 = "aldra";
+                    rival = "leina";
+                    jefe = "aldra";
                     break;
                 case "nelliel":
-                    parte1 = "yoruichi & sui-feng";
-                    parte2 = "ryu";
+                    rival = "yoruichi & sui-feng";
+                    jefe = "ryu";
                     break;
                 case "noel vermillion":
-                    parte1 = "dizzy";
-                    parte2 = "alice";
+                    rival = "dizzy";
+                    jefe = "alice";
                     break;
                 case "nowa":
-                    parte1 = "alleyne";
-                    parte2 = "aldra";
+                    rival = "alleyne";
+                    jefe = "aldra";
                     break;
                 case "nyx":
-                    parte1 = "elina";
-                    parte2 = "aldra";
+                    rival = "elina";
+                    jefe = "aldra";
                     break;
                 case "panty & stocking":
-                    parte1 = "melpha";
-                    parte2 = "ryu";
+                    rival = "melpha";
+                    jefe = "ryu";
                     break;
                 case "princess athena":
-                    parte1 = "leina";
-                    parte2 = "ryu";
+                    rival = "leina";
+                    jefe = "ryu";
                     break;
                 case "psylocke":
-                    parte1 = "wolverine";
-                    parte2 = "citizen v";
+                    rival = "wolverine";
+                    jefe = "citizen v";
                     break;
                 case "pyrrha":
-                    parte1 = "taki";
-                    parte2 = "alice";
+                    rival = "taki";
+                    jefe = "alice";
                     break;
                 case "q-bee":
-                    parte1 = "airi";
-                    parte2 = "ryu";
+                    rival = "airi";
+                    jefe = "ryu";
                     break;
                 case "revy":
-                    parte1 = "captain liliana";
-                    parte2 = "ryu";
+                    rival = "captain liliana";
+                    jefe = "ryu";
                     break;
                 case "risty":
-                    parte1 = "leina";
-                    parte2 = "aldra";
+                    rival = "leina";
+                    jefe = "aldra";
                     break;
                 case "rogue":
-                    parte1 = "elektra";
-                    parte2 = "citizen v";
+                    rival = "elektra";
+                    jefe = "citizen v";
                     break;
                 case "ryu":
-                    parte1 = "mai shiranui";
-                    parte2 = "sakura kasugano";
+                    rival = "mai shiranui";
+                    jefe = "sakura kasugano";
                     break;
                 case "saber":
-                    parte1 = "leina";
-                    parte2 = "ryu";
+                    rival = "leina";
+                    jefe = "ryu";
                     break;
                 case "saber alter":
-                    parte1 = "saber";
-                    parte2 = "ryu";
+                    rival = "saber";
+                    jefe = "ryu";
                     break;
                 case "saeko busujima":
-                    parte1 = "captain liliana";
-                    parte2 = "ryu";
+                    rival = "captain liliana";
+                    jefe = "ryu";
                     break;
                 case "sakura kasugano":
-                    parte1 = "cammy";
-                    parte2 = "ryu";
+                    rival = "cammy";
+                    jefe = "ryu";
                     break;
                 case "sakura haruno":
-                    parte1 = "aldra";
-                    parte2 = "ryu";
+                    rival = "aldra";
+                    jefe = "ryu";
                     break;
                 case "sakuya izayoi":
-                    parte1 = "iroha";
-                    parte2 = "ryu";
+                    rival = "iroha";
+                    jefe = "ryu";
                     break;
                 case "samus aran":
-                    parte1 = "melona";
-                    parte2 = "ryu";
+                    rival = "melona";
+                    jefe = "ryu";
                     break;
                 case "seiten":
-                    parte1 = "melona";
-                    parte2 = "alicia";
+                    rival = "melona";
+                    jefe = "alicia";
                     break;
                 case "shanoa":
-                    parte1 = "airi";
-                    parte2 = "ryu";
+                    rival = "airi";
+                    jefe = "ryu";
                     break;
                 case "she-hulk":
-                    parte1 = "hulk";
-                    parte2 = "citizen v";
+                    rival = "hulk";
+                    jefe = "citizen v";
                     break;
                 case "shi":
-                    parte1 = "wolverine";
-                    parte2 = "citizen v";
+                    rival = "wolverine";
+                    jefe = "citizen v";
                     break;
                 case "sigui":
-                    parte1 = "melpha";
-                    parte2 = "annelotte";
+                    rival = "melpha";
+                    jefe = "annelotte";
                     break;
                 case "shion (guardian)":
-                    parte1 = "katja";
-                    parte2 = "ryu";
+                    rival = "katja";
+                    jefe = "ryu";
                     break;
                 case "shion (ninja)":
-                    parte1 = "christabel";
-                    parte2 = "ryu";
+                    rival = "christabel";
+                    jefe = "ryu";
                     break;
                 case "shion (priestess)":
-                    parte1 = "melona";
-                    parte2 = "ryu";
+                    rival = "melona";
+                    jefe = "ryu";
                     break;
                 case "shion (seductress)":
-                    parte1 = "luna luna";
-                    parte2 = "ryu";
+                    rival = "luna luna";
+                    jefe = "ryu";
                     break;
                 case "shion (summoner)":
-                    parte1 = "aldra (r)";
-                    parte2 = "ryu";
+                    rival = "aldra (r)";
+                    jefe = "ryu";
                     break;
                 case "shion (demon tamer)":
-                    parte1 = "melona";
-                    parte2 = "ryu";
+                    rival = "melona";
+                    jefe = "ryu";
                     break;
                 case "sophitia":
-                    parte1 = "taki (alt)";
-                    parte2 = "ryu";
+                    rival = "taki (alt)";
+                    jefe = "ryu";
                     break;
                 case "spider-girl":
-                    parte1 = "captain america";
-                    parte2 = "citizen v";
+                    rival = "captain america";
+                    jefe = "citizen v";
                     break;
                 case "spider-man":
-                    parte1 = "spider-girl";
-                    parte2 = "citizen v";
+                    rival = "spider-girl";
+                    jefe = "citizen v";
                     break;
                 case "stella":
-                    parte1 = "mirim";
-                    parte2 = "alice";
+                    rival = "mirim";
+                    jefe = "alice";
                     break;
                 case "storm":
-                    parte1 = "rogue";
-                    parte2 = "citizen v";
+                    rival = "rogue";
+                    jefe = "citizen v";
                     break;
                 case "suchie-pai":
-                    parte1 = "ink nijihara";
-                    parte2 = "alice";
+                    rival = "ink nijihara";
+                    jefe = "alice";
                     break;
                 case "taki":
-                    parte1 = "mai shiranui";
-                    parte2 = "alice";
+                    rival = "mai shiranui";
+                    jefe = "alice";
                     break;
                 case "taki (alt)":
-                    parte1 = "mai shiranui";
-                    parte2 = "ryu";
+                    rival = "mai shiranui";
+                    jefe = "ryu";
                     break;
                 case "tarnyang & sainyang":
-                    parte1 = "aldra";
-                    parte2 = "werbellia";
+                    rival = "aldra";
+                    jefe = "werbellia";
                     break;
                 case "the thing":
-                    parte1 = "spider-girl";
-                    parte2 = "citizen v";
+                    rival = "spider-girl";
+                    jefe = "citizen v";
                     break;
                 case "thor":
-                    parte1 = "witchblade";
-                    parte2 = "citizen v";
+                    rival = "witchblade";
+                    jefe = "citizen v";
                     break;
                 case "tifa lockhart":
-                    parte1 = "eilin & ymir";
-                    parte2 = "ryu";
+                    rival = "eilin & ymir";
+                    jefe = "ryu";
                     break;
                 case "tiina":
-                    parte1 = "menace";
-                    parte2 = "seiten";
+                    rival = "menace";
+                    jefe = "seiten";
                     break;
                 case "tomoe":
-                    parte1 = "melpha";
-                    parte2 = "aldra";
+                    rival = "melpha";
+                    jefe = "aldra";
                     break;
                 case "tomoe (r)":
-                    parte1 = "melpha";
-                    parte2 = "werbellia";
+                    rival = "melpha";
+                    jefe = "werbellia";
                     break;
                 case "vampirella":
-                    parte1 = "shi";
-                    parte2 = "citizen v";
+                    rival = "shi";
+                    jefe = "citizen v";
                     break;
                 case "werbellia":
-                    parte1 = "airi";
-                    parte2 = "annelotte";
+                    rival = "airi";
+                    jefe = "annelotte";
                     break;
                 case "witchblade":
-                    parte1 = "thor";
-                    parte2 = "citizen v";
+                    rival = "thor";
+                    jefe = "citizen v";
                     break;
                 case "wolverine":
-                    parte1 = "shi";
-                    parte2 = "citizen v";
+                    rival = "shi";
+                    jefe = "citizen v";
                     break;
                 case "wonder woman":
-                    parte1 = "rogue";
-                    parte2 = "citizen v";
+                    rival = "rogue";
+                    jefe = "citizen v";
                     break;
                 case "x-23":
-                    parte1 = "wolverine";
-                    parte2 = "citizen v";
+                    rival = "wolverine";
+                    jefe = "citizen v";
                     break;
                 case "xiaomu":
-                    parte1 = "kaguya nanbu";
-                    parte2 = "ryu";
+                    rival = "kaguya nanbu";
+                    jefe = "ryu";
                     break;
                 case "ymir":
-                    parte1 = "cattleya";
-                    parte2 = "aldra";
+                    rival = "cattleya";
+                    jefe = "aldra";
                     break;
                 case "yoruichi & sui-feng":
-                    parte1 = "echidna";
-                    parte2 = "ryu";
+                    rival = "echidna";
+                    jefe = "ryu";
                     break;
                 case "yuit & vante":
-                    parte1 = "cattleya";
-                    parte2 = "werbellia";
+                    rival = "cattleya";
+                    jefe = "werbellia";
                     break;
                 case "yukimura sanada":
-                    parte1 = "jubei yagyu";
-                    parte2 = "alice";
+                    rival = "jubei yagyu";
+                    jefe = "alice";
                     break;
                 case "zara":
-                    parte1 = "werbellia";
-                    parte2 = "seiten";
+                    rival = "werbellia";
+                    jefe = "seiten";
                     break;
                 case "zatch bell":
-                    parte1 = "aldra";
-                    parte2 = "ryu";
+                    rival = "aldra";
+                    jefe = "ryu";
                     break;
                 case "zero suit samus":
-                    parte1 = "melona";
-                    parte2 = "ryu";
+                    rival = "melona";
+                    jefe = "ryu";
                     break;
                 case "zelda-sheik":
-                    parte1 = "menace";
-                    parte2 = "ryu";
+                    rival = "menace";
+                    jefe = "ryu";
                     break;
                 // Any fighter not in the table gets leina as rival and aldra as boss, with the
                 // "classic" faction.
                 default:
-                    parte1= "leina";
-                    parte2= "aldra";
+                    rival= "leina";
+                    jefe= "aldra";
                     break;
             }
             // These checks run in order, and a later match overrides an earlier one. For example,
             // ryu as boss or player always gives "fanmade", even if an earlier check also matched.
             string faccion = "classic";
-            if (parte2 == "alice" || nombreJugador == "alice")
+            if (jefe == "alice" || nombreJugador == "alice")
             {
                 faccion = "gate";
             }
-            if (parte2 == "annelotte")
+            if (jefe == "annelotte")
             {
                 faccion = "queen's army";
             }
-            if (parte2 == "werbellia")
+            if (jefe == "werbellia")
             {
                 faccion = "rebellion";
             }
-            if (parte2 == "seiten" || nombreJugador == "seiten" ||
+            if (jefe == "seiten" || nombreJugador == "seiten" ||
                 nombreJugador == "despina")
             {
                 faccion = "grimoire";
             }
-            if (parte2 == "citizen v" || nombreJugador == "citizen v")
+            if (jefe == "citizen v" || nombreJugador == "citizen v")
             {
                 faccion = "marvel";
             }
-            if (parte2 == "ryu" || nombreJugador == "ryu")
+            if (jefe == "ryu" || nombreJugador == "ryu")
             {
                 faccion = "fanmade";
             }
@@ -1054,8 +1054,8 @@ namespace QBBattle
             {
                 ruta[i] = "";
             }
-            ruta[6] = parte1;
-            ruta[7] = parte2;
+            ruta[6] = rival;
+            ruta[7] = jefe;
             for (int i = 0; i < 6; i++)
             {
                 ruta[i] = LuchadorAleatorio(faccion, i);
