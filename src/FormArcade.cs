@@ -395,7 +395,7 @@ namespace QBBattle
         }
 
         /// <summary>
-        /// Picks the fixed rival (rival, slot 6) and boss (jefe, slot 7) for the chosen fighter.
+        /// Picks the fixed rival (slot 6) and boss (slot 7) for the chosen fighter.
         /// It then fills slots 0-5 at random from a faction derived from those two.
         /// </summary>
         private void CreaRuta()

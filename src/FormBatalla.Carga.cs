@@ -163,14 +163,14 @@ namespace QBBattle
 				{
 				for (int i = 0; i < 5; i++)
 				{
-					// reads the attributes of the character
-					string s1 = br.ReadString();
-					string s2 = br.ReadString();
-					int p1 = br.ReadInt32();
+					// copies the five ranking entries of the header
+					string nombreRanking = br.ReadString();
+					string personajeRanking = br.ReadString();
+					int puntosRanking = br.ReadInt32();
 
-					bw.Write(s1);
-					bw.Write(s2);
-					bw.Write(p1);
+					bw.Write(nombreRanking);
+					bw.Write(personajeRanking);
+					bw.Write(puntosRanking);
 				}
 
 				var read = br.PeekChar();
@@ -203,8 +203,8 @@ namespace QBBattle
 
 							if (versionFichero > 1)
 							{
-								string txt = br.ReadString();
-								bw.Write(txt);
+								string colorLeido = br.ReadString();
+								bw.Write(colorLeido);
 
 								for (var i = 0; i < 10; i++)
 								{
@@ -214,8 +214,8 @@ namespace QBBattle
 
 								if (versionFichero > 2)
 								{
-									int final = br.ReadInt32();
-									bw.Write(final);
+									int rondaChallengeLeida = br.ReadInt32();
+									bw.Write(rondaChallengeLeida);
 								}
 							}
 						}
@@ -235,7 +235,7 @@ namespace QBBattle
 
 							if (versionFichero > 1)
 							{
-								string st = br.ReadString();
+								string colorLeido = br.ReadString();
 
 								for (int i = 0; i < 10; i++)
 								{

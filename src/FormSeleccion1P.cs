@@ -761,7 +761,7 @@ namespace QBBattle
             for (int i = 0; i < 10; i++)
             {
                 // -1 marks a counter slot that was not read. The ten slots stay at -1 when no
-                // record matches or a record has an option count of 1.
+                // record matches or the record is version 1.
                 numeroMejoras[i, jugador - 1, 0] = -1;
             }
             bool enEncontrado = false;
@@ -799,8 +799,8 @@ namespace QBBattle
                             {
                                 mejoras[i, jugador - 1, 0] = leeMejora.ReadInt32();
                             }
-                            // Records with an option count of 2 or more also carry a colour string
-                            // and ten counters. An option count of 1 ends the record after the 32
+                            // Records of version 2 or more also carry a colour string
+                            // and ten counters. A version 1 record ends after the 32
                             // values.
                             if (versionFichero > 1)
                             {
@@ -836,7 +836,7 @@ namespace QBBattle
                                 {
                                     int valor = leeMejora.ReadInt32();
                                 }
-                                // Only records with more than two options carry this final Int32;
+                                // Only version 3 records carry this final Int32;
                                 // skipping it keeps the reader aligned on the next name.
                                 if (versionFichero > 2)
                                 {
