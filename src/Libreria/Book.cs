@@ -16,7 +16,9 @@
  *     page does not change).
  *   Damage <page>=<hit>|<critical>|<type>  damage the owner takes on that page (others: none).
  * data/<name>-r.txt (restrictions): lines "<page>=<restriction text>", any number per page.
- * data/<name>-ai.txt: up to 32 lines (one per maneuver row) of 20 comma-separated ints.
+ * data/<name>-ai.txt: up to 32 lines (one per maneuver row) of 20 comma-separated ints,
+ *   the learned weights (1-6) the CPU uses at difficulty 3; a 0 there means it never picks the
+ *   maneuver, so a page that leaves it only such maneuvers stops it.
  *
  * Item lists (data/<tipo>-s.txt and data/<tipo>-r.txt, tipo "gimmicks" or "ougon partners"):
  *   -s.txt one item a line, in order: <name>|<cost>; at most 20 items.
