@@ -661,14 +661,15 @@ namespace QBBattle
             }
         }
 
+        // The main window owns the list, so it opens above it even when already shown.
         private void buttonSeleccionAtaquePlayer1_Click(object sender, EventArgs e)
         {
-            flPlayer[0, jugadorSeleccionado[0]].Show();
+            flPlayer[0, jugadorSeleccionado[0]].Show(MdiParent);
         }
 
         private void buttonSeleccionAtaquePlayer2_Click(object sender, EventArgs e)
         {
-            flPlayer[1, jugadorSeleccionado[1]].Show();
+            flPlayer[1, jugadorSeleccionado[1]].Show(MdiParent);
         }
 
         public void DeterminaAtaque(decimal pagina, decimal paginalarga, int modificador, int jugador)

@@ -378,10 +378,12 @@ namespace QBBattle
                 for (int i1 = 0; i1 < 32; i1++)
                 {
                     // The player's upgrades keep saved values only when a record was found, and
-                    // the rival's always start at zero before generation.
+                    // a new rival's start at zero before generation. A resumed rival keeps the
+                    // upgrades passed in.
                     if (!esPersonaje)
                         this.mejoras[i1, 0, i] = 0;
-                    this.mejoras[i1, 1, i] = 0;
+                    if (!this.continuando)
+                        this.mejoras[i1, 1, i] = 0;
                 }
                 this.upgradedMoves[0, i] = 0;
                 for (int j = 0; j < 32; j++)

@@ -205,11 +205,13 @@ namespace QBBattle {
 			
 			// Candidates are indexed across all rows, but enablement is read from the ten
 			// on-screen buttons via i % 10, so index 12 uses the state of button 2.
+			// The first candidates are packed to the front, as the loop below packs the later
+			// ones, so no -1 slot can be drawn and a disabled item 0 does not end the draw.
+			int total = 0;
 			for (int i = 0; i < itemsTotales; i++) {
 				numeroActual[i] = -1;
-				if (botones[i % 10].Enabled) numeroActual[i] = i;
+				if (botones[i % 10].Enabled) numeroActual[total++] = i;
 			}
-			int total = itemsTotales;
 			// Chequea si el primero es -1,
 			// que signficaría que ya hemos metido todos los componentes
 			while (numeroActual[0] != -1) {

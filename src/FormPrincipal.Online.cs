@@ -92,23 +92,26 @@ namespace QBBattle
 						
 						while(conectadoOnline){
 							
-							cliente.Receive(recibidos);
+							// Only the bytes this call received are read. None means the peer
+							// closed the connection, which ends this client.
+							int leidos = cliente.Receive(recibidos);
+							if(leidos == 0) conectadoOnline = false;
 							
-							if(recibidos != null){
+							if(leidos > 0){
 								
 								// Tell the player who won
-								if(Encoding.UTF8.GetString(recibidos).Trim('\0').StartsWith("Decision") || Encoding.UTF8.GetString(recibidos).Trim('\0').StartsWith("PruebaManda") || Encoding.UTF8.GetString(recibidos).Trim('\0').StartsWith("PruebaRecibe")){
+								if(Encoding.UTF8.GetString(recibidos, 0, leidos).Trim('\0').StartsWith("Decision") || Encoding.UTF8.GetString(recibidos, 0, leidos).Trim('\0').StartsWith("PruebaManda") || Encoding.UTF8.GetString(recibidos, 0, leidos).Trim('\0').StartsWith("PruebaRecibe")){
 									
 									// Result and test messages go straight to RecibeDatosOnline on
 									// this thread. Everything else is handed to a separate worker
 									// below.
-									RecibeDatosOnline(Encoding.UTF8.GetString(recibidos));
+									RecibeDatosOnline(Encoding.UTF8.GetString(recibidos, 0, leidos));
 								
 								// Analyze the data to get battle parameters
 								}else{
 									// Shared field read by SegundoBGW. The worker copies it first,
 									// because the next received message overwrites it.
-									datosRecibidos = Encoding.UTF8.GetString(recibidos);
+									datosRecibidos = Encoding.UTF8.GetString(recibidos, 0, leidos);
 									
 									// Launch a second backgroundworker because otherwise the code might generate a timeoutexception
 									BackgroundWorker receptorBGW = new BackgroundWorker();
@@ -162,11 +165,9 @@ namespace QBBattle
 			// this one.
 			String texto = datosRecibidos;
 			
-			// Counts the workers alive. Each one waits until it is the only one left, so messages
-			// are applied one at a time.
-			semaforoMultiCharacter++;
-			
-			while(semaforoMultiCharacter != 1){
+			// 1 while a worker is applying its message. Each one waits until it can take it from
+			// 0 to 1, so messages are applied one at a time.
+			while(Interlocked.CompareExchange(ref semaforoMultiCharacter, 1, 0) != 0){
 				Thread.Sleep(100);
 			}
 			
@@ -189,7 +190,7 @@ namespace QBBattle
 			// Marshals the text onto the UI thread through Invoke.
 			SetText(texto);
 			
-			semaforoMultiCharacter--;
+			Interlocked.Exchange(ref semaforoMultiCharacter, 0);
 		}
 		
 		/// <summary>
@@ -1021,10 +1022,10 @@ namespace QBBattle
 			
 			bool cargar = true;
 			
-			// Nothing loads when no characters exist. When characters do exist, MdiChildren[0] is
-			// read, so an MDI child must already be open.
+			// Nothing loads when no characters exist. With no MDI child open there is no battle
+			// to quit.
 			if(numeroPersonajes > 0){
-				if(MdiChildren[0].Name == "FormBatalla"){
+				if(MdiChildren.Length > 0 && MdiChildren[0].Name == "FormBatalla"){
 					DialogResult dialogo = MessageBox.Show("Quit the current battle and load replay?", "Confirm replay", MessageBoxButtons.OKCancel);
 					
 					if(dialogo == DialogResult.Cancel)

@@ -110,6 +110,42 @@ namespace QBBattle.Tests
         }
 
         [Fact]
+        public void RandomPartnersForAFighterListedFirstAmongThemPicksSome()
+        {
+            // Leina, item 0 of the partners list, takes partners: her own row is disabled.
+            string dir = GameFolder.Prepare();
+            string datos = Path.Combine(dir, "data", "leina-s.txt");
+            File.WriteAllText(datos, File.ReadAllText(datos).Replace("Attributes=", "Attributes=Ougon Partners"));
+            var principal = new FormPrincipal();
+            bool aceptado = false;
+            var elige = new Timer { Interval = 100 };
+            elige.Tick += (s, e) =>
+            {
+                Form item = Application.OpenForms.OfType<FormItem>().FirstOrDefault();
+                if (item == null) return;
+                elige.Stop();
+                Func<string, object> de = n => typeof(FormItem).GetField(n, Privado).GetValue(item);
+                ((Button)de("buttonRandom")).PerformClick();
+                ((Button)de("buttonAccept")).PerformClick();
+                aceptado = true;
+            };
+            elige.Start();
+            var nombres = new string[2, 2];
+            nombres[0, 0] = "leina";
+            nombres[1, 0] = "aldra";
+            principal.Show();
+            principal.AbreFormBatalla(nombres, 1, 1, 0, 0, 1, false, false, true, 0);
+            DateTime limite = DateTime.Now.AddSeconds(30);
+            while (!aceptado && DateTime.Now < limite)
+                Application.DoEvents();
+
+            var items = (int[,,])Campo(principal.MdiChildren.First(f => f.Name == "FormBatalla"), "itemsDisponibles");
+            Assert.NotEqual(-1, items[0, 0, 0]);
+            Assert.NotEqual(0, items[0, 0, 0]);
+            principal.Dispose();
+        }
+
+        [Fact]
         public void QuickSelectClickPlaysOneExchange()
         {
             GameFolder.Prepare();
@@ -119,7 +155,9 @@ namespace QBBattle.Tests
             while (faltan[0] == faltan[1]) // until the CPU has chosen
                 Application.DoEvents();
             var lista = ((FormLista[,])Campo(batalla, "flPlayer"))[0, 0];
-            lista.Show();
+            ((Button)Campo(batalla, "buttonSeleccionAtaquePlayer1")).PerformClick();
+            // Owned by the main window, the list stays above it when that is clicked.
+            Assert.Same(principal, lista.Owner);
             var boton = ((RadioButton[])typeof(FormLista).GetField("ataqueRadioButtons", Privado).GetValue(lista)).First(b => b.Visible);
             var cajas = new int[1];
             var cierra = CierraCajas(cajas);

@@ -209,7 +209,22 @@ namespace QBBattle.Tests
                 if (mejoras[j, 1, 0] > 0) Assert.NotEqual("-9", movimientos[j, 4]);
             }
             Assert.Equal(9, total);
-            reto.Close();
+
+            // Lost and continued: the same rival comes back with its upgrades.
+            Tick(reto);
+            var sigue = new Timer { Interval = 100 };
+            sigue.Tick += (s, e) =>
+            {
+                foreach (var c in Application.OpenForms.OfType<FormContinua>().ToList())
+                    ((Button)Campo(c, "buttonSi")).PerformClick();
+            };
+            sigue.Start();
+            f.NuevoCombateChallenge(true);
+            sigue.Stop();
+            var otra = (int[,,])Campo(f.MdiChildren.OfType<FormChallenge>().Single(), "mejoras");
+            for (int j = 0; j < 32; j++)
+                Assert.Equal(mejoras[j, 1, 0], otra[j, 1, 0]);
+            f.Dispose();
         }
 
         [Fact]

@@ -46,6 +46,12 @@ namespace QBBattle.Tests
             return (bool)typeof(FormPrincipal).GetField("conectadoOnline", Privado).GetValue(f);
         }
 
+        static object Campo(FormPrincipal f, string nombre) => typeof(FormPrincipal).GetField(nombre, Privado).GetValue(f);
+
+        static void Pon(FormPrincipal f, string nombre, object valor) => typeof(FormPrincipal).GetField(nombre, Privado).SetValue(f, valor);
+
+        static string Recibido(FormPrincipal f) => (string)Campo(f, "datosRecibidos") ?? "";
+
         static bool Escucha(int puerto)
         {
             try { var l = new TcpListener(IPAddress.Any, puerto); l.Start(); l.Stop(); return false; }
@@ -80,6 +86,39 @@ namespace QBBattle.Tests
             var prueba = Task.Run(() => (bool)comprueba.Invoke(a, null) && (bool)comprueba.Invoke(a, null));
             Assert.Same(prueba, await Task.WhenAny(prueba, Task.Delay(10000)));
             Assert.True(await prueba);
+
+            // A shorter message after a longer one is read as it was sent.
+            foreach (string texto in new[] { "Turn:abcdefgh", "Turn:1" })
+            {
+                b.MandaDatosOnline(texto);
+                for (int i = 0; !Recibido(a).StartsWith(texto.Substring(0, 6)) && i < 50; i++) Thread.Sleep(100);
+            }
+            Assert.Equal("Turn:1", Recibido(a).TrimEnd('\0'));
+        }
+
+        [Fact]
+        public void MessagesThatArriveWhileOneIsBeingAppliedAreAllApplied()
+        {
+            var f = (FormPrincipal)FormatterServices.GetUninitializedObject(typeof(FormPrincipal));
+            GC.SuppressFinalize(f);
+            SynchronizationContext.SetSynchronizationContext(null);
+            // Each message is handed to its own worker, as the receiver does.
+            Action<string> llega = texto =>
+            {
+                Pon(f, "datosRecibidos", texto);
+                var trabajador = new BackgroundWorker();
+                trabajador.DoWork += (DoWorkEventHandler)Delegate.CreateDelegate(typeof(DoWorkEventHandler), f, typeof(FormPrincipal).GetMethod("SegundoBGW", Privado));
+                trabajador.RunWorkerAsync();
+                Thread.Sleep(300);
+            };
+            // The first one's answer waits while another message is still going out.
+            Pon(f, "mandaDatos", true);
+            llega("PruebaManda");
+            llega("PruebaRecibe");
+            llega("PruebaRecibe");
+            Pon(f, "mandaDatos", false);
+            for (int i = 0; !(bool)Campo(f, "recibeOk") && i < 50; i++) Thread.Sleep(100);
+            Assert.True((bool)Campo(f, "recibeOk"), "the later messages were never applied");
         }
     }
 }
