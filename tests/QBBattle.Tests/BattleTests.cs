@@ -69,19 +69,40 @@ namespace QBBattle.Tests
             principal.Dispose();
         }
 
+        // Opens a battle of the fighter against aldra; the item window, when it opens, is handed
+        // to elige as a reader of its fields. Gives the item slots of the battle.
+        static int[,,] ItemsElegidos(FormPrincipal principal, string luchador, Action<Func<string, object>> elige)
+        {
+            bool elegido = false;
+            var espera = new Timer { Interval = 100 };
+            espera.Tick += (s, e) =>
+            {
+                Form item = Application.OpenForms.OfType<FormItem>().FirstOrDefault();
+                if (item == null) return;
+                espera.Stop();
+                elige(n => typeof(FormItem).GetField(n, Privado).GetValue(item));
+                elegido = true;
+            };
+            espera.Start();
+            var nombres = new string[2, 2];
+            nombres[0, 0] = luchador;
+            nombres[1, 0] = "aldra";
+            principal.Show();
+            principal.AbreFormBatalla(nombres, 1, 1, 0, 0, 1, false, false, true, 0);
+            DateTime limite = DateTime.Now.AddSeconds(30);
+            while (!elegido && DateTime.Now < limite)
+                Application.DoEvents();
+            return (int[,,])Campo(principal.MdiChildren.First(f => f.Name == "FormBatalla"), "itemsDisponibles");
+        }
+
         [Fact]
         public void ItemWindowAddsNoItemPastTheBudget()
         {
             GameFolder.Prepare();
             var principal = new FormPrincipal();
             string coste = null;
-            var compra = new Timer { Interval = 100 };
-            compra.Tick += (s, e) =>
+            var items = ItemsElegidos(principal, "despina", de =>
             {
-                Form item = Application.OpenForms.OfType<FormItem>().FirstOrDefault();
-                if (item == null) return;
-                compra.Stop();
-                Func<string, object> de = n => typeof(FormItem).GetField(n, Privado).GetValue(item);
                 var botones = (RadioButton[])de("botones");
                 ((Button)de("buttonNext")).PerformClick();
                 // Ymir (2) four times leaves 2 points; then Mirim (3), on the button of Tomoe (2).
@@ -92,19 +113,9 @@ namespace QBBattle.Tests
                 }
                 coste = ((Label)de("labelCostTotal")).Text;
                 ((Button)de("buttonAccept")).PerformClick();
-            };
-            compra.Start();
-            var nombres = new string[2, 2];
-            nombres[0, 0] = "despina";
-            nombres[1, 0] = "aldra";
-            principal.Show();
-            principal.AbreFormBatalla(nombres, 1, 1, 0, 0, 1, false, false, true, 0);
-            DateTime limite = DateTime.Now.AddSeconds(30);
-            while (coste == null && DateTime.Now < limite)
-                Application.DoEvents();
+            });
 
             Assert.Equal("Cost: 8/10", coste);
-            var items = (int[,,])Campo(principal.MdiChildren.First(f => f.Name == "FormBatalla"), "itemsDisponibles");
             Assert.Equal(new[] { 11, 11, 11, 11, -1 }, Enumerable.Range(0, 5).Select(k => items[0, 0, k]));
             principal.Dispose();
         }
@@ -117,29 +128,12 @@ namespace QBBattle.Tests
             string datos = Path.Combine(dir, "data", "leina-s.txt");
             File.WriteAllText(datos, File.ReadAllText(datos).Replace("Attributes=", "Attributes=Ougon Partners"));
             var principal = new FormPrincipal();
-            bool aceptado = false;
-            var elige = new Timer { Interval = 100 };
-            elige.Tick += (s, e) =>
+            var items = ItemsElegidos(principal, "leina", de =>
             {
-                Form item = Application.OpenForms.OfType<FormItem>().FirstOrDefault();
-                if (item == null) return;
-                elige.Stop();
-                Func<string, object> de = n => typeof(FormItem).GetField(n, Privado).GetValue(item);
                 ((Button)de("buttonRandom")).PerformClick();
                 ((Button)de("buttonAccept")).PerformClick();
-                aceptado = true;
-            };
-            elige.Start();
-            var nombres = new string[2, 2];
-            nombres[0, 0] = "leina";
-            nombres[1, 0] = "aldra";
-            principal.Show();
-            principal.AbreFormBatalla(nombres, 1, 1, 0, 0, 1, false, false, true, 0);
-            DateTime limite = DateTime.Now.AddSeconds(30);
-            while (!aceptado && DateTime.Now < limite)
-                Application.DoEvents();
+            });
 
-            var items = (int[,,])Campo(principal.MdiChildren.First(f => f.Name == "FormBatalla"), "itemsDisponibles");
             Assert.NotEqual(-1, items[0, 0, 0]);
             Assert.NotEqual(0, items[0, 0, 0]);
             principal.Dispose();
