@@ -25,13 +25,17 @@ namespace QBBattle.Tests
             // Workers never end; outside xunit's context the test does not wait for them.
             SynchronizationContext.SetSynchronizationContext(null);
             foreach (string metodo in new[] { "OnEmisor", "OnReceptor" })
-            {
-                var trabajador = new BackgroundWorker();
-                trabajador.DoWork += (DoWorkEventHandler)Delegate.CreateDelegate(typeof(DoWorkEventHandler), f, typeof(FormPrincipal).GetMethod(metodo, Privado));
-                trabajador.RunWorkerAsync();
-            }
+                Trabaja(f, metodo);
             f.SetAddressPort("127.0.0.1", puertoRecibe);
             return f;
+        }
+
+        // Runs the end's method on its own BackgroundWorker, as the program starts its workers.
+        static void Trabaja(FormPrincipal f, string metodo)
+        {
+            var trabajador = new BackgroundWorker();
+            trabajador.DoWork += (DoWorkEventHandler)Delegate.CreateDelegate(typeof(DoWorkEventHandler), f, typeof(FormPrincipal).GetMethod(metodo, Privado));
+            trabajador.RunWorkerAsync();
         }
 
         static void Conecta(FormPrincipal f, int puerto)
@@ -106,9 +110,7 @@ namespace QBBattle.Tests
             Action<string> llega = texto =>
             {
                 Pon(f, "datosRecibidos", texto);
-                var trabajador = new BackgroundWorker();
-                trabajador.DoWork += (DoWorkEventHandler)Delegate.CreateDelegate(typeof(DoWorkEventHandler), f, typeof(FormPrincipal).GetMethod("SegundoBGW", Privado));
-                trabajador.RunWorkerAsync();
+                Trabaja(f, "SegundoBGW");
                 Thread.Sleep(300);
             };
             // The first one's answer waits while another message is still going out.
